@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using System.Net.Mail;
 using System.Net.Sockets;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace LansaRia
 {

@@ -1,0 +1,10 @@
+#!/bin/sh
+# Builds the program and its tests, then runs the tests under mono (forms need an X display).
+set -e
+cd "$(dirname "$0")"
+dotnet build tests/LansaRia.Tests/LansaRia.Tests.csproj -c Release -nologo -v q
+RUNNER="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+export MONO_IOMAP=all
+# settings go to a registry of their own, not the user's (mono keeps it under $HOME/.mono)
+export HOME="$(mktemp -d)"
+xvfb-run -a mono "$RUNNER" tests/LansaRia.Tests/bin/Release/net48/LansaRia.Tests.dll -noshadow -parallel none "$@"
