@@ -1,7 +1,4 @@
 using System;
-using PanmeCommon;
-using PanmeSet;
-using PanmeMain;
 using Microsoft.VisualBasic;
 
 namespace LansaRia

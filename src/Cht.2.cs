@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ADODB;
-using WelderixFunc;
 
 namespace LansaRia
 {

@@ -4,9 +4,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
-using Excel = Microsoft.Office.Interop.Excel;
-using mcom = global::LansaRia.Com;
-using mcht = global::LansaRia.Cht;
 using ADODB;
 using LansaRia;
 

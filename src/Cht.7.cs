@@ -1,6 +1,6 @@
 namespace LansaRia
 {
-	class Cht
+	partial class Cht
 	{
 		//============================
 		// File : SISCHTS(Chit Data)

@@ -7,126 +7,14 @@ namespace LansaRia
         static string fStrSQL;
 
         /// <summary>
-        /// Flags and dates for one slip's sign-off. Being a struct, assigning MipRead to another
-        /// variable copies every field.
-        /// </summary>
-        public struct TMipChit
-        {
-            public string GsMipKyunFlag { get; set; }
-            public int GiMipMipNo { get; set; }
-            public int GiMipCheckDay { get; set; }
-            public string GsMipDate { get; set; }
-            public string GsMipSignDate { get; set; }
-            public int GiMipSign { get; set; }
-        }
-        /// <summary>
         /// Single shared copy, so any later read overwrites what an earlier caller left here.
         /// </summary>
         public static TMipChit MipRead;
         /// <summary>
-        /// Start and end times of a slip, each kept both as a number and as text or DateTime. The
-        /// forms are stored separately, so nothing keeps them in step; whoever sets one form must
-        /// set the others.
-        /// </summary>
-        public struct TExtChit
-        {
-            public int GiEctChtCount { get; set; }
-            public int GiEctStartTime { get; set; }
-            public long GlEctStartCptTick { get; set; }
-            public long GlEctStartWinTick { get; set; }
-            public string GsEctStartSayu { get; set; }
-            public string GsEctStartTime { get; set; }
-            public DateTime GdEctStartTime { get; set; }
-            public int GiEctGaEndTime { get; set; }
-            public long GlEctGaEndCptTick { get; set; }
-            public long GlEctGaEndWinTick { get; set; }
-            public DateTime GdEctGaEndTime { get; set; }
-            public string GsEctGaEndTime { get; set; }
-            public DateTime GdEctHalEndTime { get; set; }
-            public string GsEctHalEndTime { get; set; }
-        }
-        /// <summary>
         /// Single shared copy; holds the last values written to it.
         /// </summary>
         public static TExtChit EctRead;
-        /// <summary>
-        /// Master details of one trading partner, all kept as text.
-        /// </summary>
-        public struct TTrsMast
-        {
-            public string GsTmsTrsKey { get; set; }
-            public string GsTmsTrsNo { get; set; }
-            public string GsTmsTrsName { get; set; }
-            public string GsTmsTel { get; set; }
-            public string GsTmsFax { get; set; }
-            public string GsTmsBpNo { get; set; }
-            public string GsTmsCeo { get; set; }
-            public string GsTmsStoreNo { get; set; }
-            public string GsTmsAddr1 { get; set; }
-            public string GsTmsAddr2 { get; set; }
-            public string GsTmsMailNo { get; set; }
-            public string GsTmsBusiKnd { get; set; }
-            public string GsTmsBusiItm { get; set; }
-            public string GsTmsBusiNo { get; set; }
-            public string GsTmsBuilDaesu { get; set; }
-        }
         public static TTrsMast TmsRead;
-        /// <summary>
-        /// One sales slip. It is keyed by year, month, day and slip number, the same key
-        /// gtReadPanChit filters on.
-        /// </summary>
-        public struct TPanChit
-        {
-            public int GiPctYear { get; set; }
-            public int GiPctMon { get; set; }
-            public int GiPctDay { get; set; }
-            public string GsPctDate { get; set; }
-            /// <summary>
-            /// Filled from the PctChtNo column through the int reader, and matched in queries
-            /// against the int passed to the read methods.
-            /// </summary>
-            public int GoPctChtNo { get; set; }
-            public int GiPctPosNo { get; set; }
-            public decimal GcPctPsnKey { get; set; }
-            public decimal GcPctTrsKey { get; set; }
-            public decimal GcPctHab { get; set; }
-            public decimal GcPctTax { get; set; }
-            public decimal GcPctGum { get; set; }
-            public decimal GcPctBuga { get; set; }
-            public decimal GcPctNtx { get; set; }
-            public decimal GcPctRGum { get; set; }
-            public decimal GcPctCGum { get; set; }
-            public decimal GcPctMoney { get; set; }
-            public decimal GcPctDc { get; set; }
-            public decimal GcPctCard { get; set; }
-            public decimal GcPctOisang { get; set; }
-            public decimal GcPctCSobi { get; set; }
-            public int GiPctCdKey { get; set; }
-            public decimal GcPctCstKey { get; set; }
-            public string GsPctCdComNo { get; set; }
-            public string GsPctCdComName { get; set; }
-            public int GiPctGaSel { get; set; }
-            public int GiPctHalSel { get; set; }
-            public string GsPctCardNo { get; set; }
-            public string GsPctCardDate { get; set; }
-            public string GsPctCdGubun { get; set; }
-            public string GsPctCmitNo { get; set; }
-            public string GsPctCmitDate { get; set; }
-            public string GsPctGamyNo { get; set; }
-            public string GsPctWrtDate { get; set; }
-            public string GsPctWrtTime { get; set; }
-            /// <summary>
-            /// This is a plain field, not a property, unlike its neighbours, so code can pass it by
-            /// ref or take its address where a property would not allow it.
-            /// </summary>
-            public int GiPctChk;
-            public int GiPctJunsong { get; set; }
-            public int GiPctSss1 { get; set; }
-            public int GiPctSss2 { get; set; }
-            public int GiPctSss3 { get; set; }
-            public int GiPctSss4 { get; set; }
-            public int GiPctSss5 { get; set; }
-        }
         /// <summary>
         /// Target of gtPanChitRget. Because this is a struct held in a static field, each row read
         /// overwrites it field by field. When a query returns several rows, only the last row's
@@ -134,158 +22,17 @@ namespace LansaRia
         /// </summary>
         public static TPanChit PctRead;
         /// <summary>
-        /// One sales-list row, keyed like the slip plus PclSel. gtReadPanList only reads rows where
-        /// PclSel is 0.
-        /// </summary>
-        public struct TPanList
-        {
-            public int GiPclYear { get; set; }
-            public int GiPclMon { get; set; }
-            public int GiPclDay { get; set; }
-            public string GsPclDate { get; set; }
-            public int GoPclChtNo { get; set; }
-            public int GiPclPosNo { get; set; }
-            public decimal GcPclPsnKey { get; set; }
-            public int GiPclSel { get; set; }
-            public decimal GcPclJaSangPum { get; set; }
-            public decimal GcPclTaSangPum { get; set; }
-            public decimal GcPclGum01 { get; set; }
-            public decimal GcPclGum02 { get; set; }
-            public decimal GcPclGum03 { get; set; }
-            public decimal GcPclGum04 { get; set; }
-            public decimal GcPclGum05 { get; set; }
-            public decimal GcPclGum06 { get; set; }
-            public decimal GcPclGum07 { get; set; }
-            public decimal GcPclGum08 { get; set; }
-            public decimal GcPclGum09 { get; set; }
-            public decimal GcPclGum10 { get; set; }
-            public int GiPclSss1 { get; set; }
-            public int GiPclSss2 { get; set; }
-            public int GiPclSss3 { get; set; }
-            public int GiPclSss4 { get; set; }
-            public int GiPclSss5 { get; set; }
-        }
-        /// <summary>
         /// Target of gtPanListRget. As with PctRead, the last row read wins.
         /// </summary>
         public static TPanList PclRead;
-        /// <summary>
-        /// Cash count for one slip. The Sao fields are separate int counters, one per denomination
-        /// in their names, so adding a denomination means a new field here and in every reader and
-        /// writer.
-        /// </summary>
-        public struct TPanMoney
-        {
-            public int GiPmoYear { get; set; }
-            public int GiPmoMon { get; set; }
-            public int GiPmoDay { get; set; }
-            public string GsPmoDate { get; set; }
-            public int GoPmoChtNo { get; set; }
-            public int GiPmoPosNo { get; set; }
-            public decimal GcPmoPsnKey { get; set; }
-            public int GiPmoOisangHab { get; set; }
-            public int GiPmoOisangTax { get; set; }
-            public int GiPmoSao500 { get; set; }
-            public int GiPmoSao1000 { get; set; }
-            public int GiPmoSao5000 { get; set; }
-            public int GiPmoSao10000 { get; set; }
-            public int GiPmoSao50000 { get; set; }
-            public int GiPmoSss1 { get; set; }
-            public int GiPmoSss2 { get; set; }
-            public int GiPmoSss3 { get; set; }
-            public int GiPmoSss4 { get; set; }
-            public int GiPmoSss5 { get; set; }
-        }
         /// <summary>
         /// Target of gtPanMoneyRget; the last row read wins.
         /// </summary>
         public static TPanMoney PmoRead;
         /// <summary>
-        /// Delivery details for one slip, keyed like the slip.
-        /// </summary>
-        public struct TDlvChit
-        {
-            public int GiDlvYear { get; set; }
-            public int GiDlvMon { get; set; }
-            public int GiDlvDay { get; set; }
-            public string GsDlvDate { get; set; }
-            public int GoDlvChtNo { get; set; }
-            public int GiDlvPosNo { get; set; }
-            public decimal GcDlvPsnKey { get; set; }
-            public int GiDlvRcvSel { get; set; }
-            public string GsDlvPhone { get; set; }
-            public string GsDlvMobile { get; set; }
-            public string GsDlvComNm { get; set; }
-            public string GsDlvJanganNm { get; set; }
-            public string GsDlvPost { get; set; }
-            public string GsDlvAddr1 { get; set; }
-            public string GsDlvAddr2 { get; set; }
-            public int GiDlvPoint { get; set; }
-            public int GiDlvActiveJanganSel { get; set; }
-            public int GiDlvCancelJanganSel { get; set; }
-            public int GiDlvSss1 { get; set; }
-            public int GiDlvSss2 { get; set; }
-            public int GiDlvSss3 { get; set; }
-            public int GiDlvSss4 { get; set; }
-            public int GiDlvSss5 { get; set; }
-        }
-        /// <summary>
         /// Target of gtDlvChitRget; the last row read wins.
         /// </summary>
         public static TDlvChit DlvRead;
-        /// <summary>
-        /// One log entry for a slip. Ten Sa amounts and ten spare fields sit beside the line data.
-        /// </summary>
-        public struct TPosLogs
-        {
-            public int GiPlgYear { get; set; }
-            public int GiPlgMon { get; set; }
-            public int GiPlgDay { get; set; }
-            public string GsPlgDate { get; set; }
-            public int GoPlgChtNo { get; set; }
-            public int GiPlgPosNo { get; set; }
-            public decimal GcPlgPsnKey { get; set; }
-            public int GiPlgLogType { get; set; }
-            /// <summary>
-            /// Edit time kept as a decimal alongside the text form in GsPlgEditDate; the two are
-            /// set separately.
-            /// </summary>
-            public decimal GcPlgEditDateTime { get; set; }
-            public string GsPlgEditDate { get; set; }
-            public int GiPlgDataType { get; set; }
-            public int GiPlgSeqNo { get; set; }
-            public decimal GcPlgSu { get; set; }
-            public decimal GcPlgAk { get; set; }
-            public decimal GcPlgDc { get; set; }
-            public string GsPlgPCode { get; set; }
-            public string GsPlgPName { get; set; }
-            public decimal GcPlgSa1 { get; set; }
-            public decimal GcPlgSa2 { get; set; }
-            public decimal GcPlgSa3 { get; set; }
-            public decimal GcPlgSa4 { get; set; }
-            public decimal GcPlgSa5 { get; set; }
-            public decimal GcPlgSa6 { get; set; }
-            public decimal GcPlgSa7 { get; set; }
-            public decimal GcPlgSa8 { get; set; }
-            public decimal GcPlgSa9 { get; set; }
-            public decimal GcPlgSa10 { get; set; }
-            public int GiPlgGum { get; set; }
-            public int GiPlgDGum { get; set; }
-            public int GiPlgPoint { get; set; }
-            public string GsPlgTac { get; set; }
-            public string GsPlgVipCardNo { get; set; }
-            public int GiPlgFmSel { get; set; }
-            public int GiPlgSss1 { get; set; }
-            public int GiPlgSss2 { get; set; }
-            public int GiPlgSss3 { get; set; }
-            public int GiPlgSss4 { get; set; }
-            public int GiPlgSss5 { get; set; }
-            public decimal GcPlgSss6 { get; set; }
-            public decimal GcPlgSss7 { get; set; }
-            public decimal GcPlgSss8 { get; set; }
-            public decimal GcPlgSss9 { get; set; }
-            public decimal GcPlgSss10 { get; set; }
-        }
         /// <summary>
         /// Shared read buffer for log entries.
         /// </summary>
@@ -300,43 +47,6 @@ namespace LansaRia
         public static TPanList PclWrite;
         public static TPanMoney PmoWrite;
         public static TDlvChit DlvWrite;
-        public static TPosLogs PlgWrite;
-        public static Dpn.TTemDataCs TemWrite;
-        /// <summary>
-        /// Customer conditions: date range, min and max values, and use and limit amounts for
-        /// several benefit kinds.
-        /// </summary>
-        public struct TCstWnjg
-        {
-            public decimal GcWnjgCstKey { get; set; }
-            public string GsWnjgGubun { get; set; }
-            public string GsWnjgStrDate { get; set; }
-            public string GsWnjgEndDate { get; set; }
-            public decimal GcWnjgMinValue { get; set; }
-            public decimal GcWnjgMaxValue { get; set; }
-            public string GsWnjgCondition { get; set; }
-            public int GiWnjgJundemo { get; set; }
-            public int GiWnjgBaesong { get; set; }
-            public decimal GcWnjgFromAmt { get; set; }
-            public decimal GcWnjgSku { get; set; }
-            public decimal GcWnjgEku { get; set; }
-            public string GsWnjgYellYn { get; set; }
-            public decimal GcWnjgToAmt { get; set; }
-            public int GiWnjgAkSel { get; set; }
-            public decimal GcWnjgAkUseAmt { get; set; }
-            public int GiWnjgPointSel { get; set; }
-            public decimal GcWnjgPointUseAmt { get; set; }
-            public int GiWnjgYoyakSel { get; set; }
-            public decimal GcWnjgYoyakUseAmt { get; set; }
-            public decimal GcWnjgGunjuckAmt { get; set; }
-            public decimal GcWnjgSilBunamt { get; set; }
-            public int GiWnjgPoint { get; set; }
-            public int GiWnjgPointRateg { get; set; }
-            public int GiWnjgPointLimSel { get; set; }
-            public decimal GcWnjgPointLimAmt { get; set; }
-            public int GiWnjgApprNoSel { get; set; }
-            public string GsWnjgWrtDate { get; set; }
-        }
         public static TCstWnjg CwjWrite;
         /// <summary>
         /// Shared running amounts with no local owner; any method in the class may change them.

@@ -2,17 +2,11 @@ using System;
 using System.Windows.Forms;
 
 using ADODB;
-using KisADS;
 
 namespace LansaRia
 {
     partial class Dpn
     {
-        static string fsSqlStr(string sValue)
-        {
-            return sValue == null ? sValue : sValue.Replace("'", "''");
-        }
-
         public static void gtWriteWatChitMain()
         {
             fStrSQL = " Insert  into TemChit ( "

@@ -7,16 +7,6 @@ namespace LansaRia
     internal partial class Dpn
     {
         /// <summary>
-        /// Doubles each single quote so a text value cannot end its quoted SQL literal early. For
-        /// example, O'Neil becomes O''Neil. A null value is returned as null, and string
-        /// concatenation turns it into an empty literal ''.
-        /// </summary>
-        private static string fsSqlText(string sValue)
-        {
-            return sValue == null ? sValue : sValue.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Inserts one BdlGodsCs row for each filled item line in Dpn.Bcg, slots 1 to 210. Slot 0
         /// is never read. All lines get the receipt number already held in Dpn.Bct.GoBctChtNo, so
         /// that number must be set before this runs.

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using System.Resources;
 using Microsoft.VisualBasic;
-using AxFPSpreadADO;
-using AxSmtSndRcvVCATLib;
-using AxKISVANMS3Lib;
 
 namespace LansaRia
 {

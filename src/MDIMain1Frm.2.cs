@@ -7,34 +7,7 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 
 using LansaRia;
-using CdClass;
-using FuncClass;
 
-using PosCatlgMap;
-using WrtnMap.Purc;
-using VTrns.Book;
-using VTrns.Cashier;
-using VTrns.Calc;
-using WrtnMap.Calc;
-using VTrns.Imp;
-using VTrns.Table;
-using VTrns.Kiosk;
-using CostBook;
-using SalMan;
-using Team;
-using Card;
-using GdsMap_Staff;
-using GdsReader;
-using Kitchen;
-using CataMap;
-using VTrns.Members;
-using Prometime;
-using SuGgu;
-using Appoint;
-using BoonPausal;
-using Kis;
-using Kis.Friware;
-using Kis.Haejin;
 
 namespace LansaRia
 {

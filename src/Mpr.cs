@@ -4,11 +4,8 @@ using ADODB;
 using Recordset = ADODB.Recordset;
 
 
-using AxKisPosAgentLib;
-using KisPosAgentLib;
 
 
-using AxKISVANMS3Lib;
 
 namespace LansaRia
 {

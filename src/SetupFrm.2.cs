@@ -7,7 +7,6 @@ using VB = Microsoft.VisualBasic;
 
 using Microsoft.VisualBasic;
 
-using KitForms;
 
 namespace LansaRia
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WelderixCommon;
 using ADODB;
-using Ftdll;
 
 namespace LansaRia {
     public partial class SetupFrm : Form {
