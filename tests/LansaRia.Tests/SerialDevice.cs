@@ -1,0 +1,36 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using System.Threading;
+
+namespace LansaRia.Tests
+{
+    /// <summary>A device on a serial port: socat makes the port (e.g. COM1) in the current folder and
+    /// writes what the program sends into a file.</summary>
+    sealed class SerialDevice : IDisposable
+    {
+        readonly Process foSocat;
+        readonly string fsFile;
+
+        public SerialDevice(string sPort)
+        {
+            Environment.CurrentDirectory = TestDb.Folder;
+            fsFile = Path.Combine(TestDb.Folder, sPort + ".out");
+            foSocat = Process.Start(new ProcessStartInfo("socat", "-u PTY,link=" + sPort + ",raw,echo=0 OPEN:" + fsFile + ",creat,append") { UseShellExecute = false });
+            for (int i = 0; i < 50 && !File.Exists(sPort); i++) Thread.Sleep(100);
+        }
+
+        /// <summary>Everything received so far, as cp949 text.</summary>
+        public string Text()
+        {
+            Thread.Sleep(300);
+            return Encoding.GetEncoding(949).GetString(File.ReadAllBytes(fsFile));
+        }
+
+        public void Dispose()
+        {
+            try { foSocat.Kill(); } catch (Exception) { }
+        }
+    }
+}
