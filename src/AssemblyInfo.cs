@@ -1,3 +1,4 @@
 using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("LansaRia.Tests")]
+[assembly: InternalsVisibleTo("BackOffice")]

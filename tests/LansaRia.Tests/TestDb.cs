@@ -37,6 +37,20 @@ namespace LansaRia.Tests
             Dbc.gtCreateTable();
         }
 
+        /// <summary>main.db and pos.db made by the back-office stand-in with its seed (shop, login admin/1234), connected online.</summary>
+        public static void FreshOnline()
+        {
+            Close();
+            Folder = Path.Combine(Path.GetTempPath(), "lansaria-" + Guid.NewGuid().ToString("N"));
+            BackOffice.gtCreate(Folder, File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt")));
+            Sts.GsSetPosDB = Conn("pos");
+            Sts.GsSetMainDB = Conn("main");
+            Com.GiOnLineChk = 1;
+            Assert.Equal(0, Ado.gtDbConnect());
+            Assert.Equal(1, Com.GiOnLineChk);
+            Dbc.gtCreateTable();
+        }
+
         public static int Count(ADODB.Connection oCon, string sSql)
         {
             ADODB.Recordset oRst = new ADODB.Recordset();
