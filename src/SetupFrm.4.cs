@@ -782,6 +782,46 @@ namespace LansaRia
 			Reg.gsUpdateRegistry("gsSetPosVersion" + sPos, "", 1);
 
         }
+		
+		
+		/// <summary>
+		/// 메인 카드사 테이블(ExtCode, EcdIO 402)에 설정된 VAN 의 비씨카드 번호를 넣는다. 마감
+		/// (TerminateFrm.fbCheckIsBcCard)이 비씨카드로 나누는 번호와 같다. 이미 있으면 넣지 않는다.
+		/// </summary>
+		private void ftInsertCardTable()
+		{
+			int iComNo = 0;
+			if (Sts.GiSetVan == 1) iComNo = 26;       //KiCC
+			if (Sts.GiSetVan == 4) iComNo = 1;        //FDK
+			if (Sts.GiSetVan == 5) iComNo = 400;      //SMARTRO
+			if (Sts.GiSetVan == 9) iComNo = 1;        //NiCE
+			if (Sts.GiSetVan == 10) iComNo = 1;       //KiS
+			if (iComNo == 0) return;
+
+			ADODB.Command oCmd = new ADODB.Command();
+			oCmd.ActiveConnection = Ado.GAdoCon;
+			oCmd.CommandText = " Select * From ExtCode Where EcdIO=402 And EcdNo=? ";
+			oCmd.Parameters.Append(oCmd.CreateParameter("EcdNo", ADODB.DataTypeEnum.adInteger, ADODB.ParameterDirectionEnum.adParamInput, 4, iComNo));
+			Ado.GAdoRst.Open(oCmd, Type.Missing, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockReadOnly, 0);
+			int iCnt = Ado.GAdoRst.RecordCount;
+			Ado.GAdoRst.Close();
+			if (iCnt >= 1) return;
+
+			fsNowDate = Com.gsGetNowDate8();
+			fsNowTime = Com.gsGetNowTime6();
+
+			oCmd = new ADODB.Command();
+			oCmd.ActiveConnection = Ado.GAdoCon;
+			oCmd.CommandText = " Insert into ExtCode ( EcdIO, EcdKey, EcdNo, EcdName, EcdWrtDate, EcdWrtTime ) Values ( 402, ?, ?, ?, ?, ? ) ";
+			oCmd.Parameters.Append(oCmd.CreateParameter("EcdKey", ADODB.DataTypeEnum.adInteger, ADODB.ParameterDirectionEnum.adParamInput, 4, iComNo));
+			oCmd.Parameters.Append(oCmd.CreateParameter("EcdNo", ADODB.DataTypeEnum.adInteger, ADODB.ParameterDirectionEnum.adParamInput, 4, iComNo));
+			oCmd.Parameters.Append(oCmd.CreateParameter("EcdName", ADODB.DataTypeEnum.adVarWChar, ADODB.ParameterDirectionEnum.adParamInput, 30, "비씨카드"));
+			oCmd.Parameters.Append(oCmd.CreateParameter("EcdWrtDate", ADODB.DataTypeEnum.adVarWChar, ADODB.ParameterDirectionEnum.adParamInput, 8, fsNowDate));
+			oCmd.Parameters.Append(oCmd.CreateParameter("EcdWrtTime", ADODB.DataTypeEnum.adVarWChar, ADODB.ParameterDirectionEnum.adParamInput, 8, fsNowTime));
+			object oParams = Type.Missing;
+			oCmd.Execute(out Ado.GobjRecAffected, ref oParams, 0);
+			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+		}
 
     }
 }

@@ -13,7 +13,7 @@ namespace ADODB
 	public enum CursorLocationEnum { adUseClient = 3 }
 	public enum CursorTypeEnum { adOpenKeyset = 1, adOpenStatic = 3 }
 	public enum LockTypeEnum { adLockReadOnly = 1, adLockOptimistic = 3 }
-	public enum DataTypeEnum { adVarWChar = 202 }
+	public enum DataTypeEnum { adInteger = 3, adVarWChar = 202 }
 	public enum ParameterDirectionEnum { adParamInput = 1 }
 
 	public interface _Connection
@@ -202,6 +202,16 @@ namespace ADODB
 		public Parameter CreateParameter(string Name = "", DataTypeEnum Type = 0, ParameterDirectionEnum Direction = ParameterDirectionEnum.adParamInput, int Size = 0, object Value = null)
 		{
 			return new Parameter { Value = Value };
+		}
+
+		/// <summary>Runs the statement with its parameters; RecordsAffected as Connection.Execute.</summary>
+		public Recordset Execute(out object RecordsAffected, ref object Parameters, int Options = -1)
+		{
+			SharedDb db = ActiveConnection.Shared;
+			long lBefore = db.TotalChanges();
+			db.Run(string.Join(";\n", Dialect.Statements(CommandText, db)), this.Parameters.Items);
+			RecordsAffected = (int)(db.TotalChanges() - lBefore);
+			return new Recordset();
 		}
 	}
 
