@@ -14,6 +14,8 @@ namespace LansaRia.Tests
         static readonly Timer foTimer = new Timer { Interval = 50 };
         static readonly List<KeyValuePair<Type, Action<Form>>> foAnswers = new List<KeyValuePair<Type, Action<Form>>>();
         public static readonly List<string> Messages = new List<string>();
+        /// <summary>The button each message box is closed with (Yes answers a question).</summary>
+        public static DialogResult Reply = DialogResult.OK;
 
         static Ui()
         {
@@ -25,7 +27,7 @@ namespace LansaRia.Tests
                     if (oForm.GetType().Name == "MessageBoxForm")
                     {
                         Messages.Add(oForm.Text + "|" + oForm.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Aggregate("", (t, f) => t + f.GetValue(oForm)));
-                        oForm.DialogResult = DialogResult.OK;
+                        oForm.DialogResult = Reply;
                         oForm.Close();
                         continue;
                     }
@@ -49,6 +51,7 @@ namespace LansaRia.Tests
         {
             foAnswers.Clear();
             Messages.Clear();
+            Reply = DialogResult.OK;
         }
 
         /// <summary>Calls a method of the form (its handlers are private).</summary>
