@@ -10,4 +10,5 @@ export MONO_IOMAP=all
 export LD_PRELOAD="$PWD/stubs/ptyserial/ptyserial.so"
 # settings go to a registry of their own, not the user's (mono keeps it under $HOME/.mono)
 export HOME="$(mktemp -d)"
-xvfb-run -a mono "$RUNNER" tests/LansaRia.Tests/bin/Release/net48/LansaRia.Tests.dll -noshadow -parallel none "$@"
+# a window manager, so that windows are activated as on a desktop (mono raises Activated only then)
+xvfb-run -a sh -c 'openbox >/dev/null 2>&1 & mono "$@"' sh "$RUNNER" tests/LansaRia.Tests/bin/Release/net48/LansaRia.Tests.dll -noshadow -parallel none "$@"
