@@ -34,6 +34,7 @@ namespace LansaRia
             {
                 // GsDataRecvFile shows which table is in progress while a section runs.
                 GsDataRecvFile = "PanChit";
+                Application.DoEvents();
                 while (!Ado.GAdoRst2.EOF)
                 {
                     Cht.gtPanChitClear();
@@ -148,6 +149,7 @@ namespace LansaRia
             if (dd >= 1)
             {
                 GsDataRecvFile = "PanMoney";
+                Application.DoEvents();
                 while (!Ado.GAdoRst2.EOF)
                 {
                     Cht.gtPanMoneyClear();
@@ -186,6 +188,7 @@ namespace LansaRia
             if (dd >= 1)
             {
                 GsDataRecvFile = "DlvChit";
+                Application.DoEvents();
                 while (!Ado.GAdoRst2.EOF)
                 {
                     Cht.gtDlvChitClear();
@@ -223,6 +226,7 @@ namespace LansaRia
             if (dd >= 1)
             {
                 GsDataRecvFile = "PosLogs";
+                Application.DoEvents();
                 while (!Ado.GAdoRst2.EOF)
                 {
                     Cht.gtPosLogsClear();
@@ -267,6 +271,7 @@ namespace LansaRia
             if (dd >= 1)
             {
                 GsDataRecvFile = "TemData";
+                Application.DoEvents();
                 while (!Ado.GAdoRst2.EOF)
                 {
                     Cht.gtTemDataClear();

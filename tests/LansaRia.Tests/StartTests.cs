@@ -1,0 +1,85 @@
+using System;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LansaRia.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void DataRecSendReceivesMasterDataAndSendsOfflineSalesOnlyOnline()
+        {
+            TestDb.FreshOnline();
+            Ui.Reset();
+            Com.GiWelderixMultiTable = 0;
+            Com.GsNowDate = Com.gsGetNowDate8();
+            Com.GsNowTime = Com.gsGetNowTime6();
+            Cde.GdsWrite = new Cde.TGdsCode { GcGcdNo = 1001001001m, GsGcdName = "사과", GcGcdDanga = 1000m };
+            Assert.True(Cde.gtGdsCodeInsert());
+
+            // a sale made while the main database is away stays in the POS database unsent
+            TestDb.Close();
+            Com.GiOnLineChk = 2;
+            Assert.Equal(0, Ado.gtDbConnect());
+            DateTime dt = DateTime.Now;
+            Dpn.gtPanChitCsClear();
+            Dpn.gtPanGodsCsClear();
+            Dpn.Pct.GiPctYear = dt.Year; Dpn.Pct.GiPctMon = dt.Month; Dpn.Pct.GiPctDay = dt.Day;
+            Dpn.Pct.GsPctDate = Com.GsNowDate; Dpn.Pct.GoPctChtNo = 1;
+            Dpn.Pct.GcPctHab = 1000m; Dpn.Pct.GcPctMoney = 1000m;
+            Dpn.Pcg[1].GiPcgYear = dt.Year; Dpn.Pcg[1].GiPcgMon = dt.Month; Dpn.Pcg[1].GiPcgDay = dt.Day;
+            Dpn.Pcg[1].GsPcgDate = Com.GsNowDate; Dpn.Pcg[1].GiPcgSeqNo = 1;
+            Dpn.Pcg[1].GcPcgGdsKey = Cde.GdsWrite.GcGcdKey; Dpn.Pcg[1].GcPcgSu = 1m; Dpn.Pcg[1].GcPcgHab = 1000m;
+            Dpn.Pmo.GcPmoMoney = 0m;
+            Com.GiCashExecWrite = 0;
+            Assert.True(Pwt.gtWritePanChit_Cs());
+            Com.GiNowYear = dt.Year; Com.GiNowMon = dt.Month; Com.GiNowDay = dt.Day;
+            // two log rows with one slip and time: each is sent and deleted by its own key
+            Pwt.gtWritePosLogs_Main(9, "계산완결", "x", "", 0, 0);
+            Pwt.gtWritePosLogs_Main(9, "계산완결", "y", "", 0, 0);
+
+            // offline the window leaves the local master data and the unsent sale alone
+            new DataRecSendFrm().ShowDialog();
+            Assert.Equal(0, TestDb.Count(Ado.GAdoCon1, "Select * From GdsCode"));
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From PanChit Where PctJunsong=0"));
+
+            // the next start online receives the product and sends the sale
+            TestDb.Close();
+            Com.GiOnLineChk = 1;
+            Assert.Equal(0, Ado.gtDbConnect());
+            new DataRecSendFrm().ShowDialog();
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From GdsCode Where GcdName='사과' And GcdNo=1001001001"));
+            Assert.Equal(0, TestDb.Count(Ado.GAdoCon1, "Select * From PanChit"));
+            Assert.Equal(0, TestDb.Count(Ado.GAdoCon1, "Select * From PanGods"));
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanChit Where PctHab=1000 And PctJunsong=1"));
+            Assert.Equal(2, TestDb.Count(Ado.GAdoCon, "Select * From PosLogs"));
+            Assert.Equal(0, TestDb.Count(Ado.GAdoCon1, "Select * From PosLogs"));
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanGods Where PcgGdsKey=" + Cde.GdsWrite.GcGcdKey + " And PcgJunsong=1"));
+        }
+
+        [Fact]
+        public void CustomerDisplayShowsThePaymentScreenOnlyWhileCashFrmHasItOn()
+        {
+            // what CashFrm's timer copies after the received amount is entered and card 1 approved
+            Dpc.GiDspCashOnOff = 1;
+            Dpc.GsDspCashWelderixSendTxt = "12,000";
+            Dpc.GiDspCashPanCard1Cmit = 1;
+            Dpc.GsDspCashCardCmit1Lbl = "30012345";
+            DisplayCst1Frm f = Ui.Show(new DisplayCst1Frm());
+            Panel oCash = Ui.Get<Panel>(f, "CashPnl");
+            Assert.True(oCash.Visible);
+            Assert.Equal("12,000", Ui.Get<Label>(f, "WelderixSendLbl").Text);
+            Assert.Equal("30012345", Ui.Get<Label>(f, "CardCmit1Lbl").Text);
+            Assert.Equal(Color.Blue, Ui.Get<Label>(f, "CardTitle1Lbl").ForeColor);
+
+            // the next sale's CashFrm turns it off; the display follows by itself
+            Dpc.GiDspCashOnOff = 0;
+            for (int i = 0; i < 40 && oCash.Visible; i++) { Thread.Sleep(50); Application.DoEvents(); }
+            Assert.False(oCash.Visible);
+            f.Close();
+        }
+    }
+}
