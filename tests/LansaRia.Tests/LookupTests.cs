@@ -1,0 +1,147 @@
+using System.Windows.Forms;
+using AxFPSpread;
+using Xunit;
+
+namespace LansaRia.Tests
+{
+    /// <summary>The lookup and registration windows the sale window opens, on a main database.</summary>
+    public class LookupTests
+    {
+        // the date and time the sale window's clock keeps
+        static void ftNow()
+        {
+            Com.GsNowDate = Com.gsGetNowDate8(); Com.GsNowTime = Com.gsGetNowTime6();
+            Com.GiNowYear = Str.giValue(Str.gsMid(Com.GsNowDate, 1, 4));
+            Com.GiNowMon = Str.giValue(Str.gsMid(Com.GsNowDate, 5, 2));
+            Com.GiNowDay = Str.giValue(Str.gsMid(Com.GsNowDate, 7, 2));
+        }
+
+        static decimal ftGds(string sBar, string sName, decimal cMech)
+        {
+            Cde.gtGdsCodeClear_Wrt();
+            Cde.GdsWrite.GcGcdNo = 10010001; Cde.GdsWrite.GsGcdBarcode = sBar;
+            Cde.GdsWrite.GsGcdName = sName; Cde.GdsWrite.GcGcdMech = cMech;
+            Assert.True(Cde.gtGdsCodeInsert());
+            return Cde.GdsWrite.GcGcdKey;
+        }
+
+        // a cash sale of one product written as the payment window writes it, without a customer
+        static int ftSale(decimal cGdsKey)
+        {
+            Assert.True(Cde.gbReadGdsCode(cGdsKey, 0)); Cde.GcPanDanga = Cde.GdsRead.GcGcdMech;
+            Pan.gtSprVarsClear(); Pan.gtSprVarsMove(1, ""); Pan.GcTotHab = Pan.GcSprHab[1];
+            Pan.gtMovePanChit_Cs(); Dpn.gtPanMoneyCsClear();
+            Dpn.Pct.GoPctChtNo = 1; Dpn.Pct.GcPctMoney = Dpn.Pct.GcPctHab;
+            Pan.gtSetPanChitNowDate(); Pwt.gtComputeCstCode(); Com.GiCashExecWrite = 0;
+            Assert.True(Pwt.gtWritePanChit_Cs());
+            Pwt.gtWritePosLogs_Main(9, "계산완결", "", Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo, 0, Mpr.gsDetailPanChitMain());
+            return Dpn.Pct.GoPctChtNo;
+        }
+
+        static void ftPick(Form f, int iRow)
+        {
+            AxvaSpread g = Ui.Get<AxvaSpread>(f, "vaSpread1");
+            g.Row = iRow; g.Col = 1; g.Action = 0;
+            Ui.Call(f, "vaSpread1_KeyDownEvent", g, new _DSpreadEvents_KeyDownEvent(13));
+        }
+
+        static string ftCell(Form f, int iRow, int iCol)
+        {
+            AxvaSpread g = Ui.Get<AxvaSpread>(f, "vaSpread1");
+            g.Row = iRow; g.Col = iCol;
+            return g.Value;
+        }
+
+        [Fact]
+        public void ProductSearchByNameListsMatchesAndReturnsTheChosenKey()
+        {
+            TestDb.FreshOnline(); ftNow();
+            decimal cKey1 = ftGds("8801111000011", "새우깡", 1500);
+            ftGds("8801111000028", "감자깡", 1200); ftGds("8802222000013", "초코파이", 3000);
+
+            // the F1 panel's filter for "00028" (barcode part) lists one product
+            Com.GsGdsHelpSeek = "( (A.GcdBarcode Like '%00028%') Or (A.GcdBoxBarcode Like '%00028%') Or (A.GcdMBoxBarcode Like '%00028%') Or (A.GcdBBoxBarcode Like '%00028%') )";
+            GdsHelpFrm f = Ui.Show(new GdsHelpFrm());
+            Assert.Equal(1, Ui.Get<AxvaSpread>(f, "vaSpread1").MaxRows);
+            Assert.Equal("감자깡", ftCell(f, 1, 2));
+            // part of a name typed in the window: both "깡" products, by name
+            Ui.Get<TextBox>(f, "SeekTxt").Text = "깡";
+            Ui.Call(f, "ftSeekEnter");
+            Assert.Equal(2, Ui.Get<AxvaSpread>(f, "vaSpread1").MaxRows);
+            Assert.Equal("1,500", ftCell(f, 2, 4));
+            ftPick(f, 2);
+            Assert.Equal(cKey1, Com.GcGdsHelpKey);
+            Assert.True(f.IsDisposed);
+
+            Com.GsGdsHelpSeek = "";
+            f = Ui.Show(new GdsHelpFrm());
+            Ui.Get<TextBox>(f, "SeekTxt").Text = "없는상품";
+            Ui.Call(f, "ftSeekEnter");
+            Assert.Equal(0, Ui.Get<AxvaSpread>(f, "vaSpread1").MaxRows);
+            ftPick(f, 1);
+            f.Close();
+            Assert.Equal(0m, Com.GcGdsHelpKey);
+        }
+
+        [Fact]
+        public void PartnerSearchByNumberReturnsIt()
+        {
+            TestDb.FreshOnline();
+            TestDb.Exec(Ado.GAdoCon, "Insert Into TrsCode (TcdKey, TcdNo, TcdName, TcdSaupNo) Values (77, 101, '한빛상사', '1234567890')");
+            // the F3 panel's filter for "101"
+            Com.GsTrsHelpSeek = "((A.TcdNo=101) Or (A.TcdSaupNo='101'))";
+            TrsHelpFrm f = Ui.Show(new TrsHelpFrm());
+            Assert.Equal("한빛상사", ftCell(f, 1, 2));
+            ftPick(f, 1);
+            Assert.Equal(77m, Com.GcTrsHelpKey);
+        }
+
+        [Fact]
+        public void SlipListShowsTheDaysSalesAndReturnsTheChosenSlip()
+        {
+            TestDb.FreshOnline(); ftNow();
+            decimal cGds = ftGds("8801111000011", "새우깡", 1500);
+            int oChtNo1 = ftSale(cGds);
+            ftSale(cGds);
+
+            // PgUp (reprint)
+            Com.GiPanHelpSelt = 0; Com.GsPanHelpDate = Com.GsNowDate; Com.GoPanHelpChtNo = 0;
+            PanHelpFrm f = Ui.Show(new PanHelpFrm());
+            Assert.Equal(2, Ui.Get<AxvaSpread>(f, "vaSpread1").MaxRows);
+            Assert.Equal("1,500", ftCell(f, 2, 3));
+            ftPick(f, 1);
+            Assert.Equal(Com.GsNowDate, Com.GsPanHelpDate);
+            Assert.Equal(oChtNo1, Com.GoPanHelpChtNo);
+
+            // F8 of the cash-receipt panel lists only slips that have a cash receipt
+            Com.GiPanHelpSelt = 5;
+            f = Ui.Show(new PanHelpFrm());
+            Assert.Equal(0, Ui.Get<AxvaSpread>(f, "vaSpread1").MaxRows);
+            f.Close();
+        }
+
+        [Fact]
+        public void ShortcutListAndPackSelectionReturnTheChosenProduct()
+        {
+            TestDb.FreshOnline(); ftNow();
+            decimal cKey1 = ftGds("8801111000011", "콜라 낱개", 1000), cKey2 = ftGds("8801111000028", "콜라 6입", 5500);
+            // the back office's shortcut 1005 with a pack row
+            TestDb.Exec(Ado.GAdoCon, "Insert Into KeyCode (KeySel, KeyNo, KeyValue, KeyGcdKey, GcdSss2) Values (0, 5, 0, " + cKey1 + ", 1)");
+            TestDb.Exec(Ado.GAdoCon, "Insert Into KeyCode2 (Key2Sel, Key2No, Key2Pack, Key2GcdKey) Values (0, 5, 2, " + cKey2 + ")");
+
+            KeyListFrm f = Ui.Show(new KeyListFrm());
+            Assert.Equal("1005", ftCell(f, 1, 1));
+            Assert.Equal("콜라 낱개", ftCell(f, 1, 2));
+            ftPick(f, 1);
+            Assert.Equal(cKey1, Com.GcGdsSeltectKey);
+
+            Cde.gtKeyCodeClear(); Cde.gtKeyCode2Clear();
+            Assert.Equal(2, Cde.giReadKeyCode(5));
+            GdsSeltFrm g = Ui.Show(new GdsSeltFrm());
+            Assert.Equal(2, Ui.Get<AxvaSpread>(g, "vaSpread1").MaxRows);
+            Assert.Equal("5,500", ftCell(g, 2, 3));
+            ftPick(g, 2);
+            Assert.Equal(cKey2, Com.GcGdsSeltectKey);
+        }
+    }
+}
