@@ -1824,7 +1824,7 @@ namespace LansaRia
         int l_ret = Ado.GAdoRst.RecordCount;
         if (l_ret >= 1)
         {
-            decimal l_gcd = Str.goGetNullValue(Ado.GAdoRst.Fields["GcdNo"].Value.ToString());
+            decimal l_gcd = Str.gcGetNullValue(Ado.GAdoRst.Fields["GcdNo"].Value.ToString());
             // Max over no matching rows yields a null, which reads as 0, so the requested number
             // is kept unchanged.
             if (l_gcd != 0)

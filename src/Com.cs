@@ -80,6 +80,12 @@ namespace LansaRia
         public static string GsChoiceTitle = "";
         public static int GiChoiceYesNo;
 
+        // 등록창 (상품/고객): 키 0 이면 신규, 저장하면 기록한 키 (닫으면 0)
+        public static decimal GcGdsCodeKey;
+        public static string GsGdsCodeBarcode = "";
+        public static decimal GcCstCodeKey;
+        public static string GsCstCodeBarcode = "";
+
         // 계산 (CashFrm) 진행 상태
         public static int GiCashExecWrite;
         public static int GiCashExecWriteCard1;

@@ -143,5 +143,63 @@ namespace LansaRia.Tests
             ftPick(g, 2);
             Assert.Equal(cKey2, Com.GcGdsSeltectKey);
         }
+
+        [Fact]
+        public void UnknownBarcodeRegisteredIsFoundAndItsPriceEdited()
+        {
+            TestDb.FreshOnline(); ftNow(); Ui.Reset();
+            // a back-office product numbered past the int range: the new one is numbered after it
+            TestDb.Exec(Ado.GAdoCon, "Insert Into GdsCode (GcdKey, GcdNo, GcdName) Values (1, 3000010001, '생수')");
+            Com.GcGdsCodeKey = 0; Com.GsGdsCodeBarcode = "8809999000017";
+            GdsCodeFrm f = Ui.Show(new GdsCodeFrm());
+            Assert.Equal("8809999000017", Ui.Get<TextBox>(f, "BarcodeTxt").Text);
+            Ui.Get<TextBox>(f, "GdsNameTxt").Text = "두부"; Ui.Get<TextBox>(f, "MechTxt").Text = "2500";
+            Ui.Call(f, "ftWriteExecute");
+            decimal cKey = Com.GcGdsCodeKey;
+            Assert.NotEqual(0m, cKey);
+            Cde.gtGdsBarcodeSeek("8809999000017");
+            Assert.Equal(1, Cde.GiBarSeekCnt);
+            Assert.Equal(cKey, Cde.GcBarSeekKey);
+
+            Com.GcGdsCodeKey = cKey; Com.GsGdsCodeBarcode = "";
+            f = Ui.Show(new GdsCodeFrm());
+            Assert.Equal("2500", Ui.Get<TextBox>(f, "MechTxt").Text);
+            Ui.Get<TextBox>(f, "MechTxt").Text = "2700";
+            Ui.Call(f, "ftWriteExecute");
+            Assert.Equal(cKey, Com.GcGdsCodeKey);
+            Assert.True(Cde.gbReadGdsCode(cKey, 0));
+            Assert.Equal(2700m, Cde.GdsRead.GcGcdMech);
+            Assert.Equal("두부", Cde.GdsRead.GsGcdName);
+            Assert.Equal(3000010002m, Cde.GdsRead.GcGcdNo);
+
+            // the same barcode is not registered twice (the scan would then find a duplicate)
+            Com.GcGdsCodeKey = 0; Com.GsGdsCodeBarcode = "8809999000017";
+            f = Ui.Show(new GdsCodeFrm());
+            Ui.Get<TextBox>(f, "GdsNameTxt").Text = "두부2";
+            Ui.Call(f, "ftWriteExecute");
+            f.Close();
+            Assert.Equal(0m, Com.GcGdsCodeKey);
+            Assert.Contains(Ui.Messages, m => m.Contains("이미 등록된 바코드"));
+        }
+
+        [Fact]
+        public void CustomerRegisteredIsFoundByPhoneNumber()
+        {
+            TestDb.FreshOnline(); ftNow();
+            Com.GcCstCodeKey = 0; Com.GsCstCodeBarcode = "";
+            CstCodeFrm f = Ui.Show(new CstCodeFrm());
+            Ui.Get<TextBox>(f, "CstNameTxt").Text = "김철수"; Ui.Get<TextBox>(f, "HpTxt").Text = "010-1234-5678";
+            Ui.Call(f, "ftWriteExecute");
+            decimal cKey = Com.GcCstCodeKey;
+            Assert.NotEqual(0m, cKey);
+
+            // the F2 panel's filter for "5678"
+            Com.GsCstHelpSeek = "(A.CcdNo=5678) Or ( ((Replace(A.CcdTel,'-','') Like '%5678') Or (Replace(A.CcdHp,'-','') Like '%5678')) And ((A.CcdSss5 Is Null) Or (A.CcdSss5=0)) )";
+            CstHelpFrm h = Ui.Show(new CstHelpFrm());
+            Assert.Equal(1, Ui.Get<AxvaSpread>(h, "vaSpread1").MaxRows);
+            Assert.Equal("김철수", ftCell(h, 1, 2));
+            ftPick(h, 1);
+            Assert.Equal(cKey, Com.GcCstHelpKey);
+        }
     }
 }
