@@ -201,5 +201,35 @@ namespace LansaRia.Tests
             ftPick(h, 1);
             Assert.Equal(cKey, Com.GcCstHelpKey);
         }
+
+        [Fact]
+        public void PointsAddedToAnEarlierReceiptMoveItToTheCustomer()
+        {
+            TestDb.FreshOnline(); ftNow(); Ui.Reset();
+            int oChtNo = ftSale(ftGds("8801111000011", "새우깡", 2500));
+            int iPoint = Dpn.Pct.GiPctChk;
+            Assert.True(iPoint > 0);
+            Cde.gtCstCodeClear_Wrt(); Cde.CstWrite.GcCcdNo = 1; Cde.CstWrite.GsCcdName = "김철수";
+            Assert.True(Cde.gtCstCodeInsert());
+            decimal cCst = Cde.CstWrite.GcCcdKey;
+
+            // F5 with the customer chosen, then the slip number (mode 8)
+            Assert.True(Cde.gbReadCstCode(cCst, 0));
+            Com.GiPanHelpSelt = 3; Com.GsPanHelpDate = Com.GsNowDate; Com.GoPanHelpChtNo = oChtNo;
+            Assert.True(Pan.gbReadPanChit_Cs(Com.GsPanHelpDate, Com.GoPanHelpChtNo, 1));
+            Ui.Call(Ui.Show(new CstPaddFrm()), "ftWriteExecute");
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanChit Where PctChtNo=" + oChtNo + " And PctCstKey=" + cCst));
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From PanChitCs Where PctChtNo=" + oChtNo + " And PctCstKey=" + cCst));
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From CstCode Where CcdPanme=2500 And CcdTPanme=2500 And CcdJumsu=" + iPoint));
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From CstWnjg Where CwjKey=" + cCst + " And CwjJumsu=" + iPoint));
+
+            // the same receipt a second time adds nothing
+            Assert.True(Pan.gbReadPanChit_Cs(Com.GsPanHelpDate, Com.GoPanHelpChtNo, 1));
+            CstPaddFrm f = Ui.Show(new CstPaddFrm());
+            Ui.Call(f, "ftWriteExecute");
+            f.Close();
+            Assert.Contains(Ui.Messages, m => m.Contains("이미 고객이 등록된 전표"));
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From CstCode Where CcdJumsu=" + iPoint));
+        }
     }
 }
