@@ -83,6 +83,9 @@ namespace LansaRia.Tests
             Assert.Equal("우유", Dpn.Pcg[2].GsPcgGdsName);
             Assert.Equal(3m, Dpn.Pcg[2].GcPcgSu);
             Assert.Equal("N", Dpn.Pcg[2].GsPcgBigo);
+            // a slip whose lines no longer sum to its total is refused
+            TestDb.Exec(Ado.GAdoCon1, "Update PanGodsCs Set PcgHab=0 Where PcgSeqNo=2");
+            Assert.False(Pan.gbReadPanChit_Cs(sDate, oChtNo));
         }
     
         [Fact]
@@ -134,10 +137,14 @@ namespace LansaRia.Tests
             Ado.GAdoCon.Close();
             Com.GiOnLineChk = 1;
             Assert.Equal(0, Ado.giDbCon(0, 0));
+            // another till already sent a slip under this number: this one takes the next, lines and all
+            TestDb.Exec(Ado.GAdoCon, "Insert Into PanChit (PctYear, PctMon, PctDay, PctDate, PctChtNo, PctPosNo, PctPsnKey, PctHab) Values ("
+                + Com.GiNowYear + ", " + Com.GiNowMon + ", " + Com.GiNowDay + ", '" + sDate + "', " + oChtNo + ", 2, 1, 100)");
             Drs.gtDataSend();
-            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanChit Where PctHab=7500 And PctJunsong=1"));
-            Assert.Equal(2, TestDb.Count(Ado.GAdoCon, "Select * From PanGods Where PcgJunsong=1"));
-            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanList"));
+            int oMain = oChtNo + 1;
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanChit Where PctHab=7500 And PctJunsong=1 And PctChtNo=" + oMain));
+            Assert.Equal(2, TestDb.Count(Ado.GAdoCon, "Select * From PanGods Where PcgJunsong=1 And PcgChtNo=" + oMain));
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanList Where PclChtNo=" + oMain));
             Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PosLogs Where PlgText2='계산완결'"));
             foreach (string sTable in new[] { "PanChit", "PanGods", "PanList", "PosLogs" })
                 Assert.Equal(0, TestDb.Count(Ado.GAdoCon1, "Select * From " + sTable));
