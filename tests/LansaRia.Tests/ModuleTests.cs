@@ -87,7 +87,7 @@ namespace LansaRia.Tests
             TestDb.Exec(Ado.GAdoCon1, "Update PanGodsCs Set PcgHab=0 Where PcgSeqNo=2");
             Assert.False(Pan.gbReadPanChit_Cs(sDate, oChtNo));
         }
-    
+
         [Fact]
         public void HeldSaleReadsBackUntilDeleted()
         {
@@ -112,7 +112,7 @@ namespace LansaRia.Tests
             Assert.False(Pan.gbReadWatChit_Cs(sDate, oChtNo));
             Assert.Equal(0, TestDb.Count(Ado.GAdoCon1, "Select * From WatGodsCs"));
         }
-    
+
         [Fact]
         public void DataReceiveCopiesMastersAndDataSendMovesOfflineSales()
         {
@@ -154,7 +154,7 @@ namespace LansaRia.Tests
             Assert.Equal(7500m, Dpn.Pct.GcPctHab);
             Assert.Equal(3m, Dpn.Pcg[2].GcPcgSu);
         }
-    
+
         [Fact]
         public void ReceiptOfTheSaleGoesToThePrinterPort()
         {
@@ -189,7 +189,7 @@ namespace LansaRia.Tests
                 Assert.EndsWith("\x1bi", sOut);
             }
         }
-    
+
         [Fact]
         public void ProductEnteredOnTheMainDatabaseIsFoundByItsBarcode()
         {
