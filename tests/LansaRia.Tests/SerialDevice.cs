@@ -13,12 +13,20 @@ namespace LansaRia.Tests
         readonly Process foSocat;
         readonly string fsFile;
 
-        public SerialDevice(string sPort)
+        /// <summary>bSend: a device that sends (a scanner), what Send writes reaches the program.</summary>
+        public SerialDevice(string sPort, bool bSend = false)
         {
             Environment.CurrentDirectory = TestDb.Folder;
             fsFile = Path.Combine(TestDb.Folder, sPort + ".out");
-            foSocat = Process.Start(new ProcessStartInfo("socat", "-u PTY,link=" + sPort + ",raw,echo=0 OPEN:" + fsFile + ",creat,append") { UseShellExecute = false });
+            string sPty = "PTY,link=" + sPort + ",raw,echo=0";
+            foSocat = Process.Start(new ProcessStartInfo("socat", bSend ? "-u STDIN " + sPty : "-u " + sPty + " OPEN:" + fsFile + ",creat,append") { UseShellExecute = false, RedirectStandardInput = bSend });
             for (int i = 0; i < 50 && !File.Exists(sPort); i++) Thread.Sleep(100);
+        }
+
+        public void Send(string sText)
+        {
+            foSocat.StandardInput.Write(sText);
+            foSocat.StandardInput.Flush();
         }
 
         /// <summary>Everything received so far, as cp949 text.</summary>

@@ -1,0 +1,365 @@
+using System;
+using System.Windows.Forms;
+using AxFPSpread;
+using Xunit;
+
+namespace LansaRia.Tests
+{
+    /// <summary>The sale window (MDIMain1Frm) opened as the sign-in opens it, driven through its own
+    /// handlers; two products (콜라 1,500, 우유 2,500), a customer no. 77 and a partner no. 3; the printer on COM1.</summary>
+    public class SaleWindowTests : IDisposable
+    {
+        const string Cola = "8801000000017", Milk = "8801000000024";
+        readonly MDIMain1Frm foFrm;
+        readonly SerialDevice foPrn, foScan;
+
+        public SaleWindowTests()
+        {
+            Ui.Reset();
+            TestDb.Fresh();
+            foreach (string sSql in new[] {
+                "Insert Into ComCode (ComNo, ComName, ComSaupNo) Values (1, '샘플마트', '1234567890')",
+                "Insert Into PsnCode (PcdKey, PcdNo, PcdName) Values (1, 1, '관리자')",
+                "Insert Into LogOn (LogID, LogPwd, LogPsnKey) Values ('admin', '1234', 1)",
+                "Insert Into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode, GcdMech) Values (1, 1001, '콜라', '500ml', '" + Cola + "', 1500)",
+                "Insert Into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode, GcdMech) Values (2, 1002, '우유', '1L', '" + Milk + "', 2500)",
+                "Insert Into CstCode (CcdKey, CcdNo, CcdName) Values (5, 77, '김고객')",
+                "Insert Into TrsCode (TcdKey, TcdIO, TcdNo, TcdName) Values (9, 1, 3, '동네식당')" })
+                TestDb.Exec(Ado.GAdoCon1, sSql);
+            Sts.GiSetPosNo = 1; Sts.GiSetHandScaner = 0; Sts.GiSetScanPort = 2; Sts.GsSetScan = "9600,N,8,1"; Sts.GiSetWelderixSave = 0; Sts.GiSetDisp = 0; Sts.GiSetVan = 3;
+            Sts.GiSetDraw = 2; Sts.GiSetCoin = 0; Sts.GiSetPrintMenu = 1; Sts.GiSetTrsSel = 0;
+            Sts.GsSetPrnPort = "COM1"; Sts.GiSetPrint = 4;
+            foPrn = new SerialDevice("COM1");
+            foScan = new SerialDevice("COM2", true);
+            Assert.Equal(0, Ado.giLogOnIs("admin", "1234"));
+            foFrm = Ui.Show(new MDIMain1Frm());
+            // Load, the first Activated (start-up) and then timer1, which lets products be read
+            while (Ui.Get<int>(foFrm, "fiFirstRun") != 2) Application.DoEvents();
+            Com.GiSelectPrintOnOff = 0;
+        }
+
+        public void Dispose()
+        {
+            Ui.Get<Timer>(foFrm, "timer1").Enabled = false;
+            foFrm.GetType().GetField("fiProgramExit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(foFrm, 1);
+            foFrm.Dispose();
+            foPrn.Dispose();
+            foScan.Dispose();
+        }
+
+        void Key(Keys eKey, string sText = "")
+        {
+            Ui.Get<TextBox>(foFrm, "WelderixBarcodeTxt").Text = sText;
+            Ui.Call(foFrm, "WelderixBarcodeTxt_KeyDown", foFrm, new KeyEventArgs(eKey));
+        }
+
+        void Scan(string sBar)
+        {
+            Key(Keys.Enter, sBar);
+        }
+
+        // the seek panel the F-keys open: type and press a key
+        void Seek(string sText, Keys eKey = Keys.Enter)
+        {
+            Assert.True(Ui.Get<GroupBox>(foFrm, "CdeSeekFme").Visible);
+            Ui.Get<TextBox>(foFrm, "CdeSeekTxt").Text = sText;
+            Ui.Call(foFrm, "CdeSeekTxt_KeyDown", foFrm, new KeyEventArgs(eKey));
+        }
+
+        string Cell(int iRow, int iCol)
+        {
+            AxvaSpread oGrid = Ui.Get<AxvaSpread>(foFrm, "vaSpread1");
+            oGrid.Row = iRow; oGrid.Col = iCol;
+            return oGrid.Value;
+        }
+
+        string Text(string sCtl)
+        {
+            return Ui.Get<Control>(foFrm, sCtl).Text;
+        }
+
+        static void Click(Form oFrm, string sHandler)
+        {
+            Ui.Call(oFrm, sHandler, null, EventArgs.Empty);
+        }
+
+        static int Count(string sSql)
+        {
+            return TestDb.Count(Ado.GAdoCon1, sSql);
+        }
+
+        // the lines on the grid paid in cash through CashFrm (Enter on the empty row)
+        void Checkout(string sRecv)
+        {
+            Ui.Answer<CashFrm>(c =>
+            {
+                Click(c, "WelderixRecvTxt_Enter");
+                Ui.Get<TextBox>(c, "WelderixRecvTxt").Text = sRecv;
+                Click(c, "WelderixRecvTxt_Leave");
+                Click(c, "WelderixWriteBtn_Click");
+            });
+            Key(Keys.Enter);
+        }
+
+        [Fact]
+        public void ScannedBarcodeAddsALineAndTheTotals()
+        {
+            Scan(Cola);
+            Assert.Equal(new[] { Cola, "콜라", "500ml", "1", "1,500", "1,500" }, new[] { Cell(1, 1), Cell(1, 2), Cell(1, 3), Cell(1, 4), Cell(1, 5), Cell(1, 6) });
+            Assert.Equal("1,500", Text("WelderixTotHabLbl"));
+            Assert.Equal("콜라", Text("GdsInfoNameLbl"));
+            Scan(Milk);
+            Assert.Equal("우유", Cell(2, 2));
+            Assert.Equal("4,000", Text("WelderixTotHabLbl"));
+            Assert.Equal("2", Text("WelderixTotSuLbl"));
+            Assert.Equal(2, Count("Select * From PosLogs Where PlgSel=1"));
+        }
+
+        [Fact]
+        public void BarcodeFromTheSerialScannerAddsALine()
+        {
+            foScan.Send(Milk + "\r");
+            for (int i = 0; i < 200 && Cell(1, 2) == ""; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Assert.Equal("우유", Cell(1, 2));
+            Assert.Equal("2,500", Text("WelderixTotHabLbl"));
+        }
+
+        [Fact]
+        public void SameProductTwiceIsMergedWhenAnsweredYes()
+        {
+            Scan(Cola);
+            Ui.Answer<YesNoFrm>(f => Click(f, "WelderixYesBtn_Click"));
+            Scan(Cola);
+            Assert.Equal("2", Cell(1, 4));
+            Assert.Equal("", Cell(2, 2));
+            Assert.Equal("3,000", Text("WelderixTotHabLbl"));
+        }
+
+        [Fact]
+        public void UnknownBarcodeOpensProductRegistrationAndAddsNoLine()
+        {
+            string sBar = null;
+            Ui.Answer<GdsCodeFrm>(f => { sBar = Ui.Get<TextBox>(f, "BarcodeTxt").Text; f.Close(); });
+            Scan("8809999999991");
+            Assert.Equal("8809999999991", sBar);
+            Assert.Equal(0, Pan.giSprVarsCount());
+            Assert.Equal("", Cell(1, 2));
+        }
+
+        [Fact]
+        public void NumberTypedAfterALineIsItsQuantity()
+        {
+            Scan(Cola);
+            Scan("3");
+            Assert.Equal("3", Cell(1, 4));
+            Assert.Equal("4,500", Cell(1, 6));
+            Assert.Equal("4,500", Text("WelderixTotHabLbl"));
+        }
+
+        [Fact]
+        public void F6ChangesThePriceOfTheLineAbove()
+        {
+            Scan(Cola);
+            Key(Keys.F6);
+            Ui.Get<TextBox>(foFrm, "WelderixDangaTxt").Text = "1200";
+            Ui.Call(foFrm, "WelderixDangaTxt_KeyDown", foFrm, new KeyEventArgs(Keys.Enter));
+            Assert.Equal("1,200", Cell(1, 5));
+            Assert.Equal("할인", Cell(1, 7));
+            Assert.Equal("1,200", Text("WelderixTotHabLbl"));
+        }
+
+        [Fact]
+        public void F9DeletesTheCurrentLineAndMovesTheRestUp()
+        {
+            Scan(Cola); Scan(Milk);
+            Key(Keys.Up); Key(Keys.Up);
+            Key(Keys.F9);
+            Assert.Equal("우유", Cell(1, 2));
+            Assert.Equal("", Cell(2, 2));
+            Assert.Equal("2,500", Text("WelderixTotHabLbl"));
+        }
+
+        [Fact]
+        public void MinusMinusAndPlusPlusFlipEveryQuantity()
+        {
+            Scan(Cola); Scan(Milk);
+            Scan("--");
+            Assert.Equal("-1", Cell(2, 4));
+            Assert.Equal("-4,000", Text("WelderixTotHabLbl"));
+            Scan("++");
+            Assert.Equal("4,000", Text("WelderixTotHabLbl"));
+        }
+
+        [Fact]
+        public void CustomerNumberTypedAttachesTheCustomer()
+        {
+            TextBox oCst = Ui.Get<TextBox>(foFrm, "WelderixCstNoTxt");
+            oCst.Focus();
+            Application.DoEvents();
+            oCst.Text = "77";
+            Ui.Call(foFrm, "WelderixCstNoTxt_KeyDown", oCst, new KeyEventArgs(Keys.Enter));
+            Application.DoEvents();
+            Assert.Equal(5m, Cde.CstRead.GcCcdKey);
+            Assert.Equal("김고객", Text("WelderixCstNameTxt"));
+            Assert.Equal("김고객", Text("CstInfoNameLbl"));
+        }
+
+        [Fact]
+        public void CashCheckoutWritesTheSalePrintsAndClearsTheGrid()
+        {
+            Scan(Cola); Scan(Milk);
+            Checkout("10000");
+            Assert.Equal(1, Count("Select * From PanChitCs Where PctHab=4000 And PctMoney=4000 And PctRGum=10000 And PctCGum=6000"));
+            Assert.Equal(0, Count("Select * From WatChitCs"));
+            Assert.Equal(0, Pan.giSprVarsCount());
+            Assert.Equal("", Cell(1, 2));
+            Assert.Equal("6,000", Text("WelderixSendLbl"));
+            string sRct = foPrn.Text();
+            Assert.Contains("우유", sRct);
+            Assert.Contains("6,000", sRct);
+        }
+
+        [Fact]
+        public void EndLoadsTheLastSaleBackIntoTheGrid()
+        {
+            Scan(Cola); Scan(Milk);
+            Checkout("4000");
+            Key(Keys.End);
+            Seek("", Keys.F5);
+            Assert.Equal("콜라", Cell(1, 2));
+            Assert.Equal("우유", Cell(2, 2));
+            Assert.Equal("4,000", Text("WelderixTotHabLbl"));
+            Assert.Equal(1, Count("Select * From PosLogs Where PlgSel=110"));
+        }
+
+        [Fact]
+        public void F7IssuesTheCashReceiptOfAnEarlierSale()
+        {
+            Scan(Cola); Scan(Milk);
+            Checkout("4000");
+            Key(Keys.F7);
+            Ui.Answer<MoneyFrm>(m =>
+            {
+                Ui.Get<TextBox>(m, "WelderixMoneyNoTxt").Text = "01012345678";
+                Click(m, "WelderixWriteBtn_Click");
+            });
+            Seek("", Keys.F5);
+            Assert.Equal(1, Count("Select * From PanMoneyCs Where PmoMoney=4000 And PmoCardNo='01012345678' And PmoCmitNo='" + Van.GsVanMoneyCmitNo + "'"));
+            Assert.Equal(1, Count("Select * From PanChitCs Where PctMoneyBillNo<>0"));
+            Assert.Contains("[소비자용현금영수증]", foPrn.Text());
+        }
+
+        [Fact]
+        public void PgDnHoldsTheSaleAndPgDnAgainRecallsIt()
+        {
+            Scan(Cola); Scan(Milk);
+            Key(Keys.PageDown);
+            Assert.Equal(1, Count("Select * From WatChitCs Where WctHab=4000 And WctSss9=0"));
+            Assert.Equal(0, Pan.giSprVarsCount());
+
+            Ui.Answer<WatHelpFrm>(w =>
+            {
+                while (Ui.Get<AxvaSpread>(w, "vaSpread1").MaxRows == 0) Application.DoEvents();
+                Click(w, "WelderixEnterBtn_Click");
+            });
+            Key(Keys.PageDown);
+            Assert.Equal("콜라", Cell(1, 2));
+            Assert.Equal("우유", Cell(2, 2));
+            Assert.Equal("4,000", Text("WelderixTotHabLbl"));
+
+            // sold: the recalled held slip is marked done
+            Checkout("4000");
+            Assert.Equal(1, Count("Select * From WatChitCs Where WctSss9=1"));
+        }
+
+        [Fact]
+        public void HomePrintsTheScreenSlipInTheCopiesChosen()
+        {
+            Scan(Cola);
+            Ui.Answer<PrintSuFrm>(p => Click(p, "WelderixSu2Btn_Click"));
+            Key(Keys.Home);
+            Assert.Equal(1, Count("Select * From PrtChitCs Where PrtHab=1500"));
+            Assert.Equal(2, foPrn.Text().Split(new[] { "콜라" }, StringSplitOptions.None).Length - 1);
+            Assert.Equal(1, Pan.giSprVarsCount());
+        }
+
+        [Fact]
+        public void PgUpReprintsTheChosenReceipt()
+        {
+            Scan(Cola); Scan(Milk);
+            Checkout("4000");
+            int iLen = foPrn.Text().Length;
+            Ui.Answer<PanHelpFrm>(p => Click(p, "WelderixEnterBtn_Click"));
+            Key(Keys.PageUp);
+            string sRct = foPrn.Text().Substring(iLen);
+            Assert.Contains("재발행", sRct);
+            Assert.Contains("콜라", sRct);
+        }
+
+        [Fact]
+        public void F8OpensTheDrawerThroughThePrinter()
+        {
+            Key(Keys.F8);
+            Assert.Contains("\x1bp", foPrn.Text());
+            Assert.Equal(1, Count("Select * From PosLogs Where PlgSel=6"));
+        }
+
+        [Fact]
+        public void DelOpensTheMidDayDeposit()
+        {
+            Ui.Answer<DepositFrm>(d =>
+            {
+                Ui.Get<TextBox>(d, "WelderixTextTxt").Text = "50000";
+                Click(d, "WelderixTextTxt_Leave");
+                Click(d, "WelderixEnterBtn_Click");
+                d.Close();
+            });
+            Key(Keys.Delete);
+            Assert.Equal(1, Count("Select * From TemDepsCs Where TmdGum=50000 And TmdPsnKey=1"));
+        }
+
+        [Fact]
+        public void F4WritesAndPrintsADeliverySlipFromTheSale()
+        {
+            Scan(Cola); Scan(Milk);
+            Sts.GiSetBadalPrintSu = 1;
+            Ui.Answer<YesNoFrm>(f => Click(f, "WelderixYesBtn_Click"));
+            Key(Keys.F4);
+            Assert.Equal(1, Count("Select * From BdlChitCs Where BctHab=4000"));
+            Assert.Equal(2, Count("Select * From BdlGodsCs"));
+            Assert.Contains("우유", foPrn.Text());
+            Assert.Equal(0, Pan.giSprVarsCount());
+        }
+
+        [Fact]
+        public void InsWritesACreditSaleForThePartnerChosenWithF3()
+        {
+            Scan(Cola);
+            Ui.Answer<YesNoFrm>(f => Click(f, "WelderixYesBtn_Click"));
+            Key(Keys.Insert);
+            Assert.Contains("거래처 선택", Ui.Messages[0]);
+
+            Key(Keys.F3);
+            Ui.Answer<TrsHelpFrm>(t => Click(t, "WelderixEnterBtn_Click"));
+            Seek("3");
+            Assert.Contains("동네식당", Text("WelderixTrsNameLbl"));
+            Key(Keys.Insert);
+            Assert.Equal(1, Count("Select * From PanChitCs Where PctHab=1500 And PctOisang=1500 And PctTrsKey=9 And PctTrsNMisu=1500"));
+            Assert.Contains("콜라", foPrn.Text());
+            Assert.Equal(0, Pan.giSprVarsCount());
+        }
+
+        [Fact]
+        public void F12ReturnsTheLastSaleThroughCashFrm()
+        {
+            Scan(Cola); Scan(Milk);
+            Checkout("4000");
+            int oChtNo = Pan.GoPanChitLastNo;
+            Key(Keys.F12);
+            Ui.Answer<CashFrm>(c => Click(c, "WelderixWriteBtn_Click"));
+            Seek("", Keys.F5);
+            Assert.Equal(1, Count("Select * From PanChitCs Where PctHab=-4000 And PctSss6=" + oChtNo));
+            Assert.Contains("-4,000", foPrn.Text());
+        }
+    }
+}
