@@ -34,14 +34,13 @@ namespace LansaRia.Tests
             Assert.Equal(0, Ado.giLogOnIs("admin", "1234"));
             foFrm = Ui.Show(new MDIMain1Frm());
             // Load, the first Activated (start-up) and then timer1, which lets products be read
-            while (Ui.Get<int>(foFrm, "fiFirstRun") != 2) Application.DoEvents();
+            for (int i = 0; i < 500 && Ui.Get<int>(foFrm, "fiFirstRun") != 2; i++) Pump();
+            Assert.Equal(2, Ui.Get<int>(foFrm, "fiFirstRun"));
             Com.GiSelectPrintOnOff = 0;
         }
 
         public void Dispose()
         {
-            Ui.Get<Timer>(foFrm, "timer1").Enabled = false;
-            foFrm.GetType().GetField("fiProgramExit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(foFrm, 1);
             foFrm.Dispose();
             foPrn.Dispose();
             foScan.Dispose();
@@ -76,6 +75,12 @@ namespace LansaRia.Tests
         string Text(string sCtl)
         {
             return Ui.Get<Control>(foFrm, sCtl).Text;
+        }
+
+        static void Pump()
+        {
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(10);
         }
 
         static void Click(Form oFrm, string sHandler)
@@ -119,7 +124,7 @@ namespace LansaRia.Tests
         public void BarcodeFromTheSerialScannerAddsALine()
         {
             foScan.Send(Milk + "\r");
-            for (int i = 0; i < 200 && Cell(1, 2) == ""; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            for (int i = 0; i < 300 && Cell(1, 2) == ""; i++) Pump();
             Assert.Equal("우유", Cell(1, 2));
             Assert.Equal("2,500", Text("WelderixTotHabLbl"));
         }
@@ -259,7 +264,7 @@ namespace LansaRia.Tests
 
             Ui.Answer<WatHelpFrm>(w =>
             {
-                while (Ui.Get<AxvaSpread>(w, "vaSpread1").MaxRows == 0) Application.DoEvents();
+                for (int i = 0; i < 300 && Ui.Get<AxvaSpread>(w, "vaSpread1").MaxRows == 0; i++) Pump();
                 Click(w, "WelderixEnterBtn_Click");
             });
             Key(Keys.PageDown);
