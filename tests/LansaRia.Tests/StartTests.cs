@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
@@ -8,6 +10,50 @@ namespace LansaRia.Tests
 {
     public class StartTests
     {
+        [Fact]
+        public void SignInOpensTheSaleWindowOnlineOrOfflineAndRefusesAWrongPassword()
+        {
+            TestDb.FreshOnline();
+            TestDb.Close();
+            Ui.Reset();
+            Sts.gtReadRegSet();
+            Sts.GsSetMainDB = TestDb.Conn("main");
+            Sts.GsSetPosDB = TestDb.Conn("pos");
+            Sts.GsSetID = "admin";
+            Sts.GsSetPWD = "0000";
+            Sts.GiSetDisp = 0;
+            Sts.gtWriteRegSet();
+
+            LogOnFrm oLogOn = Ui.Show(new LogOnFrm());
+            Assert.Equal("admin", Ui.Get<TextBox>(oLogOn, "WelderixIDTxt").Text);
+            Ui.Call(oLogOn, "WelderixLogOnBtn_Click", null, EventArgs.Empty);
+            Assert.Contains("비밀번호", Ui.Messages[0]);
+            Assert.True(oLogOn.Visible);
+            Assert.Empty(Application.OpenForms.OfType<MDIMain1Frm>());
+
+            Ui.Get<TextBox>(oLogOn, "WelderixPwdTxt").Text = "1234";
+            Ui.Call(oLogOn, "WelderixLogOnBtn_Click", null, EventArgs.Empty);
+            MDIMain1Frm oMain = Application.OpenForms.OfType<MDIMain1Frm>().Single();
+            Assert.False(oLogOn.Visible);
+            Assert.Equal(1, Com.GiOnLineChk);
+            Assert.Equal("관리자", Com.GsUserName);
+            // its start-up receives the master data, the login among them
+            for (int i = 0; i < 500 && Ui.Get<int>(oMain, "fiFirstRun") != 2; i++) { Application.DoEvents(); Thread.Sleep(10); }
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From LogOn Where LogID='admin'"));
+            oMain.Dispose();
+            oLogOn.Dispose();
+
+            // with the main database gone the same sign-in works on the POS database alone
+            TestDb.Close();
+            File.Delete(Path.Combine(TestDb.Folder, "main.db"));
+            oLogOn = Ui.Show(new LogOnFrm());
+            Ui.Get<TextBox>(oLogOn, "WelderixPwdTxt").Text = "1234";
+            Ui.Call(oLogOn, "WelderixLogOnBtn_Click", null, EventArgs.Empty);
+            Assert.Equal(2, Com.GiOnLineChk);
+            Application.OpenForms.OfType<MDIMain1Frm>().Single().Dispose();
+            oLogOn.Dispose();
+        }
+
         [Fact]
         public void DataRecSendReceivesMasterDataAndSendsOfflineSalesOnlyOnline()
         {
