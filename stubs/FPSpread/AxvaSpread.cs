@@ -231,6 +231,20 @@ namespace AxFPSpread
 
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); UpdateBars(); }
 
+        // Enter is raised each time the grid takes the focus, once it holds it, so that an Enter
+        // handler can send the focus on (the sale window sends it to the barcode box). Mono raises
+        // Enter before the grid holds the focus, and only when the form's active control changes.
+        protected override void OnEnter(EventArgs e)
+        {
+            if (Focused) base.OnEnter(e);
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            base.OnEnter(e);
+        }
+
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);
