@@ -27,6 +27,7 @@ namespace LansaRia.Tests
         {
             Sts.GiSetPosNo = 1;
             Com.GiWelderixMultiTable = 0;
+            Com.GiPanHelpSelt = 0;
             Cde.gtCstCodeClear();
             Cde.gtTrsCodeClear();
             Pan.gtSprVarsClear();
