@@ -43,6 +43,8 @@ namespace LansaRia
 				MessageBox.Show("* 영수증 고객점수 추가는 온라인에서만 가능합니다 !", "확인");
 				return;
 			}
+			// 고객점수 추가영수증 (이전, 추가, 현재 점수)
+			Prt.gtPrintCstJumsuUp(Cht.CwjWrite.GcCwjYJumsu, Cht.CwjWrite.GcCwjJumsu, Cde.CstRead.GcCcdJumsu);
 			this.Close();
 		}
 

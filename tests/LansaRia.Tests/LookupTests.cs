@@ -217,7 +217,13 @@ namespace LansaRia.Tests
             Assert.True(Cde.gbReadCstCode(cCst, 0));
             Com.GiPanHelpSelt = 3; Com.GsPanHelpDate = Com.GsNowDate; Com.GoPanHelpChtNo = oChtNo;
             Assert.True(Pan.gbReadPanChit_Cs(Com.GsPanHelpDate, Com.GoPanHelpChtNo, 1));
-            Ui.Call(Ui.Show(new CstPaddFrm()), "ftWriteExecute");
+            Sts.GsSetPrnPort = "COM1"; Sts.GiSetPrint = 4; Com.GiSelectPrint = 0; Prt.gtPrintInit();
+            using (SerialDevice oPrn = new SerialDevice("COM1"))
+            {
+                Ui.Call(Ui.Show(new CstPaddFrm()), "ftWriteExecute");
+                Assert.Contains("[고객점수추가영수증]", oPrn.Text());
+                Assert.Contains("김철수", oPrn.Text());
+            }
             Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanChit Where PctChtNo=" + oChtNo + " And PctCstKey=" + cCst));
             Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From PanChitCs Where PctChtNo=" + oChtNo + " And PctCstKey=" + cCst));
             Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From CstCode Where CcdPanme=2500 And CcdTPanme=2500 And CcdJumsu=" + iPoint));
