@@ -729,7 +729,7 @@ namespace LansaRia
         // 상품조회 (Com.GsGdsHelpSeek) - 고른 상품을 판매줄로
         private void ftGdsHelpForm()
         {
-            GdsHelpFrm oFrm = new GdsHelpFrm();
+            CodeHelpFrm oFrm = new CodeHelpFrm(1);
             oFrm.ShowDialog();
             oFrm.Dispose();
             if (Com.GcGdsHelpKey != 0)
@@ -764,7 +764,7 @@ namespace LansaRia
         // 고객조회 (Com.GsCstHelpSeek)
         private void ftCstHelpForm()
         {
-            CstHelpFrm oFrm = new CstHelpFrm();
+            CodeHelpFrm oFrm = new CodeHelpFrm(2);
             oFrm.ShowDialog();
             oFrm.Dispose();
             if (Com.GcCstHelpKey != 0)
@@ -785,7 +785,7 @@ namespace LansaRia
         // 거래처조회 (Com.GsTrsHelpSeek)
         private void ftTrsHelpForm()
         {
-            TrsHelpFrm oFrm = new TrsHelpFrm();
+            CodeHelpFrm oFrm = new CodeHelpFrm(3);
             oFrm.ShowDialog();
             oFrm.Dispose();
             if (Com.GcTrsHelpKey != 0)

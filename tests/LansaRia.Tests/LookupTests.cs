@@ -61,7 +61,7 @@ namespace LansaRia.Tests
 
             // the F1 panel's filter for "00028" (barcode part) lists one product
             Com.GsGdsHelpSeek = "( (A.GcdBarcode Like '%00028%') Or (A.GcdBoxBarcode Like '%00028%') Or (A.GcdMBoxBarcode Like '%00028%') Or (A.GcdBBoxBarcode Like '%00028%') )";
-            GdsHelpFrm f = Ui.Show(new GdsHelpFrm());
+            CodeHelpFrm f = Ui.Show(new CodeHelpFrm(1));
             Assert.Equal(1, Ui.Get<AxvaSpread>(f, "vaSpread1").MaxRows);
             Assert.Equal("감자깡", ftCell(f, 1, 2));
             // part of a name typed in the window: both "깡" products, by name
@@ -74,7 +74,7 @@ namespace LansaRia.Tests
             Assert.True(f.IsDisposed);
 
             Com.GsGdsHelpSeek = "";
-            f = Ui.Show(new GdsHelpFrm());
+            f = Ui.Show(new CodeHelpFrm(1));
             Ui.Get<TextBox>(f, "SeekTxt").Text = "없는상품";
             Ui.Call(f, "ftSeekEnter");
             Assert.Equal(0, Ui.Get<AxvaSpread>(f, "vaSpread1").MaxRows);
@@ -90,7 +90,7 @@ namespace LansaRia.Tests
             TestDb.Exec(Ado.GAdoCon, "Insert Into TrsCode (TcdKey, TcdNo, TcdName, TcdSaupNo) Values (77, 101, '한빛상사', '1234567890')");
             // the F3 panel's filter for "101"
             Com.GsTrsHelpSeek = "((A.TcdNo=101) Or (A.TcdSaupNo='101'))";
-            TrsHelpFrm f = Ui.Show(new TrsHelpFrm());
+            CodeHelpFrm f = Ui.Show(new CodeHelpFrm(3));
             Assert.Equal("한빛상사", ftCell(f, 1, 2));
             ftPick(f, 1);
             Assert.Equal(77m, Com.GcTrsHelpKey);
@@ -195,7 +195,7 @@ namespace LansaRia.Tests
 
             // the F2 panel's filter for "5678"
             Com.GsCstHelpSeek = "(A.CcdNo=5678) Or ( ((Replace(A.CcdTel,'-','') Like '%5678') Or (Replace(A.CcdHp,'-','') Like '%5678')) And ((A.CcdSss5 Is Null) Or (A.CcdSss5=0)) )";
-            CstHelpFrm h = Ui.Show(new CstHelpFrm());
+            CodeHelpFrm h = Ui.Show(new CodeHelpFrm(2));
             Assert.Equal(1, Ui.Get<AxvaSpread>(h, "vaSpread1").MaxRows);
             Assert.Equal("김철수", ftCell(h, 1, 2));
             ftPick(h, 1);

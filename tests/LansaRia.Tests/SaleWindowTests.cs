@@ -345,7 +345,7 @@ namespace LansaRia.Tests
             Assert.Contains("거래처 선택", Ui.Messages[0]);
 
             Key(Keys.F3);
-            Ui.Answer<TrsHelpFrm>(t => Click(t, "WelderixEnterBtn_Click"));
+            Ui.Answer<CodeHelpFrm>(t => Click(t, "WelderixEnterBtn_Click"));
             Seek("3");
             Assert.Contains("동네식당", Text("WelderixTrsNameLbl"));
             Key(Keys.Insert);

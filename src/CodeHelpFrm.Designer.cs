@@ -1,6 +1,6 @@
 namespace LansaRia
 {
-    partial class TrsHelpFrm
+    partial class CodeHelpFrm
     {
         /// <summary>
         /// 필요한 디자이너 변수입니다.
@@ -23,7 +23,7 @@ namespace LansaRia
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TrsHelpFrm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CodeHelpFrm));
             this.SeekLbl = new System.Windows.Forms.Label();
             this.SeekTxt = new System.Windows.Forms.TextBox();
             this.WelderixViewBtn = new System.Windows.Forms.Button();
@@ -40,7 +40,6 @@ namespace LansaRia
             this.SeekLbl.Name = "SeekLbl";
             this.SeekLbl.Size = new System.Drawing.Size(75, 24);
             this.SeekLbl.TabIndex = 0;
-            this.SeekLbl.Text = "거래처명";
             this.SeekLbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // SeekTxt
@@ -99,7 +98,7 @@ namespace LansaRia
             this.WelderixEnterBtn.UseVisualStyleBackColor = false;
             this.WelderixEnterBtn.Click += new System.EventHandler(this.WelderixEnterBtn_Click);
             // 
-            // TrsHelpFrm
+            // CodeHelpFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -114,10 +113,9 @@ namespace LansaRia
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "TrsHelpFrm";
+            this.Name = "CodeHelpFrm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "거래처 검색";
-            this.Load += new System.EventHandler(this.TrsHelpFrm_Load);
+            this.Load += new System.EventHandler(this.CodeHelpFrm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.vaSpread1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
