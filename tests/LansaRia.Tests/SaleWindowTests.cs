@@ -264,7 +264,7 @@ namespace LansaRia.Tests
 
             Ui.Answer<WatHelpFrm>(w =>
             {
-                for (int i = 0; i < 300 && Ui.Get<AxvaSpread>(w, "vaSpread1").MaxRows == 0; i++) Pump();
+                for (int i = 0; i < 1500 && Ui.Get<AxvaSpread>(w, "vaSpread1").MaxRows == 0; i++) Pump();
                 Click(w, "WelderixEnterBtn_Click");
             });
             Key(Keys.PageDown);

@@ -14,6 +14,7 @@ namespace LansaRia.Tests
         static readonly Timer foTimer = new Timer { Interval = 50 };
         static readonly List<KeyValuePair<Type, Action<Form>>> foAnswers = new List<KeyValuePair<Type, Action<Form>>>();
         public static readonly List<string> Messages = new List<string>();
+        static readonly Dictionary<Form, DateTime> foSeen = new Dictionary<Form, DateTime>();
         /// <summary>The button each message box is closed with (Yes answers a question).</summary>
         public static DialogResult Reply = DialogResult.OK;
 
@@ -32,7 +33,13 @@ namespace LansaRia.Tests
                         continue;
                     }
                     int i = foAnswers.FindIndex(a => a.Key.IsInstanceOfType(oForm));
-                    if (i < 0) continue;
+                    if (i < 0)
+                    {
+                        // a dialog nobody answers would hold the test for ever: closed after 30 s, and noted
+                        if (!foSeen.ContainsKey(oForm)) foSeen[oForm] = DateTime.Now;
+                        else if (DateTime.Now - foSeen[oForm] > TimeSpan.FromSeconds(30)) { Messages.Add("unanswered " + oForm.GetType().Name); oForm.Close(); }
+                        continue;
+                    }
                     Action<Form> oAct = foAnswers[i].Value;
                     foAnswers.RemoveAt(i);
                     oAct(oForm);
