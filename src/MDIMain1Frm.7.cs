@@ -76,10 +76,9 @@ namespace LansaRia
             // mono 의 SerialPort 는 DataReceived 를 올리지 않으므로 스캐너는 여기서도 읽는다
             if (serialPort1.IsOpen && serialPort1.BytesToRead > 0) serialPort1_DataReceived(serialPort1, null);
 
-            // 시작작업(Activated)이 끝나면 영수증머리말등 읽고 상품입력 허용
+            // 시작작업(Activated)이 끝나면 상품입력 허용 (영수증머리말등은 로그인때 읽었고 timer2 가 다시 읽는다)
             if (fiFirstRun == 1)
             {
-                St5.gtGetSetup5Min();
                 fiFirstRun = 2;
             }
 
