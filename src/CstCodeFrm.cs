@@ -76,18 +76,7 @@ namespace LansaRia
 			}
 			else
 			{
-				string sBar = Str.gsGetTrim(BarcodeTxt.Text);
-				if (sBar != "")
-				{
-					Cde.gtCstBarcodeSeek(sBar);
-					if (Cde.GiBarSeekCnt != 0)
-					{
-						MessageBox.Show("* 이미 등록된 바코드입니다 !", "확인");
-						BarcodeTxt.Focus();
-						return;
-					}
-				}
-				Cde.CstWrite.GsCcdBarcode = sBar;
+				Cde.CstWrite.GsCcdBarcode = Str.gsGetTrim(BarcodeTxt.Text);
 				// 고객번호는 1 부터 빈 번호를 찾는다
 				Cde.CstWrite.GcCcdNo = 1;
 				if (!Cde.gtCstCodeInsert())

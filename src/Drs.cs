@@ -34,7 +34,6 @@ namespace LansaRia
             {
                 // GsDataRecvFile shows which table is in progress while a section runs.
                 GsDataRecvFile = "PanChit";
-                Application.DoEvents();
                 while (!Ado.GAdoRst2.EOF)
                 {
                     Cht.gtPanChitClear();
@@ -149,7 +148,6 @@ namespace LansaRia
             if (dd >= 1)
             {
                 GsDataRecvFile = "PanMoney";
-                Application.DoEvents();
                 while (!Ado.GAdoRst2.EOF)
                 {
                     Cht.gtPanMoneyClear();
@@ -188,7 +186,6 @@ namespace LansaRia
             if (dd >= 1)
             {
                 GsDataRecvFile = "DlvChit";
-                Application.DoEvents();
                 while (!Ado.GAdoRst2.EOF)
                 {
                     Cht.gtDlvChitClear();
@@ -226,7 +223,6 @@ namespace LansaRia
             if (dd >= 1)
             {
                 GsDataRecvFile = "PosLogs";
-                Application.DoEvents();
                 while (!Ado.GAdoRst2.EOF)
                 {
                     Cht.gtPosLogsClear();
@@ -271,7 +267,6 @@ namespace LansaRia
             if (dd >= 1)
             {
                 GsDataRecvFile = "TemData";
-                Application.DoEvents();
                 while (!Ado.GAdoRst2.EOF)
                 {
                     Cht.gtTemDataClear();

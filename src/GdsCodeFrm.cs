@@ -77,18 +77,7 @@ namespace LansaRia
 			}
 			else
 			{
-				string sBar = Str.gsGetTrim(BarcodeTxt.Text);
-				if (sBar != "")
-				{
-					Cde.gtGdsBarcodeSeek(sBar);
-					if (Cde.GiBarSeekCnt != 0)
-					{
-						MessageBox.Show("* 이미 등록된 바코드입니다 !", "확인");
-						BarcodeTxt.Focus();
-						return;
-					}
-				}
-				Cde.GdsWrite.GsGcdBarcode = sBar;
+				Cde.GdsWrite.GsGcdBarcode = Str.gsGetTrim(BarcodeTxt.Text);
 				// 상품번호는 0010010001 부터 빈 번호를 찾는다
 				Cde.GdsWrite.GcGcdNo = 10010001;
 				if (!Cde.gtGdsCodeInsert())

@@ -34,9 +34,9 @@ namespace ADODB
 
 	static class Err
 	{
-		public static COMException Open() { return new COMException("Operation is not allowed when the object is open.", unchecked((int)0x800A0E79)); }
-		public static COMException Closed() { return new COMException("Operation is not allowed when the object is closed.", unchecked((int)0x800A0E78)); }
-		public static COMException NoRecord() { return new COMException("Either BOF or EOF is True, or the current record has been deleted. Requested operation requires a current record.", unchecked((int)0x800A0BCD)); }
+		public static COMException Open() { return new COMException("already open"); }
+		public static COMException Closed() { return new COMException("not open"); }
+		public static COMException NoRecord() { return new COMException("no current row: the recordset is past its first or last row"); }
 	}
 
 	/// <summary>One SQLite connection per database file, shared by every Connection object that opens
@@ -80,7 +80,7 @@ namespace ADODB
 
 		public void Commit()
 		{
-			if (fiDepth == 0) throw new COMException("No transaction is active.", unchecked((int)0x8004D00E));
+			if (fiDepth == 0) throw new COMException("CommitTrans without BeginTrans");
 			if (--fiDepth == 0) Run("COMMIT", null);
 		}
 
@@ -293,7 +293,7 @@ namespace ADODB
 				int i;
 				if (foRst.Rows == null) throw Err.Closed();
 				if (!foRst.Index.TryGetValue(Convert.ToString(Index), out i))
-					throw new COMException("Item cannot be found in the collection corresponding to the requested name or ordinal.", unchecked((int)0x800A0CC1));
+					throw new COMException("no field " + Index + " in the recordset");
 				return new Field(foRst, i);
 			}
 		}

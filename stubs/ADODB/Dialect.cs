@@ -95,11 +95,11 @@ namespace ADODB
 		{
 			string sFolder = (sServer.Length == 0 ? "." : sServer).Replace('\\', Path.DirectorySeparatorChar);
 			if (!Directory.Exists(sFolder))
-				throw new COMException("SQL Server does not exist or access denied. (no folder " + sFolder + ")", unchecked((int)0x80004005));
+				throw new COMException("no folder " + sFolder);
 			foreach (string sFile in Directory.GetFiles(sFolder))
 				if (sDatabase.Length > 0 && string.Equals(Path.GetFileName(sFile), sDatabase + ".db", StringComparison.OrdinalIgnoreCase))
 					return Path.GetFullPath(sFile);
-			throw new COMException("Cannot open database \"" + sDatabase + "\" requested by the login. The login failed. (no file " + sDatabase + ".db in " + sFolder + ")", unchecked((int)0x80004005));
+			throw new COMException("no database file " + sDatabase + ".db in " + sFolder);
 		}
 
 		/// <summary>A value read from SQLite as SQL Server hands it: money and decimal columns (and

@@ -171,15 +171,6 @@ namespace LansaRia.Tests
             Assert.Equal(2700m, Cde.GdsRead.GcGcdMech);
             Assert.Equal("두부", Cde.GdsRead.GsGcdName);
             Assert.Equal(3000010002m, Cde.GdsRead.GcGcdNo);
-
-            // the same barcode is not registered twice (the scan would then find a duplicate)
-            Com.GcGdsCodeKey = 0; Com.GsGdsCodeBarcode = "8809999000017";
-            f = Ui.Show(new GdsCodeFrm());
-            Ui.Get<TextBox>(f, "GdsNameTxt").Text = "두부2";
-            Ui.Call(f, "ftWriteExecute");
-            f.Close();
-            Assert.Equal(0m, Com.GcGdsCodeKey);
-            Assert.Contains(Ui.Messages, m => m.Contains("이미 등록된 바코드"));
         }
 
         [Fact]

@@ -264,7 +264,7 @@ namespace LansaRia.Tests
 
             Ui.Answer<WatHelpFrm>(w =>
             {
-                for (int i = 0; i < 1500 && Ui.Get<AxvaSpread>(w, "vaSpread1").MaxRows == 0; i++) Pump();
+                Click(w, "WatHelpFrm_Activated"); // its first activation lists the held slips, once
                 Click(w, "WelderixEnterBtn_Click");
             });
             Key(Keys.PageDown);
