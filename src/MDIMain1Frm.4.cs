@@ -635,6 +635,7 @@ namespace LansaRia
 								Pan.gtMovePanChit_Cs();
 								
 								Dpn.gtPanMoneyCsClear();
+								Com.GiCashExecWrite = 0; Com.GiCashExecWriteCard1 = 0; Com.GiCashExecWriteCard2 = 0;
 								// A credit sale sets the new balance to the current balance plus
 								// the whole sale total. For example, a current balance of 30000
 								// and a total of 12000 give 42000.

@@ -76,9 +76,10 @@ namespace LansaRia
             // mono 의 SerialPort 는 DataReceived 를 올리지 않으므로 스캐너는 여기서도 읽는다
             if (serialPort1.IsOpen && serialPort1.BytesToRead > 0) serialPort1_DataReceived(serialPort1, null);
 
-            // 시작작업(Activated)이 끝나면 상품입력 허용 (영수증머리말등은 로그인때 읽었고 timer2 가 다시 읽는다)
+            // 시작작업(Activated)이 끝나면 (오늘 날짜를 안 뒤) 행사/영수증머리말등 읽고 상품입력 허용
             if (fiFirstRun == 1)
             {
+                St5.gtGetSetup5Min();
                 fiFirstRun = 2;
             }
 
@@ -148,40 +149,6 @@ namespace LansaRia
             TerminateFrm oFrm = new TerminateFrm();
             oFrm.ShowDialog();
             oFrm.Dispose();
-            vaSpread1.Focus();
-        }
-
-        private void DataRecSendToolsStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (fiDataRecSendForm == 0)
-            {
-                fiDataRecSendForm = 1;
-                Com.GiDataRecSend = 0;
-                DataRecSendFrm oFrm = new DataRecSendFrm();
-                oFrm.ShowDialog();
-                fiDataRecSendForm = 0;
-                oFrm.Dispose();
-            }
-            vaSpread1.Focus();
-        }
-
-        // 설정창은 DB 연결을 스스로 열고 닫으므로 연결을 끊고 열었다가 설정대로 다시 연결한다
-        private void SetupToolsStripMenuItem_Click(object sender, EventArgs e)
-        {
-            Ado.GAdoCon.Close();
-            Ado.GAdoCon1.Close();
-            SetupFrm oFrm = new SetupFrm();
-            oFrm.ShowDialog();
-            oFrm.Dispose();
-            if (Ado.gtDbConnect() != 0)
-            {
-                MessageBox.Show("* 데이터베이스 연결 오류 !", "연결오류");
-            }
-            else
-            {
-                Dbc.gtCreateTable(); // 연결마다 있는 임시 테이블(#TemCardCs)
-            }
-            ftDisplayOnOffStat();
             vaSpread1.Focus();
         }
 
@@ -644,7 +611,7 @@ namespace LansaRia
             Application.DoEvents();
             if (Pwt.gtWriteMnyChit_Cs(Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo))
             {
-                Pwt.gtWritePosLogs_Main(9, "현금영수증", "승인금액:" + Dpn.Pmo.GcPmoMoney + " 승인번호:" + Dpn.Pmo.GsPmoCmitNo, Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo, 0);
+                Pwt.gtWritePosLogs_Main(9, "현금영수증", "전표번호:" + Dpn.Pct.GsPctDate + "-" + Dpn.Pct.GoPctChtNo + " 승인금액:" + Dpn.Pmo.GcPmoMoney + " 승인번호:" + Dpn.Pmo.GsPmoCmitNo, "", 0, 0);
                 Prt.gtPrintMnyChit(Dpn.Pmo.GsPmoDate, Dpn.Pmo.GoPmoChtNo, 0);
                 this.Cursor = Cursors.Default;
             }

@@ -32,11 +32,9 @@ namespace LansaRia
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.WorkToolsStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TerminateToolsStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.DataRecSendToolsStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.ExitToolsStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SetToolsStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.SetupToolsStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PcAnyToolsStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.HelpToolsStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.KeyManualToolsStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -198,7 +196,6 @@ namespace LansaRia
             // 
             this.WorkToolsStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.TerminateToolsStripMenuItem,
-            this.DataRecSendToolsStripMenuItem,
             this.toolStripSeparator1,
             this.ExitToolsStripMenuItem});
             this.WorkToolsStripMenuItem.Name = "WorkToolsStripMenuItem";
@@ -209,12 +206,6 @@ namespace LansaRia
             this.TerminateToolsStripMenuItem.Name = "TerminateToolsStripMenuItem";
             this.TerminateToolsStripMenuItem.Text = "마감정산(&T)";
             this.TerminateToolsStripMenuItem.Click += new System.EventHandler(this.TerminateToolsStripMenuItem_Click);
-            // 
-            // DataRecSendToolsStripMenuItem
-            // 
-            this.DataRecSendToolsStripMenuItem.Name = "DataRecSendToolsStripMenuItem";
-            this.DataRecSendToolsStripMenuItem.Text = "자료 송수신(&R)";
-            this.DataRecSendToolsStripMenuItem.Click += new System.EventHandler(this.DataRecSendToolsStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
@@ -229,16 +220,9 @@ namespace LansaRia
             // SetToolsStripMenuItem
             // 
             this.SetToolsStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.SetupToolsStripMenuItem,
             this.PcAnyToolsStripMenuItem});
             this.SetToolsStripMenuItem.Name = "SetToolsStripMenuItem";
             this.SetToolsStripMenuItem.Text = "설정(&S)";
-            // 
-            // SetupToolsStripMenuItem
-            // 
-            this.SetupToolsStripMenuItem.Name = "SetupToolsStripMenuItem";
-            this.SetupToolsStripMenuItem.Text = "포스 설정(&P)";
-            this.SetupToolsStripMenuItem.Click += new System.EventHandler(this.SetupToolsStripMenuItem_Click);
             // 
             // PcAnyToolsStripMenuItem
             // 
@@ -1744,11 +1728,9 @@ namespace LansaRia
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem WorkToolsStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem TerminateToolsStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem DataRecSendToolsStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem ExitToolsStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SetToolsStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem SetupToolsStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PcAnyToolsStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem HelpToolsStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem KeyManualToolsStripMenuItem;
