@@ -366,5 +366,26 @@ namespace LansaRia.Tests
             Assert.Equal(1, Count("Select * From PanChitCs Where PctHab=-4000 And PctSss6=" + oChtNo));
             Assert.Contains("-4,000", foPrn.Text());
         }
+
+        [Fact]
+        public void CreditSaleAfterACancelledRefundIsAPlainCreditSale()
+        {
+            Scan(Cola);
+            Checkout("1500");
+            Key(Keys.F12);
+            Ui.Answer<CashFrm>(c => Click(c, "WelderixExitBtn_Click"));
+            Seek("", Keys.F5);
+            Assert.Equal(0, Count("Select * From PanChitCs Where PctHab<0"));
+
+            Key(Keys.F3);
+            Ui.Answer<CodeHelpFrm>(t => Click(t, "WelderixEnterBtn_Click"));
+            Seek("3");
+            Scan(Milk);
+            Ui.Answer<YesNoFrm>(f => Click(f, "WelderixYesBtn_Click"));
+            Key(Keys.Insert);
+            // its own slip, not linked to the sale as its refund
+            Assert.Equal(1, Count("Select * From PanChitCs Where PctOisang=2500 And PctSss6=0"));
+            Assert.Equal(0, Count("Select * From PanChitCs Where PctSss6<>0"));
+        }
     }
 }

@@ -10,21 +10,59 @@ namespace LansaRia.Tests
 {
     public class StartTests
     {
-        [Fact]
-        public void SignInOpensTheSaleWindowOnlineOrOfflineAndRefusesAWrongPassword()
+        const string Milk = "8801000000024";
+
+        // a till set up on TestDb's databases with the login admin and the password given, as started: its sign-in window
+        static LogOnFrm Start(string sPwd)
         {
-            TestDb.FreshOnline();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); // what a failed test left
             TestDb.Close();
             Ui.Reset();
             Sts.gtReadRegSet();
             Sts.GsSetMainDB = TestDb.Conn("main");
             Sts.GsSetPosDB = TestDb.Conn("pos");
             Sts.GsSetID = "admin";
-            Sts.GsSetPWD = "0000";
-            Sts.GiSetDisp = 0;
+            Sts.GsSetPWD = sPwd;
+            Sts.GiSetDisp = 0; Sts.GiSetPrint = 0; Sts.GiSetVan = 3; Sts.GiSetHandScaner = 1;
             Sts.gtWriteRegSet();
+            Com.GsNowDate = ""; // a program just started knows no date before its sale window opens
+            return Ui.Show(new LogOnFrm());
+        }
 
-            LogOnFrm oLogOn = Ui.Show(new LogOnFrm());
+        // the sign-in button; the sale window it opens, once its start-up is done
+        static MDIMain1Frm SignIn(LogOnFrm oLogOn)
+        {
+            Ui.Call(oLogOn, "WelderixLogOnBtn_Click", null, EventArgs.Empty);
+            MDIMain1Frm oMain = Application.OpenForms.OfType<MDIMain1Frm>().Single();
+            for (int i = 0; i < 500 && Ui.Get<int>(oMain, "fiFirstRun") != 2; i++) { Application.DoEvents(); Thread.Sleep(10); }
+            Assert.Equal(2, Ui.Get<int>(oMain, "fiFirstRun"));
+            return oMain;
+        }
+
+        static void Key(MDIMain1Frm oMain, Keys eKey, string sText = "")
+        {
+            Ui.Get<TextBox>(oMain, "WelderixBarcodeTxt").Text = sText;
+            Ui.Call(oMain, "WelderixBarcodeTxt_KeyDown", oMain, new KeyEventArgs(eKey));
+        }
+
+        static void Seek(MDIMain1Frm oMain, string sText, Keys eKey = Keys.Enter)
+        {
+            Ui.Get<TextBox>(oMain, "CdeSeekTxt").Text = sText;
+            Ui.Call(oMain, "CdeSeekTxt_KeyDown", oMain, new KeyEventArgs(eKey));
+        }
+
+        // the back office's product 우유 at 2,500 (and its member price) in the main database
+        static void Milk2500(decimal cMember)
+        {
+            TestDb.Exec(Ado.GAdoCon, "Insert Into GdsCode (GcdKey, GcdNo, GcdName, GcdBarcode, GcdMech, GcdMech2) Values (2, 1002, '우유', '" + Milk + "', 2500, " + cMember + ")");
+            TestDb.Exec(Ado.GAdoCon, "Insert Into BarCode (BarBarcode, BarGubun, BarGdsKey) Values ('" + Milk + "', 0, 2)");
+        }
+
+        [Fact]
+        public void SignInOpensTheSaleWindowOnlineOrOfflineAndRefusesAWrongPassword()
+        {
+            TestDb.FreshOnline();
+            LogOnFrm oLogOn = Start("0000");
             Assert.Equal("admin", Ui.Get<TextBox>(oLogOn, "WelderixIDTxt").Text);
             Ui.Call(oLogOn, "WelderixLogOnBtn_Click", null, EventArgs.Empty);
             Assert.Contains("비밀번호", Ui.Messages[0]);
@@ -32,13 +70,11 @@ namespace LansaRia.Tests
             Assert.Empty(Application.OpenForms.OfType<MDIMain1Frm>());
 
             Ui.Get<TextBox>(oLogOn, "WelderixPwdTxt").Text = "1234";
-            Ui.Call(oLogOn, "WelderixLogOnBtn_Click", null, EventArgs.Empty);
-            MDIMain1Frm oMain = Application.OpenForms.OfType<MDIMain1Frm>().Single();
+            MDIMain1Frm oMain = SignIn(oLogOn);
             Assert.False(oLogOn.Visible);
             Assert.Equal(1, Com.GiOnLineChk);
             Assert.Equal("관리자", Com.GsUserName);
             // its start-up receives the master data, the login among them
-            for (int i = 0; i < 500 && Ui.Get<int>(oMain, "fiFirstRun") != 2; i++) { Application.DoEvents(); Thread.Sleep(10); }
             Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From LogOn Where LogID='admin'"));
             oMain.Dispose();
             oLogOn.Dispose();
@@ -52,6 +88,71 @@ namespace LansaRia.Tests
             Assert.Equal(2, Com.GiOnLineChk);
             Application.OpenForms.OfType<MDIMain1Frm>().Single().Dispose();
             oLogOn.Dispose();
+
+            // and with no POS database either it says so and stays at the sign-in
+            TestDb.Close();
+            File.Delete(Path.Combine(TestDb.Folder, "pos.db"));
+            oLogOn = Ui.Show(new LogOnFrm());
+            Ui.Call(oLogOn, "WelderixLogOnBtn_Click", null, EventArgs.Empty);
+            Assert.StartsWith("연결오류|", Ui.Messages.Last());
+            Assert.Contains("pos.db", Ui.Messages.Last());
+            Assert.Empty(Application.OpenForms.OfType<MDIMain1Frm>());
+            oLogOn.Dispose();
+        }
+
+        [Fact]
+        public void MemberPriceOfASalePeriodHoldsFromTheFirstScanAfterSignIn()
+        {
+            TestDb.FreshOnline();
+            string sToday = DateTime.Now.ToString("yyyyMMdd");
+            Milk2500(2000);
+            TestDb.Exec(Ado.GAdoCon, "Insert Into SleDate (SldNo, SldSaleSel, SldStDate, SldEdDate) Values (1, 0, '" + DateTime.Now.AddDays(-1).ToString("yyyyMMdd") + "', '" + DateTime.Now.AddDays(1).ToString("yyyyMMdd") + "')");
+            MDIMain1Frm oMain = SignIn(Start("1234"));
+            Key(oMain, Keys.Enter, Milk);
+            AxFPSpread.AxvaSpread oGrid = Ui.Get<AxFPSpread.AxvaSpread>(oMain, "vaSpread1");
+            oGrid.Row = 1; oGrid.Col = 5;
+            Assert.Equal("2,000", oGrid.Value);
+            oMain.Dispose();
+        }
+
+        [Fact]
+        public void PointsGoToASaleWhoseCashReceiptWasIssuedAfterIt()
+        {
+            TestDb.FreshOnline();
+            Milk2500(0);
+            TestDb.Exec(Ado.GAdoCon, "Insert Into CstCode (CcdKey, CcdNo, CcdName) Values (5, 77, '김고객')");
+            MDIMain1Frm oMain = SignIn(Start("1234"));
+            Key(oMain, Keys.Enter, Milk);
+            Ui.Answer<CashFrm>(c =>
+            {
+                Ui.Call(c, "WelderixRecvTxt_Enter", null, EventArgs.Empty);
+                Ui.Get<TextBox>(c, "WelderixRecvTxt").Text = "2500";
+                Ui.Call(c, "WelderixRecvTxt_Leave", null, EventArgs.Empty);
+                Ui.Call(c, "WelderixWriteBtn_Click", null, EventArgs.Empty);
+            });
+            Key(oMain, Keys.Enter);
+            int oChtNo = Pan.GoPanChitLastNo;
+            // F7: its cash receipt
+            Key(oMain, Keys.F7);
+            Ui.Answer<MoneyFrm>(m =>
+            {
+                Ui.Get<TextBox>(m, "WelderixMoneyNoTxt").Text = "01012345678";
+                Ui.Call(m, "WelderixWriteBtn_Click", null, EventArgs.Empty);
+            });
+            Seek(oMain, "", Keys.F5);
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From PanChitCs Where PctMoneyBillNo<>0"));
+
+            // F5 with the customer chosen, then the sale's number
+            TextBox oCst = Ui.Get<TextBox>(oMain, "WelderixCstNoTxt");
+            oCst.Focus();
+            Application.DoEvents();
+            oCst.Text = "77";
+            Ui.Call(oMain, "WelderixCstNoTxt_KeyDown", oCst, new KeyEventArgs(Keys.Enter));
+            Key(oMain, Keys.F5);
+            Ui.Answer<CstPaddFrm>(f => Ui.Call(f, "ftWriteExecute"));
+            Seek(oMain, oChtNo.ToString());
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanChit Where PctChtNo=" + oChtNo + " And PctCstKey=5"));
+            oMain.Dispose();
         }
 
         [Fact]
