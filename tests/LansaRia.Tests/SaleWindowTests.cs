@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using AxFPSpread;
 using Xunit;
@@ -10,13 +11,19 @@ namespace LansaRia.Tests
     public class SaleWindowTests : IDisposable
     {
         const string Cola = "8801000000017", Milk = "8801000000024";
-        readonly MDIMain1Frm foFrm;
-        readonly SerialDevice foPrn, foScan;
+        MDIMain1Frm foFrm;
+        SerialDevice foPrn, foScan;
 
         public SaleWindowTests()
         {
+            Open(false);
+        }
+
+        // online, the back office's seed has the shop and the login; offline, GAdoCon is the POS database
+        void Open(bool bOnline)
+        {
             Ui.Reset();
-            TestDb.Fresh();
+            if (bOnline) TestDb.FreshOnline(); else TestDb.Fresh();
             foreach (string sSql in new[] {
                 "Insert Into ComCode (ComNo, ComName, ComSaupNo) Values (1, '샘플마트', '1234567890')",
                 "Insert Into PsnCode (PcdKey, PcdNo, PcdName) Values (1, 1, '관리자')",
@@ -24,8 +31,8 @@ namespace LansaRia.Tests
                 "Insert Into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode, GcdMech) Values (1, 1001, '콜라', '500ml', '" + Cola + "', 1500)",
                 "Insert Into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode, GcdMech) Values (2, 1002, '우유', '1L', '" + Milk + "', 2500)",
                 "Insert Into CstCode (CcdKey, CcdNo, CcdName) Values (5, 77, '김고객')",
-                "Insert Into TrsCode (TcdKey, TcdIO, TcdNo, TcdName) Values (9, 1, 3, '동네식당')" })
-                TestDb.Exec(Ado.GAdoCon1, sSql);
+                "Insert Into TrsCode (TcdKey, TcdIO, TcdNo, TcdName) Values (9, 1, 3, '동네식당')" }.Skip(bOnline ? 3 : 0))
+                TestDb.Exec(Ado.GAdoCon, sSql);
             Sts.GiSetPosNo = 1; Sts.GiSetHandScaner = 0; Sts.GiSetScanPort = 2; Sts.GsSetScan = "9600,N,8,1"; Sts.GiSetWelderixSave = 0; Sts.GiSetDisp = 0; Sts.GiSetVan = 3;
             Sts.GiSetDraw = 2; Sts.GiSetCoin = 0; Sts.GiSetPrintMenu = 1; Sts.GiSetTrsSel = 0;
             Sts.GsSetPrnPort = "COM1"; Sts.GiSetPrint = 4;
@@ -365,6 +372,102 @@ namespace LansaRia.Tests
             Seek("", Keys.F5);
             Assert.Equal(1, Count("Select * From PanChitCs Where PctHab=-4000 And PctSss6=" + oChtNo));
             Assert.Contains("-4,000", foPrn.Text());
+        }
+
+        [Fact]
+        public void ReceiptSwitchedOffWritesTheSaleAndPrintsNothing()
+        {
+            Click(foFrm, "LogOnLbl_Click");
+            Assert.True(Ui.Get<Button>(foFrm, "WelderixPrintOnBtn").Visible);
+            Click(foFrm, "WelderixPrintOnBtn_Click");
+            Assert.Equal(System.Drawing.Color.Gainsboro, Ui.Get<Button>(foFrm, "WelderixPrintOnBtn").BackColor);
+            Assert.Equal(1, Count("Select * From PosLogs Where PlgSel=902 And PlgText1='영수증:Off'"));
+            Scan(Cola);
+            Checkout("1500");
+            Assert.Equal(1, Count("Select * From PanChitCs Where PctHab=1500"));
+            Assert.DoesNotContain("콜라", foPrn.Text());
+        }
+
+        [Fact]
+        public void HelpMenuShowsTheKeyManualWithTheSalePeriodAndTheAbout()
+        {
+            // the back office sets a sale period; the 5-minute refresh reads it
+            TestDb.Exec(Ado.GAdoCon, "Insert Into SleDate (SldNo, SldSaleSel, SldStDate, SldEdDate) Values (1, 0, '20200101', '20991231')");
+            Click(foFrm, "timer2_Tick");
+            Click(foFrm, "KeyManualToolsStripMenuItem_Click");
+            Click(foFrm, "AboutToolsStripMenuItem_Click");
+            Assert.Equal(2, Ui.Messages.Count);
+            Assert.StartsWith("단축키 설명서|", Ui.Messages[0]);
+            Assert.Contains("F10 -->위 삭제", Ui.Messages[0]);
+            Assert.Contains("행사-->2020-01-01~2099-12-31 : 설정", Ui.Messages[0]);
+            Assert.StartsWith("프로그램 정보|", Ui.Messages[1]);
+            Assert.Contains("[ 프로그램 정보 ]", Ui.Messages[1]);
+        }
+
+        [Fact]
+        public void F10DeletesTheLineAboveAndOnAnEmptyGridClearsCustomerAndPartner()
+        {
+            Scan(Cola); Scan(Milk);
+            Key(Keys.F10);
+            Assert.Equal("콜라", Cell(1, 2));
+            Assert.Equal("", Cell(2, 2));
+            Assert.Equal("1,500", Text("WelderixTotHabLbl"));
+            Key(Keys.F10);
+            Assert.Equal(0, Pan.giSprVarsCount());
+
+            // customer 77 (F2) and partner 3 (F3), each chosen in the search window
+            Key(Keys.F2);
+            Ui.Answer<CodeHelpFrm>(c => Click(c, "WelderixEnterBtn_Click"));
+            Seek("77");
+            Key(Keys.F3);
+            Ui.Answer<CodeHelpFrm>(t => Click(t, "WelderixEnterBtn_Click"));
+            Seek("3");
+            Assert.Equal("김고객", Text("WelderixCstNameTxt"));
+            Assert.Contains("동네식당", Text("WelderixTrsNameLbl"));
+            Key(Keys.F10);
+            Assert.Equal("", Text("WelderixCstNameTxt"));
+            Assert.Equal("", Text("WelderixTrsNameLbl"));
+            Assert.Equal(1, Count("Select * From PosLogs Where PlgSel=101 And PlgText1='F10'"));
+        }
+
+        [Fact]
+        public void ProductPanelShowsThePricesAndThisMonthsStockOfTheLineRead()
+        {
+            // online: the back office's barcode row, and this month's stock of 50 in and 12 out
+            Dispose();
+            Open(true);
+            TestDb.Exec(Ado.GAdoCon, "Insert Into BarCode (BarBarcode, BarGubun, BarGdsKey) Values ('" + Cola + "', 0, 1)");
+            DateTime dNow = DateTime.Now;
+            TestDb.Exec(Ado.GAdoCon, "Insert Into GdsMast (GmsYear, GmsMon, GmsDay, GmsDate, GmsGdsKey, GmsMiSu, GmsMcSu) Values (" +
+                dNow.Year + ", " + dNow.Month + ", 1, '" + dNow.ToString("yyyyMM") + "01', 1, 50, 12)");
+            Scan(Cola);
+            Assert.Equal("콜라", Text("GdsInfoNameLbl"));
+            Assert.Equal("1,500", Text("GdsInfoMechLbl"));
+            Assert.Equal("38", Text("GdsInfoJegoLbl"));
+        }
+
+        [Fact]
+        public void SaleOverTheLimitAsksThePasswordAndAWrongOneReturnsToTheSale()
+        {
+            Sts.GiSetPanmeLimit = 0;
+            Scan(Cola);
+            Key(Keys.F6);
+            Ui.Get<TextBox>(foFrm, "WelderixDangaTxt").Text = "5000100";
+            Ui.Call(foFrm, "WelderixDangaTxt_KeyDown", foFrm, new KeyEventArgs(Keys.Enter));
+            string sAsked = null;
+            Ui.Answer<Form>(f =>
+            {
+                sAsked = f.Text;
+                f.Controls.OfType<TextBox>().First().Text = "1234";
+                f.AcceptButton.PerformClick();
+            });
+            Key(Keys.Enter);
+            Assert.Equal("계산금액확인 [5백만초과]", sAsked);
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(0, Count("Select * From PosLogs Where PlgSel=9"));
+            Assert.Equal(0, Count("Select * From PanChitCs"));
+            Assert.Equal("콜라", Cell(1, 2));
+            Assert.Equal("5,000,100", Text("WelderixTotHabLbl"));
         }
     }
 }
