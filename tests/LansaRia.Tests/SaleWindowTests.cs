@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using AxFPSpread;
 using Xunit;
@@ -365,6 +367,107 @@ namespace LansaRia.Tests
             Seek("", Keys.F5);
             Assert.Equal(1, Count("Select * From PanChitCs Where PctHab=-4000 And PctSss6=" + oChtNo));
             Assert.Contains("-4,000", foPrn.Text());
+        }
+
+        // the POS database read after the exit has closed the program's connections
+        static int CountAfterExit(string sSql)
+        {
+            ADODB.Connection oCon = new ADODB.Connection();
+            oCon.Open(TestDb.Conn("pos"));
+            try { return TestDb.Count(oCon, sSql); }
+            finally { oCon.Close(); }
+        }
+
+        [Fact]
+        public void CardApprovedSaleLeftUnwrittenReopensAtTheNextStartAndIsWrittenOncePaid()
+        {
+            Scan(Cola);
+            string sCmitNo = null, sShown = null;
+            // 1,000 of 1,500 approved on a card, then the program dies (CashFrm itself refuses to close)
+            Ui.Answer<CardFrm>(d => { Ui.Get<TextBox>(d, "WelderixCardNoTxt").Text = "9410123412345678"; Click(d, "WelderixWriteBtn_Click"); });
+            Ui.Answer<CashFrm>(c => c.BeginInvoke(new Action(() =>
+            {
+                // posted, so that its CardFrm is answered outside this answer
+                Click(c, "WelderixCardTxt_Enter");
+                Ui.Get<TextBox>(c, "WelderixCardTxt").Text = "1000";
+                Click(c, "WelderixCardTxt_Leave");
+                sCmitNo = Van.GsVanCardCmitNo;
+                c.Dispose();
+            })));
+            Key(Keys.Enter);
+            foFrm.Dispose();
+
+            // the next start reopens CashFrm with the approval; the rest is paid in cash
+            Ui.Answer<CashFrm>(c =>
+            {
+                sShown = Ui.Get<Label>(c, "CardCmit1Lbl").Text;
+                Click(c, "WelderixRecvTxt_Enter");
+                Ui.Get<TextBox>(c, "WelderixRecvTxt").Text = "500";
+                Click(c, "WelderixRecvTxt_Leave");
+                Click(c, "WelderixWriteBtn_Click");
+            });
+            using (MDIMain1Frm oNext = Ui.Show(new MDIMain1Frm()))
+            {
+                Click(oNext, "MDIMainFrm_Activated");
+                Assert.Equal(sCmitNo, sShown);
+                Assert.Equal(1, Count("Select * From PanChitCs Where PctHab=1500 And PctCard1=1000 And PctCmitNo1='" + sCmitNo + "'"));
+                Assert.Equal(0, Count("Select * From PanChitCs Where PctDate='00000000'"));
+            }
+        }
+
+        [Fact]
+        public void ExitIsRefusedWithLinesOnTheGridAndWithAnEmptyGridEndsAndLogs909()
+        {
+            Scan(Cola);
+            Click(foFrm, "ExitToolsStripMenuItem_Click");
+            Assert.Contains("계산중에는 종료작업이 불가능합니다", Ui.Messages[0]);
+            Assert.True(foFrm.Visible);
+
+            Key(Keys.Up);
+            Key(Keys.F9);
+            Click(foFrm, "ExitToolsStripMenuItem_Click");
+            Assert.True(foFrm.IsDisposed);
+            Assert.Equal(1, CountAfterExit("Select * From PosLogs Where PlgSel=909"));
+        }
+
+        [Fact]
+        public void ExitPurgesSlipsOlderThanThreeMonthsAndKeepsRecentOnes()
+        {
+            // the last day of the month three months back goes, the next day stays
+            DateTime dtKeep = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-2), dtOld = dtKeep.AddDays(-1);
+            foreach (DateTime dt in new[] { dtOld, dtKeep })
+                TestDb.Exec(Ado.GAdoCon1, "Insert Into PanChitCs (PctYear, PctMon, PctDay, PctDate, PctChtNo) Values (" + dt.Year + ", " + dt.Month + ", " + dt.Day + ", '" + dt.ToString("yyyyMMdd") + "', 1)");
+            Click(foFrm, "ExitToolsStripMenuItem_Click");
+            Assert.Equal(0, CountAfterExit("Select * From PanChitCs Where PctDate='" + dtOld.ToString("yyyyMMdd") + "'"));
+            Assert.Equal(1, CountAfterExit("Select * From PanChitCs Where PctDate='" + dtKeep.ToString("yyyyMMdd") + "'"));
+        }
+
+        [Fact]
+        public void JournalHoldsTheCheckoutAndItsOfflineRowsGoToMainAtTheNextOnlineStart()
+        {
+            Scan(Cola);
+            Checkout("1500");
+            int oChtNo = Pan.GoPanChitLastNo;
+            Assert.Equal(1, Count("Select * From PosLogs Where PlgSel=9 And PlgText2='계산시작'"));
+            Assert.Equal(1, Count("Select * From PosLogs Where PlgSel=9 And PlgText2='계산완결' And PlgChtNo=" + oChtNo + " And PlgSss1=0"));
+
+            // the program ends; at the next start the main database is there and the sign-in goes online
+            Click(foFrm, "ExitToolsStripMenuItem_Click");
+            BackOffice.gtCreate(TestDb.Folder, File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt")));
+            Sts.gtReadRegSet();
+            Sts.GsSetMainDB = TestDb.Conn("main"); Sts.GsSetPosDB = TestDb.Conn("pos");
+            Sts.GsSetID = "admin"; Sts.GsSetPWD = "1234"; Sts.GiSetDisp = 0;
+            Sts.gtWriteRegSet();
+            using (LogOnFrm oLogOn = Ui.Show(new LogOnFrm()))
+            {
+                Click(oLogOn, "WelderixLogOnBtn_Click");
+                using (MDIMain1Frm oNext = Application.OpenForms.OfType<MDIMain1Frm>().Single())
+                {
+                    Click(oNext, "MDIMainFrm_Activated");
+                    Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PosLogs Where PlgText2='계산완결' And PlgChtNo=" + oChtNo));
+                    Assert.Equal(0, Count("Select * From PosLogs"));
+                }
+            }
         }
     }
 }

@@ -127,5 +127,36 @@ namespace LansaRia.Tests
             Assert.False(oCash.Visible);
             f.Close();
         }
+
+        [Fact]
+        public void FiveMinuteCheckWithTheMainDatabaseGoneSwitchesToOffline()
+        {
+            TestDb.FreshOnline();
+            TestDb.Close();
+            Ui.Reset();
+            Sts.gtReadRegSet();
+            Sts.GsSetMainDB = TestDb.Conn("main");
+            Sts.GsSetPosDB = TestDb.Conn("pos");
+            Sts.GsSetID = "admin"; Sts.GsSetPWD = "1234"; Sts.GiSetDisp = 0;
+            Sts.gtWriteRegSet();
+            using (LogOnFrm oLogOn = Ui.Show(new LogOnFrm()))
+            {
+                Ui.Call(oLogOn, "WelderixLogOnBtn_Click", null, EventArgs.Empty);
+                using (MDIMain1Frm oMain = Application.OpenForms.OfType<MDIMain1Frm>().Single())
+                {
+                    Ui.Call(oMain, "MDIMainFrm_Activated", null, EventArgs.Empty);
+                    Label oLbl = Ui.Get<Label>(oMain, "WelderixOnOffLbl");
+                    Assert.Equal("온라인", oLbl.Text);
+
+                    // the main database goes away under the open connection; the 5-minute tick notices
+                    File.WriteAllBytes(Path.Combine(TestDb.Folder, "main.db"), new byte[0]);
+                    Ui.Call(oMain, "timer2_Tick", null, EventArgs.Empty);
+                    Assert.Equal(2, Com.GiOnLineChk);
+                    Assert.Equal("오프라인", oLbl.Text);
+                    // the journal goes on in the POS database
+                    Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PosLogs Where PlgText1='오프라인 전환'"));
+                }
+            }
+        }
     }
 }
