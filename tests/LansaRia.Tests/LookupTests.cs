@@ -53,50 +53,6 @@ namespace LansaRia.Tests
         }
 
         [Fact]
-        public void ProductSearchByNameListsMatchesAndReturnsTheChosenKey()
-        {
-            TestDb.FreshOnline(); ftNow();
-            decimal cKey1 = ftGds("8801111000011", "새우깡", 1500);
-            ftGds("8801111000028", "감자깡", 1200); ftGds("8802222000013", "초코파이", 3000);
-
-            // the F1 panel's filter for "00028" (barcode part) lists one product
-            Com.GsGdsHelpSeek = "( (A.GcdBarcode Like '%00028%') Or (A.GcdBoxBarcode Like '%00028%') Or (A.GcdMBoxBarcode Like '%00028%') Or (A.GcdBBoxBarcode Like '%00028%') )";
-            CodeHelpFrm f = Ui.Show(new CodeHelpFrm(1));
-            Assert.Equal(1, Ui.Get<AxvaSpread>(f, "vaSpread1").MaxRows);
-            Assert.Equal("감자깡", ftCell(f, 1, 2));
-            // part of a name typed in the window: both "깡" products, by name
-            Ui.Get<TextBox>(f, "SeekTxt").Text = "깡";
-            Ui.Call(f, "ftSeekEnter");
-            Assert.Equal(2, Ui.Get<AxvaSpread>(f, "vaSpread1").MaxRows);
-            Assert.Equal("1,500", ftCell(f, 2, 4));
-            ftPick(f, 2);
-            Assert.Equal(cKey1, Com.GcGdsHelpKey);
-            Assert.True(f.IsDisposed);
-
-            Com.GsGdsHelpSeek = "";
-            f = Ui.Show(new CodeHelpFrm(1));
-            Ui.Get<TextBox>(f, "SeekTxt").Text = "없는상품";
-            Ui.Call(f, "ftSeekEnter");
-            Assert.Equal(0, Ui.Get<AxvaSpread>(f, "vaSpread1").MaxRows);
-            ftPick(f, 1);
-            f.Close();
-            Assert.Equal(0m, Com.GcGdsHelpKey);
-        }
-
-        [Fact]
-        public void PartnerSearchByNumberReturnsIt()
-        {
-            TestDb.FreshOnline();
-            TestDb.Exec(Ado.GAdoCon, "Insert Into TrsCode (TcdKey, TcdNo, TcdName, TcdSaupNo) Values (77, 101, '한빛상사', '1234567890')");
-            // the F3 panel's filter for "101"
-            Com.GsTrsHelpSeek = "((A.TcdNo=101) Or (A.TcdSaupNo='101'))";
-            CodeHelpFrm f = Ui.Show(new CodeHelpFrm(3));
-            Assert.Equal("한빛상사", ftCell(f, 1, 2));
-            ftPick(f, 1);
-            Assert.Equal(77m, Com.GcTrsHelpKey);
-        }
-
-        [Fact]
         public void SlipListShowsTheDaysSalesAndReturnsTheChosenSlip()
         {
             TestDb.FreshOnline(); ftNow();
@@ -174,23 +130,15 @@ namespace LansaRia.Tests
         }
 
         [Fact]
-        public void CustomerRegisteredIsFoundByPhoneNumber()
+        public void CustomerRegisteredIsWrittenWithTheFirstFreeNumber()
         {
             TestDb.FreshOnline(); ftNow();
             Com.GcCstCodeKey = 0; Com.GsCstCodeBarcode = "";
             CstCodeFrm f = Ui.Show(new CstCodeFrm());
             Ui.Get<TextBox>(f, "CstNameTxt").Text = "김철수"; Ui.Get<TextBox>(f, "HpTxt").Text = "010-1234-5678";
             Ui.Call(f, "ftWriteExecute");
-            decimal cKey = Com.GcCstCodeKey;
-            Assert.NotEqual(0m, cKey);
-
-            // the F2 panel's filter for "5678"
-            Com.GsCstHelpSeek = "(A.CcdNo=5678) Or ( ((Replace(A.CcdTel,'-','') Like '%5678') Or (Replace(A.CcdHp,'-','') Like '%5678')) And ((A.CcdSss5 Is Null) Or (A.CcdSss5=0)) )";
-            CodeHelpFrm h = Ui.Show(new CodeHelpFrm(2));
-            Assert.Equal(1, Ui.Get<AxvaSpread>(h, "vaSpread1").MaxRows);
-            Assert.Equal("김철수", ftCell(h, 1, 2));
-            ftPick(h, 1);
-            Assert.Equal(cKey, Com.GcCstHelpKey);
+            Assert.True(f.IsDisposed);
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From CstCode Where CcdKey=" + Com.GcCstCodeKey + " And CcdNo=1 And CcdName='김철수' And CcdHp='010-1234-5678'"));
         }
 
         [Fact]

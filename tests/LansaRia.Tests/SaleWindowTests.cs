@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using AxFPSpread;
 using Xunit;
@@ -67,9 +68,28 @@ namespace LansaRia.Tests
 
         string Cell(int iRow, int iCol)
         {
-            AxvaSpread oGrid = Ui.Get<AxvaSpread>(foFrm, "vaSpread1");
+            return Cell(foFrm, iRow, iCol);
+        }
+
+        // a cell of a window's grid (the sale, or a search list)
+        static string Cell(Form oFrm, int iRow, int iCol)
+        {
+            AxvaSpread oGrid = Ui.Get<AxvaSpread>(oFrm, "vaSpread1");
             oGrid.Row = iRow; oGrid.Col = iCol;
             return oGrid.Value;
+        }
+
+        // the rows a search list (CodeHelpFrm) shows, and Enter on one of them
+        static int Rows(Form oFrm)
+        {
+            return Ui.Get<AxvaSpread>(oFrm, "vaSpread1").MaxRows;
+        }
+
+        static void Pick(Form oFrm, int iRow)
+        {
+            AxvaSpread oGrid = Ui.Get<AxvaSpread>(oFrm, "vaSpread1");
+            oGrid.Row = iRow; oGrid.Col = 1; oGrid.Action = FPSpread.ActionConstants.ActionActiveCell;
+            Ui.Call(oFrm, "vaSpread1_KeyDownEvent", oGrid, new _DSpreadEvents_KeyDownEvent(13));
         }
 
         string Text(string sCtl)
@@ -207,6 +227,75 @@ namespace LansaRia.Tests
             Assert.Equal(5m, Cde.CstRead.GcCcdKey);
             Assert.Equal("김고객", Text("WelderixCstNameTxt"));
             Assert.Equal("김고객", Text("CstInfoNameLbl"));
+        }
+
+        [Fact]
+        public void F1ListsProductsByBarcodeOrNameAndSellsTheChosenOne()
+        {
+            TestDb.Exec(Ado.GAdoCon1, "Insert Into GdsCode (GcdKey, GcdNo, GcdName, GcdBarcode, GcdMech) Values (3, 1003, '콜라제로', '8801000000031', 1800)");
+            List<string> oSeen = new List<string>();
+            Ui.Answer<CodeHelpFrm>(h =>
+            {
+                // "00024" typed in the panel is part of 우유's barcode only
+                oSeen.Add(Rows(h) + " " + Cell(h, 1, 2));
+                // a name typed in the list: none (Enter chooses nothing), then both 콜라 by name
+                Ui.Get<TextBox>(h, "SeekTxt").Text = "없는상품"; Click(h, "WelderixViewBtn_Click"); Pick(h, 1);
+                oSeen.Add(Rows(h) + " " + h.Visible);
+                Ui.Get<TextBox>(h, "SeekTxt").Text = "콜라"; Click(h, "WelderixViewBtn_Click");
+                oSeen.Add(Rows(h) + " " + Cell(h, 1, 2) + " " + Cell(h, 2, 2) + " " + Cell(h, 2, 4));
+                Pick(h, 2);
+            });
+            Key(Keys.F1);
+            Seek("00024");
+            Assert.Equal(new[] { "1 우유", "0 True", "2 콜라 콜라제로 1,800" }, oSeen);
+            Assert.Equal("콜라제로", Cell(1, 2));
+            Assert.Equal("1,800", Text("WelderixTotHabLbl"));
+        }
+
+        [Fact]
+        public void F2ListsCustomersByNumberOrPhoneAndAttachesTheChosenOne()
+        {
+            TestDb.Exec(Ado.GAdoCon1, "Insert Into CstCode (CcdKey, CcdNo, CcdName, CcdHp) Values (6, 78, '박고객', '010-1234-0077')");
+            string sListed = null;
+            Ui.Answer<CodeHelpFrm>(h => { sListed = Rows(h) + " " + Cell(h, 1, 2) + " " + Cell(h, 2, 2); Pick(h, 2); });
+            Key(Keys.F2);
+            // "0077": no. 77 by its number, 박고객 by the end of the mobile number
+            Seek("0077");
+            Assert.Equal("2 김고객 박고객", sListed);
+            Assert.Equal("박고객", Text("WelderixCstNameTxt"));
+        }
+
+        [Fact]
+        public void CustomerDisplayShowsTheCheckoutOnceAnAmountIsEnteredUntilTheNextSale()
+        {
+            DisplayCst1Frm d = Ui.Show(new DisplayCst1Frm());
+            Panel oCash = Ui.Get<Panel>(d, "CashPnl");
+            Label oHab = Ui.Get<Label>(d, "WelderixHabLbl"), oSend = Ui.Get<Label>(d, "WelderixSendLbl");
+            bool bBefore = true, bAfter = false;
+            Scan(Cola); Scan(Milk);
+            Ui.Answer<CashFrm>(c =>
+            {
+                // CashFrm's timer copies its screen for the display; the display shows it once an amount is entered
+                for (int i = 0; i < 500 && oHab.Text != "4,000"; i++) Pump();
+                bBefore = oCash.Visible;
+                Click(c, "WelderixRecvTxt_Enter");
+                Ui.Get<TextBox>(c, "WelderixRecvTxt").Text = "10000";
+                Click(c, "WelderixRecvTxt_Leave");
+                for (int i = 0; i < 500 && oSend.Text != "6,000"; i++) Pump();
+                bAfter = oCash.Visible;
+                Click(c, "WelderixWriteBtn_Click");
+            });
+            Key(Keys.Enter);
+            Assert.Equal("4,000", oHab.Text);
+            Assert.False(bBefore);
+            Assert.Equal("6,000", oSend.Text);
+            Assert.True(bAfter);
+            // it stays after the sale; the next sale's first line turns it off
+            Assert.True(oCash.Visible);
+            Scan(Cola);
+            for (int i = 0; i < 500 && oCash.Visible; i++) Pump();
+            Assert.False(oCash.Visible);
+            d.Close();
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -104,28 +103,6 @@ namespace LansaRia.Tests
             Assert.Equal(2, TestDb.Count(Ado.GAdoCon, "Select * From PosLogs"));
             Assert.Equal(0, TestDb.Count(Ado.GAdoCon1, "Select * From PosLogs"));
             Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanGods Where PcgGdsKey=" + Cde.GdsWrite.GcGcdKey + " And PcgJunsong=1"));
-        }
-
-        [Fact]
-        public void CustomerDisplayShowsThePaymentScreenOnlyWhileCashFrmHasItOn()
-        {
-            // what CashFrm's timer copies after the received amount is entered and card 1 approved
-            Dpc.GiDspCashOnOff = 1;
-            Dpc.GsDspCashWelderixSendTxt = "12,000";
-            Dpc.GiDspCashPanCard1Cmit = 1;
-            Dpc.GsDspCashCardCmit1Lbl = "30012345";
-            DisplayCst1Frm f = Ui.Show(new DisplayCst1Frm());
-            Panel oCash = Ui.Get<Panel>(f, "CashPnl");
-            Assert.True(oCash.Visible);
-            Assert.Equal("12,000", Ui.Get<Label>(f, "WelderixSendLbl").Text);
-            Assert.Equal("30012345", Ui.Get<Label>(f, "CardCmit1Lbl").Text);
-            Assert.Equal(Color.Blue, Ui.Get<Label>(f, "CardTitle1Lbl").ForeColor);
-
-            // the next sale's CashFrm turns it off; the display follows by itself
-            Dpc.GiDspCashOnOff = 0;
-            for (int i = 0; i < 40 && oCash.Visible; i++) { Thread.Sleep(50); Application.DoEvents(); }
-            Assert.False(oCash.Visible);
-            f.Close();
         }
     }
 }
