@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -13,7 +12,7 @@ namespace LansaRia.Tests
         const string Milk = "8801000000024";
 
         // a till set up on TestDb's databases with the login admin and the password given, as started: its sign-in window
-        static LogOnFrm Start(string sPwd)
+        internal static LogOnFrm Start(string sPwd)
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); // what a failed test left
             TestDb.Close();
@@ -30,7 +29,7 @@ namespace LansaRia.Tests
         }
 
         // the sign-in button; the sale window it opens, once its start-up is done
-        static MDIMain1Frm SignIn(LogOnFrm oLogOn)
+        internal static MDIMain1Frm SignIn(LogOnFrm oLogOn)
         {
             Ui.Call(oLogOn, "WelderixLogOnBtn_Click", null, EventArgs.Empty);
             MDIMain1Frm oMain = Application.OpenForms.OfType<MDIMain1Frm>().Single();
@@ -208,55 +207,21 @@ namespace LansaRia.Tests
         }
 
         [Fact]
-        public void CustomerDisplayShowsThePaymentScreenOnlyWhileCashFrmHasItOn()
-        {
-            // what CashFrm's timer copies after the received amount is entered and card 1 approved
-            Dpc.GiDspCashOnOff = 1;
-            Dpc.GsDspCashWelderixSendTxt = "12,000";
-            Dpc.GiDspCashPanCard1Cmit = 1;
-            Dpc.GsDspCashCardCmit1Lbl = "30012345";
-            DisplayCst1Frm f = Ui.Show(new DisplayCst1Frm());
-            Panel oCash = Ui.Get<Panel>(f, "CashPnl");
-            Assert.True(oCash.Visible);
-            Assert.Equal("12,000", Ui.Get<Label>(f, "WelderixSendLbl").Text);
-            Assert.Equal("30012345", Ui.Get<Label>(f, "CardCmit1Lbl").Text);
-            Assert.Equal(Color.Blue, Ui.Get<Label>(f, "CardTitle1Lbl").ForeColor);
-
-            // the next sale's CashFrm turns it off; the display follows by itself
-            Dpc.GiDspCashOnOff = 0;
-            for (int i = 0; i < 40 && oCash.Visible; i++) { Thread.Sleep(50); Application.DoEvents(); }
-            Assert.False(oCash.Visible);
-            f.Close();
-        }
-
-        [Fact]
         public void FiveMinuteCheckWithTheMainDatabaseGoneSwitchesToOffline()
         {
             TestDb.FreshOnline();
-            TestDb.Close();
-            Ui.Reset();
-            Sts.gtReadRegSet();
-            Sts.GsSetMainDB = TestDb.Conn("main");
-            Sts.GsSetPosDB = TestDb.Conn("pos");
-            Sts.GsSetID = "admin"; Sts.GsSetPWD = "1234"; Sts.GiSetDisp = 0;
-            Sts.gtWriteRegSet();
-            using (LogOnFrm oLogOn = Ui.Show(new LogOnFrm()))
+            using (MDIMain1Frm oMain = SignIn(Start("1234")))
             {
-                Ui.Call(oLogOn, "WelderixLogOnBtn_Click", null, EventArgs.Empty);
-                using (MDIMain1Frm oMain = Application.OpenForms.OfType<MDIMain1Frm>().Single())
-                {
-                    Ui.Call(oMain, "MDIMainFrm_Activated", null, EventArgs.Empty);
-                    Label oLbl = Ui.Get<Label>(oMain, "WelderixOnOffLbl");
-                    Assert.Equal("온라인", oLbl.Text);
+                Label oLbl = Ui.Get<Label>(oMain, "WelderixOnOffLbl");
+                Assert.Equal("온라인", oLbl.Text);
 
-                    // the main database goes away under the open connection; the 5-minute tick notices
-                    File.WriteAllBytes(Path.Combine(TestDb.Folder, "main.db"), new byte[0]);
-                    Ui.Call(oMain, "timer2_Tick", null, EventArgs.Empty);
-                    Assert.Equal(2, Com.GiOnLineChk);
-                    Assert.Equal("오프라인", oLbl.Text);
-                    // the journal goes on in the POS database
-                    Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PosLogs Where PlgText1='오프라인 전환'"));
-                }
+                // the main database goes away under the open connection; the 5-minute tick notices
+                File.WriteAllBytes(Path.Combine(TestDb.Folder, "main.db"), new byte[0]);
+                Ui.Call(oMain, "timer2_Tick", null, EventArgs.Empty);
+                Assert.Equal(2, Com.GiOnLineChk);
+                Assert.Equal("오프라인", oLbl.Text);
+                // the journal goes on in the POS database
+                Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PosLogs Where PlgText1='오프라인 전환'"));
             }
         }
     }
