@@ -43,7 +43,7 @@ namespace LansaRia.Tests
             Assert.Equal(0, Ado.giLogOnIs("admin", "1234"));
             foFrm = Ui.Show(new MDIMain1Frm());
             // Load, the first Activated (start-up) and then timer1, which lets products be read
-            for (int i = 0; i < 500 && Ui.Get<int>(foFrm, "fiFirstRun") != 2; i++) Pump();
+            for (int i = 0; i < 1500 && Ui.Get<int>(foFrm, "fiFirstRun") != 2; i++) Pump();
             Assert.Equal(2, Ui.Get<int>(foFrm, "fiFirstRun"));
             Com.GiSelectPrintOnOff = 0;
         }

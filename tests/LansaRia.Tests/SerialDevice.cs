@@ -29,10 +29,11 @@ namespace LansaRia.Tests
             foSocat.StandardInput.Flush();
         }
 
-        /// <summary>Everything received so far, as cp949 text.</summary>
+        /// <summary>Everything received once nothing more has come for 300 ms, as cp949 text.</summary>
         public string Text()
         {
-            Thread.Sleep(300);
+            long lLen;
+            do { lLen = new FileInfo(fsFile).Length; Thread.Sleep(300); } while (new FileInfo(fsFile).Length != lLen);
             return Encoding.GetEncoding(949).GetString(File.ReadAllBytes(fsFile));
         }
 

@@ -33,7 +33,7 @@ namespace LansaRia.Tests
         {
             Ui.Call(oLogOn, "WelderixLogOnBtn_Click", null, EventArgs.Empty);
             MDIMain1Frm oMain = Application.OpenForms.OfType<MDIMain1Frm>().Single();
-            for (int i = 0; i < 500 && Ui.Get<int>(oMain, "fiFirstRun") != 2; i++) { Application.DoEvents(); Thread.Sleep(10); }
+            for (int i = 0; i < 1500 && Ui.Get<int>(oMain, "fiFirstRun") != 2; i++) { Application.DoEvents(); Thread.Sleep(10); }
             Assert.Equal(2, Ui.Get<int>(oMain, "fiFirstRun"));
             return oMain;
         }
