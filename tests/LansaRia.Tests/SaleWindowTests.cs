@@ -6,7 +6,8 @@ using Xunit;
 namespace LansaRia.Tests
 {
     /// <summary>The sale window (MDIMain1Frm) opened as the sign-in opens it, driven through its own
-    /// handlers; two products (콜라 1,500, 우유 2,500), a customer no. 77 and a partner no. 3; the printer on COM1.</summary>
+    /// handlers; two products (콜라 1,500, 우유 2,500), a customer no. 77 (card 27000077, 2,000 points worth 2,000 won)
+    /// and a partner no. 3; the printer on COM1, a coin changer set on COM3.</summary>
     public class SaleWindowTests : IDisposable
     {
         const string Cola = "8801000000017", Milk = "8801000000024";
@@ -23,11 +24,12 @@ namespace LansaRia.Tests
                 "Insert Into LogOn (LogID, LogPwd, LogPsnKey) Values ('admin', '1234', 1)",
                 "Insert Into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode, GcdMech) Values (1, 1001, '콜라', '500ml', '" + Cola + "', 1500)",
                 "Insert Into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode, GcdMech) Values (2, 1002, '우유', '1L', '" + Milk + "', 2500)",
-                "Insert Into CstCode (CcdKey, CcdNo, CcdName) Values (5, 77, '김고객')",
+                "Insert Into CstCode (CcdKey, CcdNo, CcdName, CcdBarcode, CcdJumsu) Values (5, 77, '김고객', '27000077', 2000)",
+                "Insert Into WelderixRegistry (RegKey, RegInt) Values ('PosBnsMnySel', 1), ('PosBnsJumsu', 1), ('PosBnsMoney', 1)",
                 "Insert Into TrsCode (TcdKey, TcdIO, TcdNo, TcdName) Values (9, 1, 3, '동네식당')" })
                 TestDb.Exec(Ado.GAdoCon1, sSql);
             Sts.GiSetPosNo = 1; Sts.GiSetHandScaner = 0; Sts.GiSetScanPort = 2; Sts.GsSetScan = "9600,N,8,1"; Sts.GiSetWelderixSave = 0; Sts.GiSetDisp = 0; Sts.GiSetVan = 3;
-            Sts.GiSetDraw = 2; Sts.GiSetCoin = 0; Sts.GiSetPrintMenu = 1; Sts.GiSetTrsSel = 0;
+            Sts.GiSetDraw = 2; Sts.GiSetCoin = 2; Sts.GiSetCoinPortNo = 3; Sts.GiSetPrintMenu = 1; Sts.GiSetTrsSel = 0;
             Sts.GsSetPrnPort = "COM1"; Sts.GiSetPrint = 4;
             foPrn = new SerialDevice("COM1");
             foScan = new SerialDevice("COM2", true);
@@ -93,14 +95,20 @@ namespace LansaRia.Tests
             return TestDb.Count(Ado.GAdoCon1, sSql);
         }
 
+        // an amount typed into a box of CashFrm
+        static void Type(CashFrm c, string sBox, string sText)
+        {
+            Click(c, sBox + "_Enter");
+            Ui.Get<TextBox>(c, sBox).Text = sText;
+            Click(c, sBox + "_Leave");
+        }
+
         // the lines on the grid paid in cash through CashFrm (Enter on the empty row)
         void Checkout(string sRecv)
         {
             Ui.Answer<CashFrm>(c =>
             {
-                Click(c, "WelderixRecvTxt_Enter");
-                Ui.Get<TextBox>(c, "WelderixRecvTxt").Text = sRecv;
-                Click(c, "WelderixRecvTxt_Leave");
+                Type(c, "WelderixRecvTxt", sRecv);
                 Click(c, "WelderixWriteBtn_Click");
             });
             Key(Keys.Enter);
@@ -365,6 +373,102 @@ namespace LansaRia.Tests
             Seek("", Keys.F5);
             Assert.Equal(1, Count("Select * From PanChitCs Where PctHab=-4000 And PctSss6=" + oChtNo));
             Assert.Contains("-4,000", foPrn.Text());
+        }
+
+        [Fact]
+        public void GiftVoucherWithCashIsWritten_MorePointsThanTheCustomerHasAreRefused()
+        {
+            Scan(Cola); Scan(Milk); Scan("27000077");
+            Ui.Answer<CashFrm>(c =>
+            {
+                Ui.Call(c, "ftF08KeyPress");
+                Type(c, "WelderixPointTxt", "3000");
+                Ui.Call(c, "ftF06KeyPress");
+                Type(c, "WelderixJaSangTxt", "1000");
+                Type(c, "WelderixRecvTxt", "3000");
+                Click(c, "WelderixWriteBtn_Click");
+            });
+            Key(Keys.Enter);
+            Assert.Contains("사용가능금액(2,000) 초과", Ui.Messages[0]);
+            Assert.Equal(1, Count("Select * From PanChitCs Where PctCstKey=5 And PctHab=4000 And PctJaSangpum=1000 And PctCstPntToMoney=0 And PctRGum=3000 And PctCGum=0"));
+        }
+
+        [Fact]
+        public void F12InCashFrmWritesTheSaleWithoutAReceipt()
+        {
+            Scan(Cola);
+            Ui.Answer<CashFrm>(c =>
+            {
+                Ui.Call(c, "ftF12KeyPress");
+                Type(c, "WelderixRecvTxt", "1500");
+                Click(c, "WelderixWriteBtn_Click");
+            });
+            Key(Keys.Enter);
+            Assert.Equal(1, Count("Select * From PanChitCs Where PctHab=1500 And PctMoney=1500"));
+            Assert.Equal(1, Count("Select * From PosLogs Where PlgSel=9 And PlgText1 Like '%영수증X'"));
+            Assert.DoesNotContain("콜라", foPrn.Text());
+        }
+
+        [Fact]
+        public void HomeInCashFrmInquiresACheque_AnEmptyNumberIsRefused()
+        {
+            Scan(Cola);
+            string sEmpty = null, sFilled = null;
+            Ui.Answer<CashFrm>(c =>
+            {
+                Ui.Answer<SupyoFrm>(s =>
+                {
+                    Ui.Get<TextBox>(s, "WelderixHabTxt").Text = "100000";
+                    Click(s, "WelderixWriteBtn_Click");
+                    sEmpty = Ui.Get<Label>(s, "WelderixMsgLbl").Text;
+                    Ui.Get<TextBox>(s, "WelderixSupyoNoTxt").Text = "12345678";
+                    Click(s, "WelderixWriteBtn_Click");
+                    sFilled = Ui.Get<Label>(s, "WelderixMsgLbl").Text;
+                    Click(s, "WelderixExitBtn_Click");
+                });
+                Ui.Call(c, "ftHomeKeyPress");
+                Click(c, "WelderixExitBtn_Click");
+            });
+            Key(Keys.Enter);
+            Assert.Equal("번호 없음", sEmpty);
+            Assert.StartsWith("정상수표 (", sFilled);
+            Assert.Equal(1, Van.GiVanSupyoFlg);
+            Assert.Equal(1, Pan.giSprVarsCount());
+        }
+
+        [Fact]
+        public void InsOnAnEmptyGridTakesPaymentOfACreditSlip()
+        {
+            Scan(Cola);
+            Key(Keys.F3);
+            Ui.Answer<CodeHelpFrm>(t => Click(t, "WelderixEnterBtn_Click"));
+            Seek("3");
+            Ui.Answer<YesNoFrm>(f => Click(f, "WelderixYesBtn_Click"));
+            Key(Keys.Insert);
+            Assert.Equal(1, Count("Select * From PanChitCs Where PctOisang=1500"));
+
+            // the grid is empty now: Ins takes the slip number (F5: the last slip) and opens CashFrm
+            Key(Keys.Insert);
+            Ui.Answer<CashFrm>(c =>
+            {
+                Type(c, "WelderixRecvTxt", "2000");
+                Click(c, "WelderixWriteBtn_Click");
+            });
+            Seek("", Keys.F5);
+            Assert.Equal(1, Count("Select * From PanChitCs"));
+            Assert.Equal(1, Count("Select * From PanChitCs Where PctHab=1500 And PctOisang=0 And PctMoney=1500 And PctRGum=2000 And PctCGum=500 And PctTrsKey=9"));
+        }
+
+        [Fact]
+        public void CoinsOfTheChangeArePaidOutByTheCoinChanger()
+        {
+            using (SerialDevice oCoin = new SerialDevice("COM3"))
+            {
+                Scan(Cola);
+                Checkout("2370");
+                Assert.Equal(1, Count("Select * From PanChitCs Where PctCGum=870"));
+                Assert.Equal("0870\r", oCoin.Text());
+            }
         }
     }
 }

@@ -15,37 +15,49 @@ namespace LansaRia.Tests
         static readonly List<KeyValuePair<Type, Action<Form>>> foAnswers = new List<KeyValuePair<Type, Action<Form>>>();
         public static readonly List<string> Messages = new List<string>();
         static readonly Dictionary<Form, DateTime> foSeen = new Dictionary<Form, DateTime>();
+        static readonly HashSet<Form> foAnswering = new HashSet<Form>();
         /// <summary>The button each message box is closed with (Yes answers a question).</summary>
         public static DialogResult Reply = DialogResult.OK;
 
         static Ui()
         {
-            foTimer.Tick += (s, e) =>
-            {
-                foreach (Form oForm in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!oForm.Visible || !oForm.Modal) continue;
-                    if (oForm.GetType().Name == "MessageBoxForm")
-                    {
-                        Messages.Add(oForm.Text + "|" + oForm.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Aggregate("", (t, f) => t + f.GetValue(oForm)));
-                        oForm.DialogResult = Reply;
-                        oForm.Close();
-                        continue;
-                    }
-                    int i = foAnswers.FindIndex(a => a.Key.IsInstanceOfType(oForm));
-                    if (i < 0)
-                    {
-                        // a dialog nobody answers would hold the test for ever: closed after 30 s, and noted
-                        if (!foSeen.ContainsKey(oForm)) foSeen[oForm] = DateTime.Now;
-                        else if (DateTime.Now - foSeen[oForm] > TimeSpan.FromSeconds(30)) { Messages.Add("unanswered " + oForm.GetType().Name); oForm.Close(); }
-                        continue;
-                    }
-                    Action<Form> oAct = foAnswers[i].Value;
-                    foAnswers.RemoveAt(i);
-                    oAct(oForm);
-                }
-            };
+            foTimer.Tick += Tick;
             foTimer.Start();
+        }
+
+        static void Tick(object s, EventArgs e)
+        {
+            foreach (Form oForm in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!oForm.Visible || !oForm.Modal || foAnswering.Contains(oForm)) continue;
+                if (oForm.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add(oForm.Text + "|" + oForm.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Aggregate("", (t, f) => t + f.GetValue(oForm)));
+                    oForm.DialogResult = Reply;
+                    oForm.Close();
+                    continue;
+                }
+                int i = foAnswers.FindIndex(a => a.Key.IsInstanceOfType(oForm));
+                if (i < 0)
+                {
+                    // a dialog nobody answers would hold the test for ever: closed after 30 s, and noted
+                    if (!foSeen.ContainsKey(oForm)) foSeen[oForm] = DateTime.Now;
+                    else if (DateTime.Now - foSeen[oForm] > TimeSpan.FromSeconds(30)) { Messages.Add("unanswered " + oForm.GetType().Name); oForm.Close(); }
+                    continue;
+                }
+                Action<Form> oAct = foAnswers[i].Value;
+                foAnswers.RemoveAt(i);
+                // the answer may open another dialog: a second timer answers that one meanwhile
+                // (mono fires no timer whose tick is still running)
+                foAnswering.Add(oForm);
+                using (Timer oInner = new Timer { Interval = 50 })
+                {
+                    oInner.Tick += Tick;
+                    oInner.Start();
+                    try { oAct(oForm); }
+                    finally { foAnswering.Remove(oForm); }
+                }
+            }
         }
 
         /// <summary>The next modal T that opens is handed to the action (which closes it).</summary>
