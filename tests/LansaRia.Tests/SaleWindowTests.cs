@@ -294,9 +294,7 @@ namespace LansaRia.Tests
                 // CashFrm's timer copies its screen for the display; the display shows it once an amount is entered
                 for (int i = 0; i < 500 && oHab.Text != "4,000"; i++) Pump();
                 bBefore = oCash.Visible;
-                Click(c, "WelderixRecvTxt_Enter");
-                Ui.Get<TextBox>(c, "WelderixRecvTxt").Text = "10000";
-                Click(c, "WelderixRecvTxt_Leave");
+                Type(c, "WelderixRecvTxt", "10000");
                 for (int i = 0; i < 500 && oSend.Text != "6,000"; i++) Pump();
                 bAfter = oCash.Visible;
                 Click(c, "WelderixWriteBtn_Click");
@@ -613,9 +611,7 @@ namespace LansaRia.Tests
             Ui.Answer<CashFrm>(c => c.BeginInvoke(new Action(() =>
             {
                 // posted, so that its CardFrm is answered outside this answer
-                Click(c, "WelderixCardTxt_Enter");
-                Ui.Get<TextBox>(c, "WelderixCardTxt").Text = "1000";
-                Click(c, "WelderixCardTxt_Leave");
+                Type(c, "WelderixCardTxt", "1000");
                 sCmitNo = Van.GsVanCardCmitNo;
                 c.Dispose();
             })));
@@ -626,9 +622,7 @@ namespace LansaRia.Tests
             Ui.Answer<CashFrm>(c =>
             {
                 sShown = Ui.Get<Label>(c, "CardCmit1Lbl").Text;
-                Click(c, "WelderixRecvTxt_Enter");
-                Ui.Get<TextBox>(c, "WelderixRecvTxt").Text = "500";
-                Click(c, "WelderixRecvTxt_Leave");
+                Type(c, "WelderixRecvTxt", "500");
                 Click(c, "WelderixWriteBtn_Click");
             });
             using (MDIMain1Frm oNext = Ui.Show(new MDIMain1Frm()))
