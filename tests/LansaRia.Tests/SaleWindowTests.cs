@@ -131,6 +131,29 @@ namespace LansaRia.Tests
             Click(c, sBox + "_Leave");
         }
 
+        // a customer number typed in the customer box
+        void Customer(string sNo)
+        {
+            TextBox oCst = Ui.Get<TextBox>(foFrm, "WelderixCstNoTxt");
+            oCst.Focus();
+            Application.DoEvents();
+            oCst.Text = sNo;
+            Ui.Call(foFrm, "WelderixCstNoTxt_KeyDown", oCst, new KeyEventArgs(Keys.Enter));
+            Application.DoEvents();
+        }
+
+        // F7, then F5 in the panel (the last sale): its cash receipt for the number 01012345678
+        void CashReceiptOfTheLastSale()
+        {
+            Key(Keys.F7);
+            Ui.Answer<MoneyFrm>(m =>
+            {
+                Ui.Get<TextBox>(m, "WelderixMoneyNoTxt").Text = "01012345678";
+                Click(m, "WelderixWriteBtn_Click");
+            });
+            Seek("", Keys.F5);
+        }
+
         // the lines on the grid paid in cash through CashFrm (Enter on the empty row)
         void Checkout(string sRecv)
         {
@@ -234,12 +257,7 @@ namespace LansaRia.Tests
         [Fact]
         public void CustomerNumberTypedAttachesTheCustomer()
         {
-            TextBox oCst = Ui.Get<TextBox>(foFrm, "WelderixCstNoTxt");
-            oCst.Focus();
-            Application.DoEvents();
-            oCst.Text = "77";
-            Ui.Call(foFrm, "WelderixCstNoTxt_KeyDown", oCst, new KeyEventArgs(Keys.Enter));
-            Application.DoEvents();
+            Customer("77");
             Assert.Equal(5m, Cde.CstRead.GcCcdKey);
             Assert.Equal("김고객", Text("WelderixCstNameTxt"));
             Assert.Equal("김고객", Text("CstInfoNameLbl"));
@@ -345,16 +363,31 @@ namespace LansaRia.Tests
         {
             Scan(Cola); Scan(Milk);
             Checkout("4000");
-            Key(Keys.F7);
-            Ui.Answer<MoneyFrm>(m =>
-            {
-                Ui.Get<TextBox>(m, "WelderixMoneyNoTxt").Text = "01012345678";
-                Click(m, "WelderixWriteBtn_Click");
-            });
-            Seek("", Keys.F5);
+            CashReceiptOfTheLastSale();
             Assert.Equal(1, Count("Select * From PanMoneyCs Where PmoMoney=4000 And PmoCardNo='01012345678' And PmoCmitNo='" + Van.GsVanMoneyCmitNo + "'"));
             Assert.Equal(1, Count("Select * From PanChitCs Where PctMoneyBillNo<>0"));
             Assert.Contains("[소비자용현금영수증]", foPrn.Text());
+        }
+
+        [Fact]
+        public void PointsGoToASaleWhoseCashReceiptWasIssuedAfterIt()
+        {
+            // online (points are added on the main database), with the back office's barcode row
+            Dispose();
+            Open(true);
+            TestDb.Exec(Ado.GAdoCon, "Insert Into BarCode (BarBarcode, BarGubun, BarGdsKey) Values ('" + Milk + "', 0, 2)");
+            Scan(Milk);
+            Checkout("2500");
+            int oChtNo = Pan.GoPanChitLastNo;
+            CashReceiptOfTheLastSale();
+            Assert.Equal(1, Count("Select * From PanChitCs Where PctMoneyBillNo<>0"));
+
+            // F5 with the customer chosen, then the sale's number
+            Customer("77");
+            Key(Keys.F5);
+            Ui.Answer<CstPaddFrm>(f => Ui.Call(f, "ftWriteExecute"));
+            Seek(oChtNo.ToString());
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanChit Where PctChtNo=" + oChtNo + " And PctCstKey=5"));
         }
 
         [Fact]

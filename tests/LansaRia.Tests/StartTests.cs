@@ -38,25 +38,6 @@ namespace LansaRia.Tests
             return oMain;
         }
 
-        static void Key(MDIMain1Frm oMain, Keys eKey, string sText = "")
-        {
-            Ui.Get<TextBox>(oMain, "WelderixBarcodeTxt").Text = sText;
-            Ui.Call(oMain, "WelderixBarcodeTxt_KeyDown", oMain, new KeyEventArgs(eKey));
-        }
-
-        static void Seek(MDIMain1Frm oMain, string sText, Keys eKey = Keys.Enter)
-        {
-            Ui.Get<TextBox>(oMain, "CdeSeekTxt").Text = sText;
-            Ui.Call(oMain, "CdeSeekTxt_KeyDown", oMain, new KeyEventArgs(eKey));
-        }
-
-        // the back office's product 우유 at 2,500 (and its member price) in the main database
-        static void Milk2500(decimal cMember)
-        {
-            TestDb.Exec(Ado.GAdoCon, "Insert Into GdsCode (GcdKey, GcdNo, GcdName, GcdBarcode, GcdMech, GcdMech2) Values (2, 1002, '우유', '" + Milk + "', 2500, " + cMember + ")");
-            TestDb.Exec(Ado.GAdoCon, "Insert Into BarCode (BarBarcode, BarGubun, BarGdsKey) Values ('" + Milk + "', 0, 2)");
-        }
-
         [Fact]
         public void SignInOpensTheSaleWindowOnlineOrOfflineAndRefusesAWrongPassword()
         {
@@ -103,54 +84,16 @@ namespace LansaRia.Tests
         public void MemberPriceOfASalePeriodHoldsFromTheFirstScanAfterSignIn()
         {
             TestDb.FreshOnline();
-            string sToday = DateTime.Now.ToString("yyyyMMdd");
-            Milk2500(2000);
+            // the back office's product 우유 at 2,500, 2,000 for members in a sale period from yesterday to tomorrow
+            TestDb.Exec(Ado.GAdoCon, "Insert Into GdsCode (GcdKey, GcdNo, GcdName, GcdBarcode, GcdMech, GcdMech2) Values (2, 1002, '우유', '" + Milk + "', 2500, 2000)");
+            TestDb.Exec(Ado.GAdoCon, "Insert Into BarCode (BarBarcode, BarGubun, BarGdsKey) Values ('" + Milk + "', 0, 2)");
             TestDb.Exec(Ado.GAdoCon, "Insert Into SleDate (SldNo, SldSaleSel, SldStDate, SldEdDate) Values (1, 0, '" + DateTime.Now.AddDays(-1).ToString("yyyyMMdd") + "', '" + DateTime.Now.AddDays(1).ToString("yyyyMMdd") + "')");
             MDIMain1Frm oMain = SignIn(Start("1234"));
-            Key(oMain, Keys.Enter, Milk);
+            Ui.Get<TextBox>(oMain, "WelderixBarcodeTxt").Text = Milk;
+            Ui.Call(oMain, "WelderixBarcodeTxt_KeyDown", oMain, new KeyEventArgs(Keys.Enter));
             AxFPSpread.AxvaSpread oGrid = Ui.Get<AxFPSpread.AxvaSpread>(oMain, "vaSpread1");
             oGrid.Row = 1; oGrid.Col = 5;
             Assert.Equal("2,000", oGrid.Value);
-            oMain.Dispose();
-        }
-
-        [Fact]
-        public void PointsGoToASaleWhoseCashReceiptWasIssuedAfterIt()
-        {
-            TestDb.FreshOnline();
-            Milk2500(0);
-            TestDb.Exec(Ado.GAdoCon, "Insert Into CstCode (CcdKey, CcdNo, CcdName) Values (5, 77, '김고객')");
-            MDIMain1Frm oMain = SignIn(Start("1234"));
-            Key(oMain, Keys.Enter, Milk);
-            Ui.Answer<CashFrm>(c =>
-            {
-                Ui.Call(c, "WelderixRecvTxt_Enter", null, EventArgs.Empty);
-                Ui.Get<TextBox>(c, "WelderixRecvTxt").Text = "2500";
-                Ui.Call(c, "WelderixRecvTxt_Leave", null, EventArgs.Empty);
-                Ui.Call(c, "WelderixWriteBtn_Click", null, EventArgs.Empty);
-            });
-            Key(oMain, Keys.Enter);
-            int oChtNo = Pan.GoPanChitLastNo;
-            // F7: its cash receipt
-            Key(oMain, Keys.F7);
-            Ui.Answer<MoneyFrm>(m =>
-            {
-                Ui.Get<TextBox>(m, "WelderixMoneyNoTxt").Text = "01012345678";
-                Ui.Call(m, "WelderixWriteBtn_Click", null, EventArgs.Empty);
-            });
-            Seek(oMain, "", Keys.F5);
-            Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From PanChitCs Where PctMoneyBillNo<>0"));
-
-            // F5 with the customer chosen, then the sale's number
-            TextBox oCst = Ui.Get<TextBox>(oMain, "WelderixCstNoTxt");
-            oCst.Focus();
-            Application.DoEvents();
-            oCst.Text = "77";
-            Ui.Call(oMain, "WelderixCstNoTxt_KeyDown", oCst, new KeyEventArgs(Keys.Enter));
-            Key(oMain, Keys.F5);
-            Ui.Answer<CstPaddFrm>(f => Ui.Call(f, "ftWriteExecute"));
-            Seek(oMain, oChtNo.ToString());
-            Assert.Equal(1, TestDb.Count(Ado.GAdoCon, "Select * From PanChit Where PctChtNo=" + oChtNo + " And PctCstKey=5"));
             oMain.Dispose();
         }
 
