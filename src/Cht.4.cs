@@ -76,7 +76,7 @@ namespace LansaRia
                          " (" +
                           "          PcgYear, PcgMon, PcgDay, PcgDate, PcgChtNo, PcgSeqNo," +
                           "          PcgGdsKey, PcgSu, PcgMoneySu, PcgCardSu, PcgDanga, PcgGum, PcgMoneyGum, PcgCardGum," +
-                          "          PcgDc, PcgTax, PcgGDanga, PcgGDanga2, PcgGMech, PcgGMech2, PcgChk, Pcg.PcgJunsong," +
+                          "          PcgDc, PcgTax, PcgGDanga, PcgGDanga2, PcgGMech, PcgGMech2, PcgChk, PcgJunsong," +
                           "          PcgSss1, PcgSss2, PcgSss3, PcgSss4, PcgSss5" +
                           "          )  Values  (" +
                           "          " + PcgWrite[i].GiPcgYear + ", " + PcgWrite[i].GiPcgMon + ", " + PcgWrite[i].GiPcgDay + ", '" + fsSqlStr(PcgWrite[i].GsPcgDate) + "', " + PcgWrite[i].GoPcgChtNo + ", " + PcgWrite[i].GiPcgSeq + "," +

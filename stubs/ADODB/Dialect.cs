@@ -35,9 +35,6 @@ namespace ADODB
 			Rule(@"\bCREATE\s+TABLE\s+(\[#)", "CREATE TEMP TABLE $1"),
 			Rule(@"\bTRUNCATE\s+TABLE\b", "DELETE FROM"),
 			Rule(@"\bLEN\s*\(", "LENGTH("),
-			// a table-qualified column in an INSERT column list: INSERT INTO T (a, X.b) -> (a, b)
-			new KeyValuePair<Regex, MatchEvaluator>(new Regex(@"(\bINSERT\s+INTO\s+[^\s(]+\s*\()([^)]*\))", Ci),
-				m => m.Groups[1].Value + Regex.Replace(m.Groups[2].Value, @"[\w\[\]]+\.(?=\s*[\w\[])", "")),
 		};
 
 		/// <summary>Statements that only set up the SQL Server itself: accepted, nothing to do.</summary>
