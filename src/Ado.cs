@@ -225,5 +225,15 @@ namespace LansaRia
 			return iRet;
 		}
 
+		/// <summary>
+		/// Rolls back the open transactions of both connections after a write inside them threw, so
+		/// the next BeginTrans starts clean; a connection with no transaction open is left as it is.
+		/// </summary>
+		public static void gtRollbackTrans()
+		{
+			try { GAdoCon.RollbackTrans(); } catch { }
+			try { GAdoCon1.RollbackTrans(); } catch { }
+		}
+
 	}
 }

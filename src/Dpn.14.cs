@@ -32,88 +32,96 @@ namespace LansaRia
 			oDay = Str.giValue(Str.gsMid(sDate, 7, 2));
 			// Both connections open a transaction first. The receipt updates, the customer update
 			// and the history insert are then committed or rolled back together.
-			Ado.GAdoCon.BeginTrans();
-			Ado.GAdoCon1.BeginTrans();
-			
-			//영수증고객키저장
-			fStrSQL = " Update  PanChit" + Com.gsYyMm(0, oYear, oMon) + " Set " + "         PctCstKey=" + cCstKey + "" + "  Where " + "  PctYear=" + oYear + "" + "    And " + "  PctMon=" + oMon + "" + "    And " + "  PctDay=" + oDay + "" + "    And " + "  PctChtNo=" + oChtNo + " ";
-			// The table name comes from Com.gsYyMm for the receipt's year and month, so the date
-			// chooses which table is updated.
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			
-			//영수증고객키저장
-			fStrSQL = " Update  PanChitCs Set " + "         PctCstKey=" + cCstKey + "" + "  Where " + "  PctYear=" + oYear + "" + "    And " + "  PctMon=" + oMon + "" + "    And " + "  PctDay=" + oDay + "" + "    And " + "  PctChtNo=" + oChtNo + " ";
-			// The same receipt key is written through the second connection, so both stores point
-			// to the same customer.
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			
-			//고객 추가점수추가
-			fStrSQL = " Update  CstCode Set " + "         CcdTpanme=CcdTpanme+" + oUpPanme + ",";
-			// Sales and points are each added to two column pairs, Tpanme/Panme and Tjumsu/Jumsu,
-			// by the same amounts.
-			fStrSQL = fStrSQL + "" + "          CcdTjumsu=CcdTjumsu+" + oUpPoint + ",";
-			fStrSQL = fStrSQL + "" + "          CcdPanme=CcdPanme+" + oUpPanme + ",";
-			fStrSQL = fStrSQL + "" + "          CcdJumsu=CcdJumsu+" + oUpPoint + "" + "  Where " + "  CcdKey=" + cCstKey + " ";
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			
-			//고객 내역 추가점수~
-			Cde.gtReadCstCodeNow(cCstKey);
-			Cht.CwjWrite.GcCwjKey = cCstKey;
-			Cht.CwjWrite.GiCwjYear = oYear;
-			Cht.CwjWrite.GiCwjMon = oMon;
-			Cht.CwjWrite.GiCwjDay = oDay;
-			Cht.CwjWrite.GsCwjDate = sDate;
-			// The history row's receipt number is 0. The receipt number appears only in the
-			// GsCwjGods text.
-			Cht.CwjWrite.GoCwjChtNo = 0;
-			Cht.CwjWrite.GcCwjGdsKey = 0;
-			// gsLeftH keeps the text within 30. The user ID and name are first cut to 10 each and
-			// trimmed.
-			Cht.CwjWrite.GsCwjGods = Str.gsLeftH("고객점수추가(영수증:" + oChtNo + ")", 30);
-			Cht.CwjWrite.GsCwjPsn = Str.gsLeftH(Str.gsTrim(Str.gsLeftH(Com.GsUserID, 10)) + "(" + Str.gsTrim(Str.gsLeftH(Com.GsUserName, 10)) + ")", 30);
-			// Before value = new total minus the amount added. For example, 1500 points now with
-			// 200 added gives 1300 before.
-			Cht.CwjWrite.GcCwjYPanme = Cde.CstRead.GcCcdPanme - oUpPanme;
-			Cht.CwjWrite.GcCwjYJumsu = Cde.CstRead.GcCcdJumsu - oUpPoint;
-			Cht.CwjWrite.GcCwjRPanme = 0;
-			Cht.CwjWrite.GcCwjPanme = oUpPanme;
-			Cht.CwjWrite.GcCwjJumsu = oUpPoint;
-			// After values are the totals just read back, so before plus added equals after.
-			Cht.CwjWrite.GcCwjNPanme = Cde.CstRead.GcCcdPanme;
-			Cht.CwjWrite.GcCwjNJumsu = Cde.CstRead.GcCcdJumsu;
-			Cht.CwjWrite.GsCwjWrtDate = Com.GsNowDate;
-			Cht.CwjWrite.GsCwjWrtTime = Com.GsNowTime;
-			// The POS number goes in the note field so the history shows which terminal made the
-			// change.
-			Cht.CwjWrite.GsCwjBigo = Str.gsLeftH("Pos[" + Str.gsIStr(Sts.GiSetPosNo) + "]", 30);
-			Cht.CwjWrite.GiCwjSss1 = 1;
-			Cht.CwjWrite.GiCwjSss2 = 0;
-			Cht.CwjWrite.GiCwjSss3 = 0;
-			Cht.CwjWrite.GiCwjSss4 = 0;
-			Cht.CwjWrite.GiCwjSss5 = 0;
-			
-			// 고객 내역 일련번호 읽기
-			ftFindNoCstWnjg();
-			
-			//고객 내역 해당건 추가
-			fStrSQL = " Insert  into CstWnjg (" + "          CwjKey, CwjYear, CwjMon, CwjDay, CwjDate, CwjChtNo," + "          CwjGdsKey, CwjGods, CwjPsn," + "          CwjYPanme, CwjYJumsu, CwjRPanme, CwjPanme, CwjJumsu, CwjNPanme, CwjNJumsu," + "          CwjWrtDate, CwjWrtTime, CwjBigo," + "          CwjSss1, CwjSss2, CwjSss3, CwjSss4, CwjSss5" + "          )  Values (" + "          " + Cht.CwjWrite.GcCwjKey + ", " + Cht.CwjWrite.GiCwjYear + ", " + Cht.CwjWrite.GiCwjMon + ", " + Cht.CwjWrite.GiCwjDay + ", '" + fsSqlText(Cht.CwjWrite.GsCwjDate) + "', " + Cht.CwjWrite.GoCwjChtNo + "," + "          " + Cht.CwjWrite.GcCwjGdsKey + ", '" + fsSqlText(Cht.CwjWrite.GsCwjGods) + "', '" + fsSqlText(Cht.CwjWrite.GsCwjPsn) + "'," + "          " + Cht.CwjWrite.GcCwjYPanme + ", " + Cht.CwjWrite.GcCwjYJumsu + ", " + Cht.CwjWrite.GcCwjRPanme + ", " + Cht.CwjWrite.GcCwjPanme + ", " + Cht.CwjWrite.GcCwjJumsu + ", " + Cht.CwjWrite.GcCwjNPanme + ", " + Cht.CwjWrite.GcCwjNJumsu + "," + "          '" + fsSqlText(Cht.CwjWrite.GsCwjWrtDate) + "', '" + fsSqlText(Cht.CwjWrite.GsCwjWrtTime) + "', '" + fsSqlText(Cht.CwjWrite.GsCwjBigo) + "'," + "          " + Cht.CwjWrite.GiCwjSss1 + ", " + Cht.CwjWrite.GiCwjSss2 + ", " + Cht.CwjWrite.GiCwjSss3 + ", " + Cht.CwjWrite.GiCwjSss4 + ", " + Cht.CwjWrite.GiCwjSss5 + "" + "          ) ";
-			// Text values go through fsSqlText, which doubles single quotes. Numbers are
-			// concatenated directly.
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			
-			// Commit happens only when Com.GiOnLineChk is 1. Otherwise all four statements on both
-			// connections are rolled back and the method returns false.
-			if (Com.GiOnLineChk == 1)
+			try
 			{
-				// The two commits are separate calls, one per connection, in this order.
-				Ado.GAdoCon.CommitTrans();
-				Ado.GAdoCon1.CommitTrans();
-				vFunReturn = true;
+				Ado.GAdoCon.BeginTrans();
+				Ado.GAdoCon1.BeginTrans();
+			
+				//영수증고객키저장
+				fStrSQL = " Update  PanChit" + Com.gsYyMm(0, oYear, oMon) + " Set " + "         PctCstKey=" + cCstKey + "" + "  Where " + "  PctYear=" + oYear + "" + "    And " + "  PctMon=" + oMon + "" + "    And " + "  PctDay=" + oDay + "" + "    And " + "  PctChtNo=" + oChtNo + " ";
+				// The table name comes from Com.gsYyMm for the receipt's year and month, so the date
+				// chooses which table is updated.
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+			
+				//영수증고객키저장
+				fStrSQL = " Update  PanChitCs Set " + "         PctCstKey=" + cCstKey + "" + "  Where " + "  PctYear=" + oYear + "" + "    And " + "  PctMon=" + oMon + "" + "    And " + "  PctDay=" + oDay + "" + "    And " + "  PctChtNo=" + oChtNo + " ";
+				// The same receipt key is written through the second connection, so both stores point
+				// to the same customer.
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+			
+				//고객 추가점수추가
+				fStrSQL = " Update  CstCode Set " + "         CcdTpanme=CcdTpanme+" + oUpPanme + ",";
+				// Sales and points are each added to two column pairs, Tpanme/Panme and Tjumsu/Jumsu,
+				// by the same amounts.
+				fStrSQL = fStrSQL + "" + "          CcdTjumsu=CcdTjumsu+" + oUpPoint + ",";
+				fStrSQL = fStrSQL + "" + "          CcdPanme=CcdPanme+" + oUpPanme + ",";
+				fStrSQL = fStrSQL + "" + "          CcdJumsu=CcdJumsu+" + oUpPoint + "" + "  Where " + "  CcdKey=" + cCstKey + " ";
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+			
+				//고객 내역 추가점수~
+				Cde.gtReadCstCodeNow(cCstKey);
+				Cht.CwjWrite.GcCwjKey = cCstKey;
+				Cht.CwjWrite.GiCwjYear = oYear;
+				Cht.CwjWrite.GiCwjMon = oMon;
+				Cht.CwjWrite.GiCwjDay = oDay;
+				Cht.CwjWrite.GsCwjDate = sDate;
+				// The history row's receipt number is 0. The receipt number appears only in the
+				// GsCwjGods text.
+				Cht.CwjWrite.GoCwjChtNo = 0;
+				Cht.CwjWrite.GcCwjGdsKey = 0;
+				// gsLeftH keeps the text within 30. The user ID and name are first cut to 10 each and
+				// trimmed.
+				Cht.CwjWrite.GsCwjGods = Str.gsLeftH("고객점수추가(영수증:" + oChtNo + ")", 30);
+				Cht.CwjWrite.GsCwjPsn = Str.gsLeftH(Str.gsTrim(Str.gsLeftH(Com.GsUserID, 10)) + "(" + Str.gsTrim(Str.gsLeftH(Com.GsUserName, 10)) + ")", 30);
+				// Before value = new total minus the amount added. For example, 1500 points now with
+				// 200 added gives 1300 before.
+				Cht.CwjWrite.GcCwjYPanme = Cde.CstRead.GcCcdPanme - oUpPanme;
+				Cht.CwjWrite.GcCwjYJumsu = Cde.CstRead.GcCcdJumsu - oUpPoint;
+				Cht.CwjWrite.GcCwjRPanme = 0;
+				Cht.CwjWrite.GcCwjPanme = oUpPanme;
+				Cht.CwjWrite.GcCwjJumsu = oUpPoint;
+				// After values are the totals just read back, so before plus added equals after.
+				Cht.CwjWrite.GcCwjNPanme = Cde.CstRead.GcCcdPanme;
+				Cht.CwjWrite.GcCwjNJumsu = Cde.CstRead.GcCcdJumsu;
+				Cht.CwjWrite.GsCwjWrtDate = Com.GsNowDate;
+				Cht.CwjWrite.GsCwjWrtTime = Com.GsNowTime;
+				// The POS number goes in the note field so the history shows which terminal made the
+				// change.
+				Cht.CwjWrite.GsCwjBigo = Str.gsLeftH("Pos[" + Str.gsIStr(Sts.GiSetPosNo) + "]", 30);
+				Cht.CwjWrite.GiCwjSss1 = 1;
+				Cht.CwjWrite.GiCwjSss2 = 0;
+				Cht.CwjWrite.GiCwjSss3 = 0;
+				Cht.CwjWrite.GiCwjSss4 = 0;
+				Cht.CwjWrite.GiCwjSss5 = 0;
+			
+				// 고객 내역 일련번호 읽기
+				ftFindNoCstWnjg();
+			
+				//고객 내역 해당건 추가
+				fStrSQL = " Insert  into CstWnjg (" + "          CwjKey, CwjYear, CwjMon, CwjDay, CwjDate, CwjChtNo," + "          CwjGdsKey, CwjGods, CwjPsn," + "          CwjYPanme, CwjYJumsu, CwjRPanme, CwjPanme, CwjJumsu, CwjNPanme, CwjNJumsu," + "          CwjWrtDate, CwjWrtTime, CwjBigo," + "          CwjSss1, CwjSss2, CwjSss3, CwjSss4, CwjSss5" + "          )  Values (" + "          " + Cht.CwjWrite.GcCwjKey + ", " + Cht.CwjWrite.GiCwjYear + ", " + Cht.CwjWrite.GiCwjMon + ", " + Cht.CwjWrite.GiCwjDay + ", '" + fsSqlText(Cht.CwjWrite.GsCwjDate) + "', " + Cht.CwjWrite.GoCwjChtNo + "," + "          " + Cht.CwjWrite.GcCwjGdsKey + ", '" + fsSqlText(Cht.CwjWrite.GsCwjGods) + "', '" + fsSqlText(Cht.CwjWrite.GsCwjPsn) + "'," + "          " + Cht.CwjWrite.GcCwjYPanme + ", " + Cht.CwjWrite.GcCwjYJumsu + ", " + Cht.CwjWrite.GcCwjRPanme + ", " + Cht.CwjWrite.GcCwjPanme + ", " + Cht.CwjWrite.GcCwjJumsu + ", " + Cht.CwjWrite.GcCwjNPanme + ", " + Cht.CwjWrite.GcCwjNJumsu + "," + "          '" + fsSqlText(Cht.CwjWrite.GsCwjWrtDate) + "', '" + fsSqlText(Cht.CwjWrite.GsCwjWrtTime) + "', '" + fsSqlText(Cht.CwjWrite.GsCwjBigo) + "'," + "          " + Cht.CwjWrite.GiCwjSss1 + ", " + Cht.CwjWrite.GiCwjSss2 + ", " + Cht.CwjWrite.GiCwjSss3 + ", " + Cht.CwjWrite.GiCwjSss4 + ", " + Cht.CwjWrite.GiCwjSss5 + "" + "          ) ";
+				// Text values go through fsSqlText, which doubles single quotes. Numbers are
+				// concatenated directly.
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+			
+				// Commit happens only when Com.GiOnLineChk is 1. Otherwise all four statements on both
+				// connections are rolled back and the method returns false.
+				if (Com.GiOnLineChk == 1)
+				{
+					// The two commits are separate calls, one per connection, in this order.
+					Ado.GAdoCon.CommitTrans();
+					Ado.GAdoCon1.CommitTrans();
+					vFunReturn = true;
+				}
+				else
+				{
+					Ado.GAdoCon.RollbackTrans();
+					Ado.GAdoCon1.RollbackTrans();
+				}
 			}
-			else
+			catch
 			{
-				Ado.GAdoCon.RollbackTrans();
-				Ado.GAdoCon1.RollbackTrans();
+				Ado.gtRollbackTrans();
+				throw;
 			}
 			return vFunReturn;
 		}
