@@ -66,71 +66,80 @@ namespace LansaRia
                     // insert and the local delete for one slip commit together per connection;
                     // each slip is its own unit, and slips already committed stay sent if a later
                     // one fails.
-                    Ado.GAdoCon.BeginTrans();
-                    Ado.GAdoCon1.BeginTrans();
-
-                    Cht.PctWrite = Cht.PctRead;
-                    Cht.PcgWrite = Cht.PcgRead;
-                    Cht.PclWrite = Cht.PclRead;
-                    Cht.PcdWrite = Cht.PcdRead;
-
-                    // A fresh slip number is taken before writing, and every child row below is
-                    // restamped with it so item lines, list and card rows stay linked to the slip
-                    // they are written under.
-                    Cht.gtFindNoPanChit(0);
-                    // All 210 slots are restamped, empty ones included, so every slot matches the
-                    // slip number.
-                    for (int i = 1; i <= 210; i++)
+                    try
                     {
-                        Cht.PcgWrite[i].GoPcgChtNo = Cht.PctWrite.GoPctChtNo;
+                        Ado.GAdoCon.BeginTrans();
+                        Ado.GAdoCon1.BeginTrans();
+
+                        Cht.PctWrite = Cht.PctRead;
+                        Cht.PcgWrite = Cht.PcgRead;
+                        Cht.PclWrite = Cht.PclRead;
+                        Cht.PcdWrite = Cht.PcdRead;
+
+                        // A fresh slip number is taken before writing, and every child row below is
+                        // restamped with it so item lines, list and card rows stay linked to the slip
+                        // they are written under.
+                        Cht.gtFindNoPanChit(0);
+                        // All 210 slots are restamped, empty ones included, so every slot matches the
+                        // slip number.
+                        for (int i = 1; i <= 210; i++)
+                        {
+                            Cht.PcgWrite[i].GoPcgChtNo = Cht.PctWrite.GoPctChtNo;
+                        }
+                        Cht.PclWrite.GoPclChtNo = Cht.PctWrite.GoPctChtNo;
+                        // Card payments use five slots, numbered from 0 to 4.
+                        for (int i = 0; i <= 4; i++)
+                        {
+                            Cht.PcdWrite[i].GoPcdChtNo = Cht.PctWrite.GoPctChtNo;
+                        }
+
+                        Cht.gtWritePanChit(0);
+                        Cht.gtWritePanGods(0);
+                        Cht.gtWritePanList(0);
+                        Cht.gtUpdateCstCode(0);
+                        Cht.gtWritePanCard(0);
+
+                        // Local rows are deleted by the slip's local key (year, month, day, number)
+                        // read from the recordset, not by the restamped number used for the write.
+                        fStrSQL = " Delete   From    PanChit  "
+                                + " Where   PctYear=" + Str.gsIStr(Cht.PctRead.GiPctYear)
+                                + "    And   PctMon=" + Str.gsIStr(Cht.PctRead.GiPctMon)
+                                + "    And   PctDay=" + Str.gsIStr(Cht.PctRead.GiPctDay)
+                                + "    And   PctChtNo=" + Str.gsOStr(Cht.PctRead.GoPctChtNo) + " ";
+                        Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+
+                        fStrSQL = " Delete   From    PanGods  "
+                                + " Where   PcgYear=" + Str.gsIStr(Cht.PctRead.GiPctYear)
+                                + "    And   PcgMon=" + Str.gsIStr(Cht.PctRead.GiPctMon)
+                                + "    And   PcgDay=" + Str.gsIStr(Cht.PctRead.GiPctDay)
+                                + "    And   PcgChtNo=" + Str.gsOStr(Cht.PctRead.GoPctChtNo) + " ";
+                        Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+
+                        fStrSQL = " Delete   From    PanList  "
+                                + " Where   PclYear=" + Str.gsIStr(Cht.PctRead.GiPctYear)
+                                + "    And   PclMon=" + Str.gsIStr(Cht.PctRead.GiPctMon)
+                                + "    And   PclDay=" + Str.gsIStr(Cht.PctRead.GiPctDay)
+                                + "    And   PclChtNo=" + Str.gsOStr(Cht.PctRead.GoPctChtNo) + " ";
+                        Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+
+                        fStrSQL = " Delete   From    PanCard  "
+                                + " Where   PcdYear=" + Str.gsIStr(Cht.PctRead.GiPctYear)
+                                + "    And   PcdMon=" + Str.gsIStr(Cht.PctRead.GiPctMon)
+                                + "    And   PcdDay=" + Str.gsIStr(Cht.PctRead.GiPctDay)
+                                + "    And   PcdChtNo=" + Str.gsOStr(Cht.PctRead.GoPctChtNo) + " ";
+                        Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+
+                        // Commits run only after all four local deletes, so a slip is never removed
+                        // locally before its write has been issued.
+                        Ado.GAdoCon.CommitTrans();
+                        Ado.GAdoCon1.CommitTrans();
                     }
-                    Cht.PclWrite.GoPclChtNo = Cht.PctWrite.GoPctChtNo;
-                    // Card payments use five slots, numbered from 0 to 4.
-                    for (int i = 0; i <= 4; i++)
+                    catch
                     {
-                        Cht.PcdWrite[i].GoPcdChtNo = Cht.PctWrite.GoPctChtNo;
+                        Ado.gtRollbackTrans();
+                        Ado.GAdoRst2.Close();
+                        throw;
                     }
-
-                    Cht.gtWritePanChit(0);
-                    Cht.gtWritePanGods(0);
-                    Cht.gtWritePanList(0);
-                    Cht.gtUpdateCstCode(0);
-                    Cht.gtWritePanCard(0);
-
-                    // Local rows are deleted by the slip's local key (year, month, day, number)
-                    // read from the recordset, not by the restamped number used for the write.
-                    fStrSQL = " Delete   From    PanChit  "
-                            + " Where   PctYear=" + Str.gsIStr(Cht.PctRead.GiPctYear)
-                            + "    And   PctMon=" + Str.gsIStr(Cht.PctRead.GiPctMon)
-                            + "    And   PctDay=" + Str.gsIStr(Cht.PctRead.GiPctDay)
-                            + "    And   PctChtNo=" + Str.gsOStr(Cht.PctRead.GoPctChtNo) + " ";
-                    Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-
-                    fStrSQL = " Delete   From    PanGods  "
-                            + " Where   PcgYear=" + Str.gsIStr(Cht.PctRead.GiPctYear)
-                            + "    And   PcgMon=" + Str.gsIStr(Cht.PctRead.GiPctMon)
-                            + "    And   PcgDay=" + Str.gsIStr(Cht.PctRead.GiPctDay)
-                            + "    And   PcgChtNo=" + Str.gsOStr(Cht.PctRead.GoPctChtNo) + " ";
-                    Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-
-                    fStrSQL = " Delete   From    PanList  "
-                            + " Where   PclYear=" + Str.gsIStr(Cht.PctRead.GiPctYear)
-                            + "    And   PclMon=" + Str.gsIStr(Cht.PctRead.GiPctMon)
-                            + "    And   PclDay=" + Str.gsIStr(Cht.PctRead.GiPctDay)
-                            + "    And   PclChtNo=" + Str.gsOStr(Cht.PctRead.GoPctChtNo) + " ";
-                    Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-
-                    fStrSQL = " Delete   From    PanCard  "
-                            + " Where   PcdYear=" + Str.gsIStr(Cht.PctRead.GiPctYear)
-                            + "    And   PcdMon=" + Str.gsIStr(Cht.PctRead.GiPctMon)
-                            + "    And   PcdDay=" + Str.gsIStr(Cht.PctRead.GiPctDay)
-                            + "    And   PcdChtNo=" + Str.gsOStr(Cht.PctRead.GoPctChtNo) + " ";
-                    Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-
-                    // Commits run only after all four local deletes, so a slip is never removed
-                    // locally before its write has been issued.
-                    Ado.GAdoCon.CommitTrans();
-                    Ado.GAdoCon1.CommitTrans();
 
                     Ado.GAdoRst2.MoveNext();
                 }
@@ -153,22 +162,31 @@ namespace LansaRia
                     Cht.gtPanMoneyClear();
                     Cht.gtPanMoneyRget(ref Ado.GAdoRst2);
 
-                    Ado.GAdoCon.BeginTrans();
-                    Ado.GAdoCon1.BeginTrans();
+                    try
+                    {
+                        Ado.GAdoCon.BeginTrans();
+                        Ado.GAdoCon1.BeginTrans();
 
-                    Cht.PmoWrite = Cht.PmoRead;
+                        Cht.PmoWrite = Cht.PmoRead;
 
-                    Cht.gtWritePanMoney(0);
+                        Cht.gtWritePanMoney(0);
 
-                    fStrSQL = " Delete   From    PanMoney  "
-                            + " Where   PmoYear=" + Str.gsIStr(Cht.PmoRead.GiPmoYear)
-                            + "    And   PmoMon=" + Str.gsIStr(Cht.PmoRead.GiPmoMon)
-                            + "    And   PmoDay=" + Str.gsIStr(Cht.PmoRead.GiPmoDay)
-                            + "    And   PmoNo=" + Str.gsOStr(Cht.PmoRead.GoPmoNo) + " ";
-                    Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                        fStrSQL = " Delete   From    PanMoney  "
+                                + " Where   PmoYear=" + Str.gsIStr(Cht.PmoRead.GiPmoYear)
+                                + "    And   PmoMon=" + Str.gsIStr(Cht.PmoRead.GiPmoMon)
+                                + "    And   PmoDay=" + Str.gsIStr(Cht.PmoRead.GiPmoDay)
+                                + "    And   PmoNo=" + Str.gsOStr(Cht.PmoRead.GoPmoNo) + " ";
+                        Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 
-                    Ado.GAdoCon.CommitTrans();
-                    Ado.GAdoCon1.CommitTrans();
+                        Ado.GAdoCon.CommitTrans();
+                        Ado.GAdoCon1.CommitTrans();
+                    }
+                    catch
+                    {
+                        Ado.gtRollbackTrans();
+                        Ado.GAdoRst2.Close();
+                        throw;
+                    }
 
                     Ado.GAdoRst2.MoveNext();
                 }
@@ -191,22 +209,31 @@ namespace LansaRia
                     Cht.gtDlvChitClear();
                     Cht.gtDlvChitRget(ref Ado.GAdoRst2);
 
-                    Ado.GAdoCon.BeginTrans();
-                    Ado.GAdoCon1.BeginTrans();
+                    try
+                    {
+                        Ado.GAdoCon.BeginTrans();
+                        Ado.GAdoCon1.BeginTrans();
 
-                    Cht.DlvWrite = Cht.DlvRead;
+                        Cht.DlvWrite = Cht.DlvRead;
 
-                    Cht.gtWriteDlvChit(0);
+                        Cht.gtWriteDlvChit(0);
 
-                    fStrSQL = " Delete   From    DlvChit  "
-                            + " Where   DlvYear=" + Str.gsIStr(Cht.DlvRead.GiDlvYear)
-                            + "    And   DlvMon=" + Str.gsIStr(Cht.DlvRead.GiDlvMon)
-                            + "    And   DlvDay=" + Str.gsIStr(Cht.DlvRead.GiDlvDay)
-                            + "    And   DlvNo=" + Str.gsOStr(Cht.DlvRead.GoDlvNo) + " ";
-                    Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                        fStrSQL = " Delete   From    DlvChit  "
+                                + " Where   DlvYear=" + Str.gsIStr(Cht.DlvRead.GiDlvYear)
+                                + "    And   DlvMon=" + Str.gsIStr(Cht.DlvRead.GiDlvMon)
+                                + "    And   DlvDay=" + Str.gsIStr(Cht.DlvRead.GiDlvDay)
+                                + "    And   DlvNo=" + Str.gsOStr(Cht.DlvRead.GoDlvNo) + " ";
+                        Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 
-                    Ado.GAdoCon.CommitTrans();
-                    Ado.GAdoCon1.CommitTrans();
+                        Ado.GAdoCon.CommitTrans();
+                        Ado.GAdoCon1.CommitTrans();
+                    }
+                    catch
+                    {
+                        Ado.gtRollbackTrans();
+                        Ado.GAdoRst2.Close();
+                        throw;
+                    }
 
                     Ado.GAdoRst2.MoveNext();
                 }
@@ -228,28 +255,37 @@ namespace LansaRia
                     Cht.gtPosLogsClear();
                     Cht.gtPosLogsRget(ref Ado.GAdoRst2);
 
-                    Ado.GAdoCon.BeginTrans();
-                    Ado.GAdoCon1.BeginTrans();
+                    try
+                    {
+                        Ado.GAdoCon.BeginTrans();
+                        Ado.GAdoCon1.BeginTrans();
 
-                    Cht.PlgWrite = Cht.PlgRead;
+                        Cht.PlgWrite = Cht.PlgRead;
 
-                    Cht.gtWritePosLogs(0);
+                        Cht.gtWritePosLogs(0);
 
-                    // Several log rows share a slip, so the delete matches the full ordering key
-                    // (slip, time, number, sequence) to remove only the row just written. The time
-                    // is text and goes through ftSqlText.
-                    fStrSQL = " Delete   From    PosLogs  "
-                            + " Where   PlgYear=" + Str.gsIStr(Cht.PlgRead.GiPlgYear)
-                            + "    And   PlgMon=" + Str.gsIStr(Cht.PlgRead.GiPlgMon)
-                            + "    And   PlgDay=" + Str.gsIStr(Cht.PlgRead.GiPlgDay)
-                            + "    And   PlgChtNo=" + Str.gsOStr(Cht.PlgRead.GoPlgChtNo)
-                            + "    And   PlgTime='" + ftSqlText(Cht.PlgRead.GsPlgTime) + "'"
-                            + "    And   PlgNo=" + Str.gsOStr(Cht.PlgRead.GoPlgNo)
-                            + "    And   PlgSeq=" + Str.gsIStr(Cht.PlgRead.GiPlgSeq) + " ";
-                    Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                        // Several log rows share a slip, so the delete matches the full ordering key
+                        // (slip, time, number, sequence) to remove only the row just written. The time
+                        // is text and goes through ftSqlText.
+                        fStrSQL = " Delete   From    PosLogs  "
+                                + " Where   PlgYear=" + Str.gsIStr(Cht.PlgRead.GiPlgYear)
+                                + "    And   PlgMon=" + Str.gsIStr(Cht.PlgRead.GiPlgMon)
+                                + "    And   PlgDay=" + Str.gsIStr(Cht.PlgRead.GiPlgDay)
+                                + "    And   PlgChtNo=" + Str.gsOStr(Cht.PlgRead.GoPlgChtNo)
+                                + "    And   PlgTime='" + ftSqlText(Cht.PlgRead.GsPlgTime) + "'"
+                                + "    And   PlgNo=" + Str.gsOStr(Cht.PlgRead.GoPlgNo)
+                                + "    And   PlgSeq=" + Str.gsIStr(Cht.PlgRead.GiPlgSeq) + " ";
+                        Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 
-                    Ado.GAdoCon.CommitTrans();
-                    Ado.GAdoCon1.CommitTrans();
+                        Ado.GAdoCon.CommitTrans();
+                        Ado.GAdoCon1.CommitTrans();
+                    }
+                    catch
+                    {
+                        Ado.gtRollbackTrans();
+                        Ado.GAdoRst2.Close();
+                        throw;
+                    }
 
                     Ado.GAdoRst2.MoveNext();
                 }
@@ -272,23 +308,32 @@ namespace LansaRia
                     Cht.gtTemDataClear();
                     Cht.gtTemDataRget(ref Ado.GAdoRst2);
 
-                    Ado.GAdoCon.BeginTrans();
-                    Ado.GAdoCon1.BeginTrans();
+                    try
+                    {
+                        Ado.GAdoCon.BeginTrans();
+                        Ado.GAdoCon1.BeginTrans();
 
-                    Cht.TemWrite = Cht.TemRead;
+                        Cht.TemWrite = Cht.TemRead;
 
-                    // TemData is written without the 0 argument the other writers take.
-                    Cht.gtWriteTemData();
+                        // TemData is written without the 0 argument the other writers take.
+                        Cht.gtWriteTemData();
 
-                    fStrSQL = " Delete   From    TemData  "
-                            + " Where   TemYear=" + Str.gsIStr(Cht.TemRead.GiTemYear)
-                            + "    And   TemMon=" + Str.gsIStr(Cht.TemRead.GiTemMon)
-                            + "    And   TemDay=" + Str.gsIStr(Cht.TemRead.GiTemDay)
-                            + "    And   TemChtNo=" + Str.gsOStr(Cht.TemRead.GoTemChtNo) + " ";
-                    Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                        fStrSQL = " Delete   From    TemData  "
+                                + " Where   TemYear=" + Str.gsIStr(Cht.TemRead.GiTemYear)
+                                + "    And   TemMon=" + Str.gsIStr(Cht.TemRead.GiTemMon)
+                                + "    And   TemDay=" + Str.gsIStr(Cht.TemRead.GiTemDay)
+                                + "    And   TemChtNo=" + Str.gsOStr(Cht.TemRead.GoTemChtNo) + " ";
+                        Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 
-                    Ado.GAdoCon.CommitTrans();
-                    Ado.GAdoCon1.CommitTrans();
+                        Ado.GAdoCon.CommitTrans();
+                        Ado.GAdoCon1.CommitTrans();
+                    }
+                    catch
+                    {
+                        Ado.gtRollbackTrans();
+                        Ado.GAdoRst2.Close();
+                        throw;
+                    }
 
                     Ado.GAdoRst2.MoveNext();
                 }
@@ -381,16 +426,20 @@ namespace LansaRia
         {
             // DoEvents lets the form repaint between the long-running statements.
             Application.DoEvents();
-            // Truncate runs outside any transaction, so if the insert fails the local table is
-            // left empty until the next receive.
-            fStrSQL = " Truncate Table " + sTblName + " ";
-            Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Application.DoEvents();
-            fStrSQL = " Insert   Into    " + sTblName
-                    + "  Select  *  "
+            // The head-office rows are first copied into a temporary table, and the local table is
+            // truncated only after that copy has succeeded.
+            fStrSQL = " Select  *  Into #RecvTmp "
                     + "  From    OpenRowSet('SQLOLEDB',"
                     + "          '" + ftSqlText(fsMainServer) + "';'" + ftSqlText(fsMainId) + "';'" + ftSqlText(fsMainPass) + "',"
                     + "          'Select * From " + fsMainDb + ".dbo." + sTblName + sYyMm + sWhere + "') As T ";
+            Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+            Application.DoEvents();
+            fStrSQL = " Truncate Table " + sTblName + " ";
+            Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+            fStrSQL = " Insert   Into    " + sTblName
+                    + "  Select  *  From #RecvTmp ";
+            Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+            fStrSQL = " Drop Table #RecvTmp ";
             Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
         }
         // ==================================================
@@ -398,20 +447,24 @@ namespace LansaRia
         private static void ftReceiveCstCode()
         {
             Application.DoEvents();
-            fStrSQL = " Truncate Table CstCode ";
-            Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Application.DoEvents();
-            fStrSQL = " Insert   Into    CstCode  "
-                    + "  Select  CcdKey, CcdNo, CcdName, CcdSex, CcdDegree, CcdBarcode, CcdBarcdChk, CcdJumin, CcdJuminChk, "
+            // As in ftReceiveCodeSQL, CstCode is truncated only after the copy has succeeded.
+            fStrSQL = " Select  CcdKey, CcdNo, CcdName, CcdSex, CcdDegree, CcdBarcode, CcdBarcdChk, CcdJumin, CcdJuminChk, "
                     + "          CcdBirth, CcdBirthSel, CcdPost, CcdJuso, CcdTel, CcdHp, CcdEMail, "
                     + "          CcdSaupNo, CcdSaupChk, CcdUpte, CcdJongmok, "
                     + "          CcdBank, CcdBankNo, CcdBankPsn, CcdBruKey, CcdBruName, "
                     + "          CcdLpDate, 0 As CcdTcnt, 0 As CcdTpanme, 0 As CcdTjumsu, 0 As CcdCnt, 0 As CcdPanme, 0 As CcdJumsu, "
                     + "          CcdInDate, CcdUpDate, CcdTrsKey, CcdBigo, "
-                    + "          CcdSss1, CcdSss2, CcdSss3, CcdSss4, CcdSss5  "
+                    + "          CcdSss1, CcdSss2, CcdSss3, CcdSss4, CcdSss5  Into #RecvTmp "
                     + "  From    OpenRowSet('SQLOLEDB',"
                     + "          '" + ftSqlText(fsMainServer) + "';'" + ftSqlText(fsMainId) + "';'" + ftSqlText(fsMainPass) + "',"
                     + "          'Select * From " + fsMainDb + ".dbo.CstCode') As T ";
+            Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+            Application.DoEvents();
+            fStrSQL = " Truncate Table CstCode ";
+            Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+            fStrSQL = " Insert   Into    CstCode  Select  *  From #RecvTmp ";
+            Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+            fStrSQL = " Drop Table #RecvTmp ";
             Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
         }
         // ==================================================

@@ -33,6 +33,7 @@ namespace ADODB
 			// #temporary tables: TEMP tables that keep the '#' in their name
 			Rule(@"(?<![\[\w])#(\w+)", "[#$1]"),
 			Rule(@"\bCREATE\s+TABLE\s+(\[#)", "CREATE TEMP TABLE $1"),
+			Rule(@"\bSELECT\b(.*?)\bINTO\s+(\[#\w+\])", "CREATE TEMP TABLE $2 AS SELECT$1"),
 			Rule(@"\bTRUNCATE\s+TABLE\b", "DELETE FROM"),
 			Rule(@"\bLEN\s*\(", "LENGTH("),
 		};

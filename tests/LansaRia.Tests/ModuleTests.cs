@@ -123,6 +123,12 @@ namespace LansaRia.Tests
             Assert.Equal(2, TestDb.Count(Ado.GAdoCon1, "Select * From GdsCode"));
             Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From LogOn Where LogID='admin'"));
             Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From ComCode Where ComName='샘플마트'"));
+            // the head office cannot be read (a setting of fewer than five parts): the local masters stay
+            string sMainDB = Sts.GsSetMainDB;
+            Sts.GsSetMainDB = "server=" + TestDb.Folder + ";database=main";
+            Assert.ThrowsAny<System.Exception>(() => Drs.gtDataReceive());
+            Sts.GsSetMainDB = sMainDB;
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From ComCode Where ComName='샘플마트'"));
 
             // the main database drops out (Ado.giOnlineCheck): the sale and its log stay on the POS
             Ado.GAdoCon.Close();
