@@ -355,12 +355,12 @@ namespace LansaRia
 
                         serialPort1.PortName = szComPort;
                         serialPort1.BaudRate = Str.giValue(szBaudRate);
-                        // Only "N" maps to no parity and every other letter maps to odd. In the
-                        // same way only "1" maps to one stop bit and every other value maps to
-                        // StopBits.None.
-                        serialPort1.Parity = szParity == "N" ? Parity.None : Parity.Odd;
+                        // "N" maps to no parity, "E" to even and every other letter maps to odd.
+                        // In the same way "2" maps to two stop bits, "1.5" to one and a half and
+                        // every other value maps to one stop bit.
+                        serialPort1.Parity = szParity == "N" ? Parity.None : (szParity == "E" ? Parity.Even : Parity.Odd);
                         serialPort1.DataBits = Str.giValue(szDataBits);
-                        serialPort1.StopBits = szStopBit == "1" ? StopBits.One : StopBits.None;
+                        serialPort1.StopBits = szStopBit == "2" ? StopBits.Two : (szStopBit == "1.5" ? StopBits.OnePointFive : StopBits.One);
                         serialPort1.Open();
                     }
                     catch (Exception ex)

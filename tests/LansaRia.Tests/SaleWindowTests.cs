@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using AxFPSpread;
@@ -186,6 +187,16 @@ namespace LansaRia.Tests
             for (int i = 0; i < 300 && Cell(1, 2) == ""; i++) Pump();
             Assert.Equal("우유", Cell(1, 2));
             Assert.Equal("2,500", Text("WelderixTotHabLbl"));
+
+            // a scanner set to even parity and two stop bits: its port opens as set
+            foFrm.Dispose();
+            Sts.GsSetScan = "9600,E,8,2";
+            foFrm = Ui.Show(new MDIMain1Frm());
+            Click(foFrm, "MDIMainFrm_Activated");
+            SerialPort oPort = Ui.Get<SerialPort>(foFrm, "serialPort1");
+            Assert.True(oPort.IsOpen);
+            Assert.Equal(Parity.Even, oPort.Parity);
+            Assert.Equal(StopBits.Two, oPort.StopBits);
         }
 
         [Fact]
