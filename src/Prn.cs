@@ -93,10 +93,10 @@ namespace LansaRia
                 e.Graphics.DrawString(Str.gsRightSpaceH(GobjVaSpread.Value, 10), new Font("돋움체", 10f), new SolidBrush(Color.Black), new PointF(175.0F, (float)y));
                 y += 5;
             }
-            while ((fiRow != GobjVaSpread.MaxRows) && (num3 < 45));
+            while ((fiRow < GobjVaSpread.MaxRows) && (num3 < 45));
             // A page that ends exactly on MaxRows returns false, so no blank trailing page is
             // printed.
-            if (fiRow != GobjVaSpread.MaxRows)
+            if (fiRow < GobjVaSpread.MaxRows)
             {
                 flag = true;
             }
