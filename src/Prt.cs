@@ -1685,9 +1685,10 @@ namespace LansaRia
                 {
                     // Closing the FileStream also releases the SafeFileHandle it wraps, so the
                     // port is free for the next print.
-                    FileStream fs = new FileStream(h, FileAccess.ReadWrite);
-                    fs.Write(sArray, 0, sArray.Length);
-                    fs.Close();
+                    using (FileStream fs = new FileStream(h, FileAccess.ReadWrite))
+                    {
+                        fs.Write(sArray, 0, sArray.Length);
+                    }
                 }
             }
             catch (Exception ex)
