@@ -278,6 +278,7 @@ namespace LansaRia
                     Dpn.Pmo.GcPmoBuga *= num2;
                     Dpn.Pmo.GcPmoNTax *= num2;
                     Dpn.Pmo.GcPmoZTax *= num2;
+                    num *= num2;
                     // The ratio of the paid amount to the bucket total scales each bucket. For
                     // example, money 5000 against buckets of 8000 taxed, 2000 non-taxed and 0
                     // zero-rated gives a ratio of 0.5, so the buckets become 4000, 1000 and 0.

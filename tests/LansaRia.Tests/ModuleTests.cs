@@ -84,6 +84,13 @@ namespace LansaRia.Tests
             Assert.Equal("우유", Dpn.Pcg[2].GsPcgGdsName);
             Assert.Equal(3m, Dpn.Pcg[2].GcPcgSu);
             Assert.Equal("N", Dpn.Pcg[2].GsPcgBigo);
+            // a refund's cash receipt for half of its -7,500: each tax part is halved and stays negative
+            Dpn.gtPanMoneyCsClear();
+            Dpn.Pmo.GcPmoMoney = -3750;
+            Dpn.Pmo.GcPmoTax = -3000;
+            Dpn.Pmo.GcPmoNTax = -4500;
+            Assert.True(Pwt.gtWriteMnyChit_Cs(sDate, oChtNo));
+            Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From PanMoneyCs Where PmoMoney=-3750 And PmoTax=-1500 And PmoNTax=-2250"));
             // a slip whose lines no longer sum to its total is refused
             TestDb.Exec(Ado.GAdoCon1, "Update PanGodsCs Set PcgHab=0 Where PcgSeqNo=2");
             Assert.False(Pan.gbReadPanChit_Cs(sDate, oChtNo));
