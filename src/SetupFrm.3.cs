@@ -202,6 +202,7 @@ namespace LansaRia {
                 Ado.GAdoCon1.Close();
             } catch(Exception ex) {
                 Com.GsErrMessage  = ex.Message;
+                if ((Ado.GAdoCon1.State & (int)ObjectStateEnum.adStateOpen) != 0) Ado.GAdoCon1.Close();
                 MessageBox.Show("* 작업 오류 발생 [" + Com.GsErrMessage + "] !", "오류발생");
             }
 
@@ -248,6 +249,7 @@ namespace LansaRia {
                 Ado.GAdoCon.Close();
             } catch(Exception ex) {
                 Com.GsErrMessage  = ex.Message;
+                if ((Ado.GAdoCon.State & (int)ObjectStateEnum.adStateOpen) != 0) Ado.GAdoCon.Close();
                 MessageBox.Show("* 작업 오류 발생 [" + Com.GsErrMessage + "] !", "오류발생");
             }
 
@@ -285,6 +287,7 @@ namespace LansaRia {
                 Ado.GAdoCon.Close();
             } catch(Exception ex) {
                 Com.GsErrMessage  = ex.Message;
+                if ((Ado.GAdoCon.State & (int)ObjectStateEnum.adStateOpen) != 0) Ado.GAdoCon.Close();
                 MessageBox.Show("* 작업 오류 발생 [" + Com.GsErrMessage + "] !", "오류발생");
             }
 
@@ -327,6 +330,7 @@ namespace LansaRia {
                 Ado.GAdoCon.Close();
             } catch(Exception ex) {
                 Com.GsErrMessage  = ex.Message;
+                if ((Ado.GAdoCon.State & (int)ObjectStateEnum.adStateOpen) != 0) Ado.GAdoCon.Close();
                 MessageBox.Show("* 작업 오류 발생 [" + Com.GsErrMessage + "] !", "오류발생");
             }
 
@@ -360,6 +364,7 @@ namespace LansaRia {
                 Ado.GAdoCon.Close();
             } catch(Exception ex) {
                 Com.GsErrMessage  = ex.Message;
+                if ((Ado.GAdoCon.State & (int)ObjectStateEnum.adStateOpen) != 0) Ado.GAdoCon.Close();
                 MessageBox.Show("* 작업 오류 발생 [" + Com.GsErrMessage + "] !", "오류발생");
             }
             CardTableBtn.Enabled = true;

@@ -15,6 +15,7 @@ namespace ADODB
 	public enum LockTypeEnum { adLockReadOnly = 1, adLockOptimistic = 3 }
 	public enum DataTypeEnum { adInteger = 3, adVarWChar = 202 }
 	public enum ParameterDirectionEnum { adParamInput = 1 }
+	public enum ObjectStateEnum { adStateClosed = 0, adStateOpen = 1 }
 
 	public interface _Connection
 	{
@@ -135,6 +136,7 @@ namespace ADODB
 		public int ConnectionTimeout { get; set; }
 		public int CommandTimeout { get; set; }
 		public CursorLocationEnum CursorLocation { get; set; }
+		public int State { get { return (int)(Db == null ? ObjectStateEnum.adStateClosed : ObjectStateEnum.adStateOpen); } }
 
 		/// <summary>Keys of the connection string may come in any case and order; server names the
 		/// folder ("." the current one) and database the file name without ".db". A missing folder or
