@@ -532,22 +532,33 @@ namespace LansaRia
                             Ado.GAdoCon.BeginTrans();
                             Ado.GAdoCon1.BeginTrans();
                             //-----------------------------
-                            Dpn.gtWriteTemDataCs();
-                            // The settlement record is written first, then the open sales,
-                            // deposits and pending chits are flagged as closed. The flag updates
-                            // below run on GAdoCon1 and GAdoCon while both transactions are open,
-                            // so a rollback drops them together.
-                            Pwt.gtWriteTemData_Main();
-                            //-----------------------------
-                            ftDeletePanChitCs();
-                            ftDeleteWatChitCs();
-                            // The main-side rows are removed only when the terminal is online at
-                            // this moment. If the flag flips during the pass, the comparison below
-                            // rolls the pass back, so this delete is never committed under a
-                            // different online state.
-                            if( Com.GiOnLineChk == 1 )
+                            try
                             {
-                                ftDeleteWatChitMain();
+                                Dpn.gtWriteTemDataCs();
+                                // The settlement record is written first, then the open sales,
+                                // deposits and pending chits are flagged as closed. The flag updates
+                                // below run on GAdoCon1 and GAdoCon while both transactions are open,
+                                // so a rollback drops them together.
+                                Pwt.gtWriteTemData_Main();
+                                //-----------------------------
+                                ftDeletePanChitCs();
+                                ftDeleteWatChitCs();
+                                // The main-side rows are removed only when the terminal is online at
+                                // this moment. If the flag flips during the pass, the comparison below
+                                // rolls the pass back, so this delete is never committed under a
+                                // different online state.
+                                if( Com.GiOnLineChk == 1 )
+                                {
+                                    ftDeleteWatChitMain();
+                                }
+                            }
+                            catch
+                            {
+                                this.Cursor = Cursors.Default;
+                                WelderixDepositBtn.Enabled = true;
+                                fiTermExecute = 0;
+                                Ado.gtRollbackTrans();
+                                throw;
                             }
                             //-----------------------------
                             if( Com.GiOnLineChk == fiOnLineBack )
