@@ -139,6 +139,8 @@ namespace LansaRia
             // on the grid could otherwise start a second run. The flag is cleared only at the end
             // of this method.
             if (fiChitExecuteBtn != 0) { return; }
+            // Delivery print is not offered in all-terminals mode, as with F3.
+            if (iSel == 1 && fiPgDnExecuteBtn != 0) { return; }
             fiChitExecuteBtn = 1;
 
             ///////////////////////////////////////////////////////////////////////////////////////////////////
