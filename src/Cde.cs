@@ -1885,190 +1885,198 @@ namespace LansaRia
 
 		// The product row and its BarCode row go in one transaction, so both inserts commit
 		// together.
-		Ado.GAdoCon.BeginTrans();
+		try
+		{
+			Ado.GAdoCon.BeginTrans();
 
-		// GdsCodeInsert
-		fStrSQL = " Insert  into GdsCode ("
+			// GdsCodeInsert
+			fStrSQL = " Insert  into GdsCode ("
 
-                + "          GcdKey,GcdNo,"
-                + "          GcdName,GcdKyg,GcdDanwi,GcdJung,GcdLabel,GcdBarcode,GcdBarcdchk,GcdBoxbarcode,"
-                + "          GcdBoxbarcdchk,GcdMboxbarcode,GcdMboxbarcdchk,GcdBboxbarcode,GcdBboxbarcdchk,GcdBoxsu,"
-                + "          GcdMboxsu,GcdBboxsu,GcdBoxchk,GcdMboxchk,GcdBboxchk,GcdCompno,GcdPboxno,GcdPboxsel,"
-                + "          GcdMeip,GcdDanga,GcdMeip2,GcdDanga2,GcdMeip3,GcdDanga3,GcdBoxdanga,GcdMboxdanga,"
-                + "          GcdBboxdanga,GcdSaledgsel,GcdSaledanga,GcdTax,GcdZtax,GcdYsirt,GcdMech,GcdMech2,"
-                + "          GcdMech3,GcdBoxmech,GcdMboxmech,GcdBboxmech,GcdSpmech,GcdSpmech2,GcdSpmech3,GcdSome,"
-                + "          GcdSome2,GcdMulryu,GcdAvJego,GcdAvBank,GcdAvMejang,GcdSel1,GcdSel2,GcdSel3,GcdPsel1,"
-                + "          GcdPsel2,GcdPsel3,GcdPsel4,GcdCmssu,GcdMeipKey,GcdJejoKey,GcdBmn1Key,GcdBmn2Key,"
-                + "          GcdBmn3Key,GcdLocateKey,GcdManageKey,GcdBankKey,GcdStdate,GcdEddate,GcdIndate,GcdUpdate,"
-                + "          GcdSaleSel,GcdStdtsale,GcdEddtsale,GcdSalegbn1,GcdSalegbn2,GcdSttmsale1,GcdEdtmsale1,"
-                + "          GcdSalegbn11,GcdSalegbn12,GcdSttmsale2,GcdEdtmsale2,GcdSalegbn21,GcdSalegbn22,GcdSttmsale3,"
-                + "          GcdEdtmsale3,GcdSalegbn31,GcdSalegbn32,GcdSalega,GcdBoxsalega,GcdMboxsalega,GcdBboxsalega,"
-                + "          GcdGongbng,GcdFirstin,GcdFirstout,GcdLastin,GcdLastout,GcdLastmichg,GcdLastmcchg,"
-                + "          GcdWrtdate,GcdWrttime,GcdBigo1,GcdBigo2,GcdSss1,GcdSss2,GcdSss3,GcdSss4,GcdSss5,"
-                + "          GcdSss6,GcdSss7,GcdSss8,GcdSss9,GcdSss10" 
+	                + "          GcdKey,GcdNo,"
+	                + "          GcdName,GcdKyg,GcdDanwi,GcdJung,GcdLabel,GcdBarcode,GcdBarcdchk,GcdBoxbarcode,"
+	                + "          GcdBoxbarcdchk,GcdMboxbarcode,GcdMboxbarcdchk,GcdBboxbarcode,GcdBboxbarcdchk,GcdBoxsu,"
+	                + "          GcdMboxsu,GcdBboxsu,GcdBoxchk,GcdMboxchk,GcdBboxchk,GcdCompno,GcdPboxno,GcdPboxsel,"
+	                + "          GcdMeip,GcdDanga,GcdMeip2,GcdDanga2,GcdMeip3,GcdDanga3,GcdBoxdanga,GcdMboxdanga,"
+	                + "          GcdBboxdanga,GcdSaledgsel,GcdSaledanga,GcdTax,GcdZtax,GcdYsirt,GcdMech,GcdMech2,"
+	                + "          GcdMech3,GcdBoxmech,GcdMboxmech,GcdBboxmech,GcdSpmech,GcdSpmech2,GcdSpmech3,GcdSome,"
+	                + "          GcdSome2,GcdMulryu,GcdAvJego,GcdAvBank,GcdAvMejang,GcdSel1,GcdSel2,GcdSel3,GcdPsel1,"
+	                + "          GcdPsel2,GcdPsel3,GcdPsel4,GcdCmssu,GcdMeipKey,GcdJejoKey,GcdBmn1Key,GcdBmn2Key,"
+	                + "          GcdBmn3Key,GcdLocateKey,GcdManageKey,GcdBankKey,GcdStdate,GcdEddate,GcdIndate,GcdUpdate,"
+	                + "          GcdSaleSel,GcdStdtsale,GcdEddtsale,GcdSalegbn1,GcdSalegbn2,GcdSttmsale1,GcdEdtmsale1,"
+	                + "          GcdSalegbn11,GcdSalegbn12,GcdSttmsale2,GcdEdtmsale2,GcdSalegbn21,GcdSalegbn22,GcdSttmsale3,"
+	                + "          GcdEdtmsale3,GcdSalegbn31,GcdSalegbn32,GcdSalega,GcdBoxsalega,GcdMboxsalega,GcdBboxsalega,"
+	                + "          GcdGongbng,GcdFirstin,GcdFirstout,GcdLastin,GcdLastout,GcdLastmichg,GcdLastmcchg,"
+	                + "          GcdWrtdate,GcdWrttime,GcdBigo1,GcdBigo2,GcdSss1,GcdSss2,GcdSss3,GcdSss4,GcdSss5,"
+	                + "          GcdSss6,GcdSss7,GcdSss8,GcdSss9,GcdSss10" 
 
-                + "          ) Values   ("	  
+	                + "          ) Values   ("	  
 
-		        + "          " + GdsWrite.GcGcdKey + ","
-		        + GdsWrite.GcGcdNo
-		        + ",          '"
-		        + fsSqlStr(GdsWrite.GsGcdName) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdKyg) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdDanwi) + "',"
-		        + GdsWrite.GcGcdJung
-		        + ",'"
-		        + fsSqlStr(GdsWrite.GsGcdLabel) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdBarcode) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdBarcdChk) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdBoxBarcode) + "',"
-		        + "          '"
-		        + fsSqlStr(GdsWrite.GsGcdBoxBarcdChk) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdMBoxBarcode) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdMBoxBarcdChk) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdBBoxBarcode) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdBBoxBarcdChk) + "',"
-		        + GdsWrite.GcGcdBoxSu
-		        + ","
-		        + "          "
-		        + GdsWrite.GcGcdMBoxSu + ","
-		        + GdsWrite.GcGcdBBoxSu + ","
-		        + GdsWrite.GiGcdBoxChk + ","
-		        + GdsWrite.GiGcdMBoxChk + ","
-		        + GdsWrite.GiGcdBBoxChk + ",'"
-		        + fsSqlStr(GdsWrite.GsGcdCompNo) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdPBoxNo) + "',"
-		        + GdsWrite.GiGcdPBoxSel
-		        + ","
-		        + "          "
-		        + GdsWrite.GcGcdMeip + ","
-		        + GdsWrite.GcGcdDanga + ","
-		        + GdsWrite.GcGcdMeip2 + ","
-		        + GdsWrite.GcGcdDanga2 + ","
-		        + GdsWrite.GcGcdMeip3 + ","
-		        + GdsWrite.GcGcdDanga3 + ","
-		        + GdsWrite.GcGcdBoxDanga + ","
-		        + GdsWrite.GcGcdMBoxDanga + ","
-		        + "          "
-		        + GdsWrite.GcGcdBBoxDanga + ","
-		        + GdsWrite.GiGcdSaleDgSel + ","
-		        + GdsWrite.GcGcdSaleDanga + ","
-		        + GdsWrite.GiGcdTax + ","
-		        + GdsWrite.GiGcdZTax + ","
-		        + GdsWrite.GcGcdYsIrt + ","
-		        + GdsWrite.GcGcdMech + ","
-		        + GdsWrite.GcGcdMech2 + ","
-		        + "          "
-		        + GdsWrite.GcGcdMech3
-		        + ","
-		        + GdsWrite.GcGcdBoxMech + ","
-		        + GdsWrite.GcGcdMBoxMech + ","
-		        + GdsWrite.GcGcdBBoxMech + ","
-		        + GdsWrite.GcGcdSpMech + ","
-		        + GdsWrite.GcGcdSpMech2 + ","
-		        + GdsWrite.GcGcdSpMech3 + ","
-		        + GdsWrite.GcGcdSome + ","
-		        + "          "
-		        + GdsWrite.GcGcdSome2
-		        + ","
-		        + GdsWrite.GiGcdMulryu
-		        + ","
-		        + GdsWrite.GcGcdAvJego
-		        + ","
-		        + GdsWrite.GcGcdAvBank
-		        + ","
-		        + GdsWrite.GcGcdAvMejang
-		        + ","
-		        + GdsWrite.GiGcdSel1
-		        + ","
-		        + GdsWrite.GiGcdSel2 + ","
-		        + GdsWrite.GiGcdSel3 + ","
-		        + GdsWrite.GiGcdPSel1 + ",          "
-		        + GdsWrite.GiGcdPSel2 + ","
-		        + GdsWrite.GiGcdPSel3 + ","
-		        + GdsWrite.GiGcdPSel4 + ","
-		        + GdsWrite.GiGcdCmsSu + ","
-		        + GdsWrite.GcGcdMeipKey + ","
-		        + GdsWrite.GcGcdJejoKey + ","
-		        + GdsWrite.GcGcdBmn1Key + ","
-		        + GdsWrite.GcGcdBmn2Key + ","
-		        + "          "
-		        + GdsWrite.GcGcdBmn3Key + ","
-		        + GdsWrite.GcGcdLocateKey + ","
-		        + GdsWrite.GcGcdManageKey + ","
-		        + GdsWrite.GcGcdBankKey + ",'"
-		        + fsSqlStr(GdsWrite.GsGcdStDate) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdEdDate) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdInDate) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdUpDate) + "',"
-		        + "          "
-		        + GdsWrite.GiGcdSaleSel + ",'"
-		        + fsSqlStr(GdsWrite.GsGcdStDtSale) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdEdDtSale) + "',"
-		        + GdsWrite.GiGcdSaleGbn1 + ","
-		        + GdsWrite.GiGcdSaleGbn2 + ",'"
-		        + fsSqlStr(GdsWrite.GsGcdStTmSale1) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdEdTmSale1) + "',"
-		        + "          "
-		        + GdsWrite.GiGcdSaleGbn11 + ","
-		        + GdsWrite.GiGcdSaleGbn12 + ",'"
-		        + fsSqlStr(GdsWrite.GsGcdStTmSale2) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdEdTmSale2) + "',"
-		        + GdsWrite.GiGcdSaleGbn21 + ","
-		        + GdsWrite.GiGcdSaleGbn22 + ",'"
-		        + fsSqlStr(GdsWrite.GsGcdStTmSale3) + "',"
-		        + "          '"
-		        + fsSqlStr(GdsWrite.GsGcdEdTmSale3) + "',"
-		        + GdsWrite.GiGcdSaleGbn31
-		        + ","
-		        + GdsWrite.GiGcdSaleGbn32 + ","
-		        + GdsWrite.GcGcdSalega + ","
-		        + GdsWrite.GcGcdBoxSalega + ","
-		        + GdsWrite.GcGcdMboxSalega + ","
-		        + GdsWrite.GcGcdBboxSalega + ","
-		        + "          "
-		        + GdsWrite.GcGcdGongBng + ",'"
-		        + fsSqlStr(GdsWrite.GsGcdFirstIn) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdFirstOut) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdLastIn) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdLastOut) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdLastMiChg) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdLastMcChg) + "',"
-		        + "          '"
-		        + fsSqlStr(GdsWrite.GsGcdWrtDate) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdWrtTime) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdBigo1) + "','"
-		        + fsSqlStr(GdsWrite.GsGcdBigo2) + "',"
-		        + GdsWrite.GoGcdSss1 + ","
-		        + GdsWrite.GoGcdSss2 + ","
-		        + GdsWrite.GoGcdSss3 + ","
-		        + GdsWrite.GoGcdSss4 + ","
-		        + GdsWrite.GoGcdSss5 + ","
-		        + "          "
-		        + GdsWrite.GoGcdSss6 + ","
-		        + GdsWrite.GoGcdSss7 + ","
-		        + GdsWrite.GoGcdSss8 + ","
-		        + GdsWrite.GoGcdSss9 + ","
-		        + GdsWrite.GoGcdSss10
-		        + "          ) ";
+			        + "          " + GdsWrite.GcGcdKey + ","
+			        + GdsWrite.GcGcdNo
+			        + ",          '"
+			        + fsSqlStr(GdsWrite.GsGcdName) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdKyg) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdDanwi) + "',"
+			        + GdsWrite.GcGcdJung
+			        + ",'"
+			        + fsSqlStr(GdsWrite.GsGcdLabel) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdBarcode) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdBarcdChk) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdBoxBarcode) + "',"
+			        + "          '"
+			        + fsSqlStr(GdsWrite.GsGcdBoxBarcdChk) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdMBoxBarcode) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdMBoxBarcdChk) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdBBoxBarcode) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdBBoxBarcdChk) + "',"
+			        + GdsWrite.GcGcdBoxSu
+			        + ","
+			        + "          "
+			        + GdsWrite.GcGcdMBoxSu + ","
+			        + GdsWrite.GcGcdBBoxSu + ","
+			        + GdsWrite.GiGcdBoxChk + ","
+			        + GdsWrite.GiGcdMBoxChk + ","
+			        + GdsWrite.GiGcdBBoxChk + ",'"
+			        + fsSqlStr(GdsWrite.GsGcdCompNo) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdPBoxNo) + "',"
+			        + GdsWrite.GiGcdPBoxSel
+			        + ","
+			        + "          "
+			        + GdsWrite.GcGcdMeip + ","
+			        + GdsWrite.GcGcdDanga + ","
+			        + GdsWrite.GcGcdMeip2 + ","
+			        + GdsWrite.GcGcdDanga2 + ","
+			        + GdsWrite.GcGcdMeip3 + ","
+			        + GdsWrite.GcGcdDanga3 + ","
+			        + GdsWrite.GcGcdBoxDanga + ","
+			        + GdsWrite.GcGcdMBoxDanga + ","
+			        + "          "
+			        + GdsWrite.GcGcdBBoxDanga + ","
+			        + GdsWrite.GiGcdSaleDgSel + ","
+			        + GdsWrite.GcGcdSaleDanga + ","
+			        + GdsWrite.GiGcdTax + ","
+			        + GdsWrite.GiGcdZTax + ","
+			        + GdsWrite.GcGcdYsIrt + ","
+			        + GdsWrite.GcGcdMech + ","
+			        + GdsWrite.GcGcdMech2 + ","
+			        + "          "
+			        + GdsWrite.GcGcdMech3
+			        + ","
+			        + GdsWrite.GcGcdBoxMech + ","
+			        + GdsWrite.GcGcdMBoxMech + ","
+			        + GdsWrite.GcGcdBBoxMech + ","
+			        + GdsWrite.GcGcdSpMech + ","
+			        + GdsWrite.GcGcdSpMech2 + ","
+			        + GdsWrite.GcGcdSpMech3 + ","
+			        + GdsWrite.GcGcdSome + ","
+			        + "          "
+			        + GdsWrite.GcGcdSome2
+			        + ","
+			        + GdsWrite.GiGcdMulryu
+			        + ","
+			        + GdsWrite.GcGcdAvJego
+			        + ","
+			        + GdsWrite.GcGcdAvBank
+			        + ","
+			        + GdsWrite.GcGcdAvMejang
+			        + ","
+			        + GdsWrite.GiGcdSel1
+			        + ","
+			        + GdsWrite.GiGcdSel2 + ","
+			        + GdsWrite.GiGcdSel3 + ","
+			        + GdsWrite.GiGcdPSel1 + ",          "
+			        + GdsWrite.GiGcdPSel2 + ","
+			        + GdsWrite.GiGcdPSel3 + ","
+			        + GdsWrite.GiGcdPSel4 + ","
+			        + GdsWrite.GiGcdCmsSu + ","
+			        + GdsWrite.GcGcdMeipKey + ","
+			        + GdsWrite.GcGcdJejoKey + ","
+			        + GdsWrite.GcGcdBmn1Key + ","
+			        + GdsWrite.GcGcdBmn2Key + ","
+			        + "          "
+			        + GdsWrite.GcGcdBmn3Key + ","
+			        + GdsWrite.GcGcdLocateKey + ","
+			        + GdsWrite.GcGcdManageKey + ","
+			        + GdsWrite.GcGcdBankKey + ",'"
+			        + fsSqlStr(GdsWrite.GsGcdStDate) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdEdDate) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdInDate) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdUpDate) + "',"
+			        + "          "
+			        + GdsWrite.GiGcdSaleSel + ",'"
+			        + fsSqlStr(GdsWrite.GsGcdStDtSale) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdEdDtSale) + "',"
+			        + GdsWrite.GiGcdSaleGbn1 + ","
+			        + GdsWrite.GiGcdSaleGbn2 + ",'"
+			        + fsSqlStr(GdsWrite.GsGcdStTmSale1) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdEdTmSale1) + "',"
+			        + "          "
+			        + GdsWrite.GiGcdSaleGbn11 + ","
+			        + GdsWrite.GiGcdSaleGbn12 + ",'"
+			        + fsSqlStr(GdsWrite.GsGcdStTmSale2) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdEdTmSale2) + "',"
+			        + GdsWrite.GiGcdSaleGbn21 + ","
+			        + GdsWrite.GiGcdSaleGbn22 + ",'"
+			        + fsSqlStr(GdsWrite.GsGcdStTmSale3) + "',"
+			        + "          '"
+			        + fsSqlStr(GdsWrite.GsGcdEdTmSale3) + "',"
+			        + GdsWrite.GiGcdSaleGbn31
+			        + ","
+			        + GdsWrite.GiGcdSaleGbn32 + ","
+			        + GdsWrite.GcGcdSalega + ","
+			        + GdsWrite.GcGcdBoxSalega + ","
+			        + GdsWrite.GcGcdMboxSalega + ","
+			        + GdsWrite.GcGcdBboxSalega + ","
+			        + "          "
+			        + GdsWrite.GcGcdGongBng + ",'"
+			        + fsSqlStr(GdsWrite.GsGcdFirstIn) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdFirstOut) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdLastIn) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdLastOut) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdLastMiChg) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdLastMcChg) + "',"
+			        + "          '"
+			        + fsSqlStr(GdsWrite.GsGcdWrtDate) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdWrtTime) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdBigo1) + "','"
+			        + fsSqlStr(GdsWrite.GsGcdBigo2) + "',"
+			        + GdsWrite.GoGcdSss1 + ","
+			        + GdsWrite.GoGcdSss2 + ","
+			        + GdsWrite.GoGcdSss3 + ","
+			        + GdsWrite.GoGcdSss4 + ","
+			        + GdsWrite.GoGcdSss5 + ","
+			        + "          "
+			        + GdsWrite.GoGcdSss6 + ","
+			        + GdsWrite.GoGcdSss7 + ","
+			        + GdsWrite.GoGcdSss8 + ","
+			        + GdsWrite.GoGcdSss9 + ","
+			        + GdsWrite.GoGcdSss10
+			        + "          ) ";
 		
-        Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+	        Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 
-		// BarInsert
-		fStrSQL = " Insert  into BarCode ("
+			// BarInsert
+			fStrSQL = " Insert  into BarCode ("
 
-                + "          BarBarcode, BarGubun, BarGdsKey"
+	                + "          BarBarcode, BarGubun, BarGdsKey"
 
-                + "          )  Values  ("
+	                + "          )  Values  ("
 
-		        + "          '"
-		        + fsSqlStr(GdsWrite.GsGcdBarcode)
-		        + "',0,"
-		        + GdsWrite.GcGcdKey
-		        + "          ) ";
+			        + "          '"
+			        + fsSqlStr(GdsWrite.GsGcdBarcode)
+			        + "',0,"
+			        + GdsWrite.GcGcdKey
+			        + "          ) ";
 
-        Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+	        Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 
-		Ado.GAdoCon.CommitTrans();
+			Ado.GAdoCon.CommitTrans();
+		}
+		catch
+		{
+			Ado.gtRollbackTrans();
+			throw;
+		}
 
 		gbOK = true;
 
@@ -2084,29 +2092,37 @@ namespace LansaRia
 	{
 		Boolean gbOK = false;
 
-        Ado.GAdoCon.BeginTrans();
+        try
+        {
+            Ado.GAdoCon.BeginTrans();
 
-	    fStrSQL = " Update  GdsCode Set "
-                + "         GcdName='" + fsSqlStr(GdsWrite.GsGcdName) + "',"
-                + "          GcdKyg='"  + fsSqlStr(GdsWrite.GsGcdKyg) + "',"
-                + "          GcdBoxSu=" + Str.gsCStr(GdsWrite.GcGcdBoxSu) + ","
+    	    fStrSQL = " Update  GdsCode Set "
+                    + "         GcdName='" + fsSqlStr(GdsWrite.GsGcdName) + "',"
+                    + "          GcdKyg='"  + fsSqlStr(GdsWrite.GsGcdKyg) + "',"
+                    + "          GcdBoxSu=" + Str.gsCStr(GdsWrite.GcGcdBoxSu) + ","
 
-                + "          GcdMech=" + Str.gsCStr(GdsWrite.GcGcdMech) + ","
-                + "          GcdMech2=" + Str.gsCStr(GdsWrite.GcGcdMech2) + ","
+                    + "          GcdMech=" + Str.gsCStr(GdsWrite.GcGcdMech) + ","
+                    + "          GcdMech2=" + Str.gsCStr(GdsWrite.GcGcdMech2) + ","
 
-                + "          GcdSaleSel=" + Str.gsIStr(GdsWrite.GiGcdSaleSel) + ","
-                + "          GcdStDtSale='" + fsSqlStr(GdsWrite.GsGcdStDtSale) + "',"
-                + "          GcdEdDtSale='" + fsSqlStr(GdsWrite.GsGcdEdDtSale) + "',"
-                + "          GcdSalega=" + Str.gsCStr(GdsWrite.GcGcdSalega) + ","
+                    + "          GcdSaleSel=" + Str.gsIStr(GdsWrite.GiGcdSaleSel) + ","
+                    + "          GcdStDtSale='" + fsSqlStr(GdsWrite.GsGcdStDtSale) + "',"
+                    + "          GcdEdDtSale='" + fsSqlStr(GdsWrite.GsGcdEdDtSale) + "',"
+                    + "          GcdSalega=" + Str.gsCStr(GdsWrite.GcGcdSalega) + ","
 
-                + "          GcdWrtDate='" + fsSqlStr(GdsWrite.GsGcdWrtDate) + "',"
-                + "          GcdWrtTime='" + fsSqlStr(GdsWrite.GsGcdWrtTime) + "'"
+                    + "          GcdWrtDate='" + fsSqlStr(GdsWrite.GsGcdWrtDate) + "',"
+                    + "          GcdWrtTime='" + fsSqlStr(GdsWrite.GsGcdWrtTime) + "'"
 
-                + "  Where   GcdKey=" + Str.gsCStr(GdsWrite.GcGcdKey) + " ";
+                    + "  Where   GcdKey=" + Str.gsCStr(GdsWrite.GcGcdKey) + " ";
 
-      	Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+          	Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 
-		Ado.GAdoCon.CommitTrans();
+    		Ado.GAdoCon.CommitTrans();
+        }
+        catch
+        {
+            Ado.gtRollbackTrans();
+            throw;
+        }
 
 		gbOK = true;
 
@@ -2177,76 +2193,84 @@ namespace LansaRia
         CstWrite.GsCcdInDate = Com.GsNowDate ;
         CstWrite.GsCcdUpDate = Com.GsNowDate ;
 
-		Ado.GAdoCon.BeginTrans();
+		try
+		{
+			Ado.GAdoCon.BeginTrans();
 
-		// cstCodeInsert
-		fStrSQL = " Insert  into CstCode ("
+			// cstCodeInsert
+			fStrSQL = " Insert  into CstCode ("
 
-                + "          CcdKey,CcdNo,CcdName,CcdBarcode,CcdBarcdchk,CcdSex,CcdDegree,"
-                + "          CcdJumin,CcdJuminchk,CcdBirth,CcdBirthsel,CcdPost,CcdJuso,"
-                + "          CcdTel,CcdHp,CcdEmail,CcdSaupno,CcdSaupchk,CcdUpte,CcdJongmok,"
-                + "          CcdBank,CcdBankno,CcdBankpsn,CcdBruKey,CcdBruName,"
-                + "          CcdLpdate,CcdTcnt,CcdTpanme,CcdTjumsu,CcdCnt,CcdPanme,CcdJumsu,"
-                + "          CcdIndate,CcdUpdate,CcdTrsKey,CcdBigo,"
-                + "          CcdSss1,CcdSss2,CcdSss3,CcdSss4,CcdSss5"
+	                + "          CcdKey,CcdNo,CcdName,CcdBarcode,CcdBarcdchk,CcdSex,CcdDegree,"
+	                + "          CcdJumin,CcdJuminchk,CcdBirth,CcdBirthsel,CcdPost,CcdJuso,"
+	                + "          CcdTel,CcdHp,CcdEmail,CcdSaupno,CcdSaupchk,CcdUpte,CcdJongmok,"
+	                + "          CcdBank,CcdBankno,CcdBankpsn,CcdBruKey,CcdBruName,"
+	                + "          CcdLpdate,CcdTcnt,CcdTpanme,CcdTjumsu,CcdCnt,CcdPanme,CcdJumsu,"
+	                + "          CcdIndate,CcdUpdate,CcdTrsKey,CcdBigo,"
+	                + "          CcdSss1,CcdSss2,CcdSss3,CcdSss4,CcdSss5"
 
-                + "          ) Values   ("
+	                + "          ) Values   ("
 
-                + "          " + CstWrite.GcCcdKey + ","
-                + CstWrite.GcCcdNo
-                + ",'"
-                + fsSqlStr(CstWrite.GsCcdName) + "','"
-                + fsSqlStr(CstWrite.GsCcdBarcode) + "','"
-                + fsSqlStr(CstWrite.GsCcdBarcdChk) + "',"
-                + CstWrite.GiCcdSex
-                + ","
-                + CstWrite.GiCcdDegree + ","
-                + "          '"
-                + fsSqlStr(CstWrite.GsCcdJumin) + "','"
-                + fsSqlStr(CstWrite.GsCcdJuminChk) + "','"
-                + fsSqlStr(CstWrite.GsCcdBirth) + "','"
-                + fsSqlStr(CstWrite.GsCcdBirthSel) + "','"
-                + fsSqlStr(CstWrite.GsCcdPost) + "','"
-                + fsSqlStr(CstWrite.GsCcdJuso) + "',"
-                + "          '"
-                + fsSqlStr(CstWrite.GsCcdTel) + "','"
-                + fsSqlStr(CstWrite.GsCcdHp) + "','"
-                + fsSqlStr(CstWrite.GsCcdEmail) + "','"
-                + fsSqlStr(CstWrite.GsCcdSaupNo) + "','"
-                + fsSqlStr(CstWrite.GsCcdSaupChk) + "','"
-                + fsSqlStr(CstWrite.GsCcdUpte) + "','"
-                + fsSqlStr(CstWrite.GsCcdJongmok) + "',"
-                + "          '"
-                + fsSqlStr(CstWrite.GsCcdBank) + "','"
-                + fsSqlStr(CstWrite.GsCcdBankNo) + "','"
-                + fsSqlStr(CstWrite.GsCcdBankPsn) + "',"
-                + CstWrite.GcCcdBruKey + ",'"
-                + fsSqlStr(CstWrite.GsCcdBruName) + "',"
-                + "          '"
-                + fsSqlStr(CstWrite.GsCcdLpDate) + "',"
-                + CstWrite.GoCcdTCnt
-                + ","
-                + CstWrite.GcCcdTPanme + ","
-                + CstWrite.GcCcdTJumsu + ","
-                + CstWrite.GoCcdCnt + ","
-                + CstWrite.GcCcdPanme + ","
-                + CstWrite.GcCcdJumsu + ","
-                + "          '"
-                + fsSqlStr(CstWrite.GsCcdInDate) + "','"
-                + fsSqlStr(CstWrite.GsCcdUpDate) + "',"
-                + CstWrite.GcCcdTrsKey + ",'"
-                + fsSqlStr(CstWrite.GsCcdBigo) + "',"
-                + "          "
-                + CstWrite.GiCcdSss1 + ","
-                + CstWrite.GiCcdSss2 + ","
-                + CstWrite.GiCcdSss3 + ","
-                + CstWrite.GiCcdSss4 + ","
-                + CstWrite.GiCcdSss5
-                + "          ) ";
+	                + "          " + CstWrite.GcCcdKey + ","
+	                + CstWrite.GcCcdNo
+	                + ",'"
+	                + fsSqlStr(CstWrite.GsCcdName) + "','"
+	                + fsSqlStr(CstWrite.GsCcdBarcode) + "','"
+	                + fsSqlStr(CstWrite.GsCcdBarcdChk) + "',"
+	                + CstWrite.GiCcdSex
+	                + ","
+	                + CstWrite.GiCcdDegree + ","
+	                + "          '"
+	                + fsSqlStr(CstWrite.GsCcdJumin) + "','"
+	                + fsSqlStr(CstWrite.GsCcdJuminChk) + "','"
+	                + fsSqlStr(CstWrite.GsCcdBirth) + "','"
+	                + fsSqlStr(CstWrite.GsCcdBirthSel) + "','"
+	                + fsSqlStr(CstWrite.GsCcdPost) + "','"
+	                + fsSqlStr(CstWrite.GsCcdJuso) + "',"
+	                + "          '"
+	                + fsSqlStr(CstWrite.GsCcdTel) + "','"
+	                + fsSqlStr(CstWrite.GsCcdHp) + "','"
+	                + fsSqlStr(CstWrite.GsCcdEmail) + "','"
+	                + fsSqlStr(CstWrite.GsCcdSaupNo) + "','"
+	                + fsSqlStr(CstWrite.GsCcdSaupChk) + "','"
+	                + fsSqlStr(CstWrite.GsCcdUpte) + "','"
+	                + fsSqlStr(CstWrite.GsCcdJongmok) + "',"
+	                + "          '"
+	                + fsSqlStr(CstWrite.GsCcdBank) + "','"
+	                + fsSqlStr(CstWrite.GsCcdBankNo) + "','"
+	                + fsSqlStr(CstWrite.GsCcdBankPsn) + "',"
+	                + CstWrite.GcCcdBruKey + ",'"
+	                + fsSqlStr(CstWrite.GsCcdBruName) + "',"
+	                + "          '"
+	                + fsSqlStr(CstWrite.GsCcdLpDate) + "',"
+	                + CstWrite.GoCcdTCnt
+	                + ","
+	                + CstWrite.GcCcdTPanme + ","
+	                + CstWrite.GcCcdTJumsu + ","
+	                + CstWrite.GoCcdCnt + ","
+	                + CstWrite.GcCcdPanme + ","
+	                + CstWrite.GcCcdJumsu + ","
+	                + "          '"
+	                + fsSqlStr(CstWrite.GsCcdInDate) + "','"
+	                + fsSqlStr(CstWrite.GsCcdUpDate) + "',"
+	                + CstWrite.GcCcdTrsKey + ",'"
+	                + fsSqlStr(CstWrite.GsCcdBigo) + "',"
+	                + "          "
+	                + CstWrite.GiCcdSss1 + ","
+	                + CstWrite.GiCcdSss2 + ","
+	                + CstWrite.GiCcdSss3 + ","
+	                + CstWrite.GiCcdSss4 + ","
+	                + CstWrite.GiCcdSss5
+	                + "          ) ";
 
-      	Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+	      	Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 
-		Ado.GAdoCon.CommitTrans();
+			Ado.GAdoCon.CommitTrans();
+		}
+		catch
+		{
+			Ado.gtRollbackTrans();
+			throw;
+		}
 
 		gbOK = true;
 
@@ -2261,21 +2285,29 @@ namespace LansaRia
 	{
 		Boolean gbOK = false;
 
-        Ado.GAdoCon.BeginTrans();
+        try
+        {
+            Ado.GAdoCon.BeginTrans();
 
-	    fStrSQL = " Update  CstCode Set "
-                + "         CcdName='" + fsSqlStr(CstWrite.GsCcdName) + "',"
-                + "          CcdEmail='" + fsSqlStr(CstWrite.GsCcdEmail) + "',"
-                + "          CcdTel='"  + fsSqlStr(CstWrite.GsCcdTel) + "',"
-                + "          CcdHp='"  + fsSqlStr(CstWrite.GsCcdHp) + "',"
-                + "          CcdJuso='"  + fsSqlStr(CstWrite.GsCcdJuso) + "',"
-                + "          CcdSss5=" + Str.gsIStr(CstWrite.GiCcdSss5) + ","
-                + "          CcdUpDate='" + fsSqlStr(CstWrite.GsCcdUpDate) + "'"
-                + "  Where   CcdKey=" + Str.gsCStr(CstWrite.GcCcdKey) + " ";
+    	    fStrSQL = " Update  CstCode Set "
+                    + "         CcdName='" + fsSqlStr(CstWrite.GsCcdName) + "',"
+                    + "          CcdEmail='" + fsSqlStr(CstWrite.GsCcdEmail) + "',"
+                    + "          CcdTel='"  + fsSqlStr(CstWrite.GsCcdTel) + "',"
+                    + "          CcdHp='"  + fsSqlStr(CstWrite.GsCcdHp) + "',"
+                    + "          CcdJuso='"  + fsSqlStr(CstWrite.GsCcdJuso) + "',"
+                    + "          CcdSss5=" + Str.gsIStr(CstWrite.GiCcdSss5) + ","
+                    + "          CcdUpDate='" + fsSqlStr(CstWrite.GsCcdUpDate) + "'"
+                    + "  Where   CcdKey=" + Str.gsCStr(CstWrite.GcCcdKey) + " ";
 
-      	Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+          	Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 
-		Ado.GAdoCon.CommitTrans();
+    		Ado.GAdoCon.CommitTrans();
+        }
+        catch
+        {
+            Ado.gtRollbackTrans();
+            throw;
+        }
 
 		gbOK = true;
 

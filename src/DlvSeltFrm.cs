@@ -153,25 +153,33 @@ namespace LansaRia
 			while (true)
 			{
 				fiOnLineBack = Com.GiOnLineChk;
-				Ado.GAdoCon.BeginTrans();
-				Ado.GAdoCon1.BeginTrans();
-
-				Dpn.gtWriteBdlChitCs();
-				Dpn.gtWriteBdlGodsCs();
-				Pwt.gtWriteBdlChit_Main();
-
-				if (Com.GiGdsListSelt == 1) { Dpn.gtUpdatePanChitCs_Dlv(Com.GsGdsListDate, Com.GoGdsListChtNo, Dpn.Bct.GsBctDate, Dpn.Bct.GoBctChtNo); }
-				if (Com.GiGdsListSelt == 2) { Dpn.gtUpdateWatChitCs_Dlv(Com.GsGdsListDate, Com.GoGdsListChtNo, Dpn.Bct.GsBctDate, Dpn.Bct.GoBctChtNo); }
-				if (Com.GiGdsListSelt == 4) { Dpn.gtUpdatePrtChitCs_Dlv(Com.GsGdsListDate, Com.GoGdsListChtNo, Dpn.Bct.GsBctDate, Dpn.Bct.GoBctChtNo); }
-
-				if (Com.GiOnLineChk == fiOnLineBack)
+				try
 				{
-					Ado.GAdoCon.CommitTrans();
-					Ado.GAdoCon1.CommitTrans();
-					break;
+					Ado.GAdoCon.BeginTrans();
+					Ado.GAdoCon1.BeginTrans();
+
+					Dpn.gtWriteBdlChitCs();
+					Dpn.gtWriteBdlGodsCs();
+					Pwt.gtWriteBdlChit_Main();
+
+					if (Com.GiGdsListSelt == 1) { Dpn.gtUpdatePanChitCs_Dlv(Com.GsGdsListDate, Com.GoGdsListChtNo, Dpn.Bct.GsBctDate, Dpn.Bct.GoBctChtNo); }
+					if (Com.GiGdsListSelt == 2) { Dpn.gtUpdateWatChitCs_Dlv(Com.GsGdsListDate, Com.GoGdsListChtNo, Dpn.Bct.GsBctDate, Dpn.Bct.GoBctChtNo); }
+					if (Com.GiGdsListSelt == 4) { Dpn.gtUpdatePrtChitCs_Dlv(Com.GsGdsListDate, Com.GoGdsListChtNo, Dpn.Bct.GsBctDate, Dpn.Bct.GoBctChtNo); }
+
+					if (Com.GiOnLineChk == fiOnLineBack)
+					{
+						Ado.GAdoCon.CommitTrans();
+						Ado.GAdoCon1.CommitTrans();
+						break;
+					}
+					Ado.GAdoCon.RollbackTrans();
+					Ado.GAdoCon1.RollbackTrans();
 				}
-				Ado.GAdoCon.RollbackTrans();
-				Ado.GAdoCon1.RollbackTrans();
+				catch
+				{
+					Ado.gtRollbackTrans();
+					throw;
+				}
 			}
 			Pwt.gtWritePosLogs_Main(301, "배달전표(선택)", Pan.gsPanLogs_BdlChit(), Dpn.Bct.GsBctDate, Dpn.Bct.GoBctChtNo, 0);
 

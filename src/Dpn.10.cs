@@ -260,13 +260,21 @@ namespace LansaRia
         //등록조회에서 쓰는것 
         public static void gtUpdateWatChitMain_Del(int iYear, int iMon, int iDay, int oChtNo)
         {
-            ((ADODB._Connection)Ado.GAdoCon).BeginTrans();
-            // Both deletes run inside one transaction on GAdoCon, so the main header and its item
-            // lines are committed together. GAdoCon is a different connection from GAdoCon1, which
-            // holds the Cs tables.
-            gtDeleteWatChitMain(iYear,iMon,iDay, oChtNo);
-            gtDeleteWatGodsMain(iYear,iMon,iDay, oChtNo);
-            ((ADODB._Connection)Ado.GAdoCon).CommitTrans();
+            try
+            {
+                ((ADODB._Connection)Ado.GAdoCon).BeginTrans();
+                // Both deletes run inside one transaction on GAdoCon, so the main header and its item
+                // lines are committed together. GAdoCon is a different connection from GAdoCon1, which
+                // holds the Cs tables.
+                gtDeleteWatChitMain(iYear,iMon,iDay, oChtNo);
+                gtDeleteWatGodsMain(iYear,iMon,iDay, oChtNo);
+                ((ADODB._Connection)Ado.GAdoCon).CommitTrans();
+            }
+            catch
+            {
+                Ado.gtRollbackTrans();
+                throw;
+            }
         }
 
         //------------------------------------------------------------------------------------------------

@@ -49,77 +49,93 @@ namespace LansaRia
 
 			//-------------------------------------------
 
-			Ado.GAdoCon1.BeginTrans();
+			try
+			{
+				Ado.GAdoCon1.BeginTrans();
 
-			// PctChtNo>0 leaves slip number 0 alone. Those rows are removed only by
-			// gtDeletePanChit_Cs_Cash.
-			fStrSQL = " Delete   From    PanChitCs  Where   PctDate<='"+sStrDat+"'    And   PctChtNo>0 ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+				// PctChtNo>0 leaves slip number 0 alone. Those rows are removed only by
+				// gtDeletePanChit_Cs_Cash.
+				fStrSQL = " Delete   From    PanChitCs  Where   PctDate<='"+sStrDat+"'    And   PctChtNo>0 ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
 
-			fStrSQL = " Delete   From    PanGodsCs  Where   PcgDate<='"+sStrDat+"'    And   PcgChtNo>0 ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+				fStrSQL = " Delete   From    PanGodsCs  Where   PcgDate<='"+sStrDat+"'    And   PcgChtNo>0 ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
 
-			fStrSQL = " Delete   From    PanMoneyCs  Where   PmoDate<='"+sStrDat+"'    And   PmoNo>0 ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
-
-
-
-			fStrSQL = " Delete   From    WatChitCs  Where   WctDate<='"+sStrDat+"'    And   WctChtNo>0 ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
-
-			fStrSQL = " Delete   From    WatGodsCs  Where   WcgDate<='"+sStrDat+"'    And   WcgChtNo>0 ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+				fStrSQL = " Delete   From    PanMoneyCs  Where   PmoDate<='"+sStrDat+"'    And   PmoNo>0 ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
 
 
 
-			fStrSQL = " Delete   From    BdlChitCs  Where   BctDate<='"+sStrDat+"'    And   BctChtNo>0 ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+				fStrSQL = " Delete   From    WatChitCs  Where   WctDate<='"+sStrDat+"'    And   WctChtNo>0 ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
 
-			fStrSQL = " Delete   From    BdlGodsCs  Where   BcgDate<='"+sStrDat+"'    And   BcgChtNo>0 ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
-
-
-
-			fStrSQL = " Delete   From    PrtChitCs  Where   PrtDate<='"+sStrDat+"'    And   PrtChtNo>0 ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
-
-			fStrSQL = " Delete   From    PrtGodsCs  Where   PrgDate<='"+sStrDat+"'    And   PrgChtNo>0 ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+				fStrSQL = " Delete   From    WatGodsCs  Where   WcgDate<='"+sStrDat+"'    And   WcgChtNo>0 ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
 
 
 
-			// Card rows store either a 6-character or an 8-character date. Each length gets its
-			// own delete so the text comparison lines up. The 6-character form is compared with
-			// the right 6 characters of the cutoff.
-			fStrSQL = " Delete   From    KzbCardCs  Where   (Len(KzbDate)=6)    And   (KzbDate<='"+Str.gsRight(sStrDat,6)+"') ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+				fStrSQL = " Delete   From    BdlChitCs  Where   BctDate<='"+sStrDat+"'    And   BctChtNo>0 ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
 
-			fStrSQL = " Delete   From    KzbCardCs  Where   (Len(KzbDate)=8)    And   (KzbDate<='"+sStrDat+"') ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+				fStrSQL = " Delete   From    BdlGodsCs  Where   BcgDate<='"+sStrDat+"'    And   BcgChtNo>0 ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
 
 
-			fStrSQL = " Delete   From    TemDataCs  Where   TemDate<='"+sStrDat+"'    And   TemChtNo>0 ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
 
-			fStrSQL = " Delete   From    TemDepsCs  Where   TmdDate<='"+sStrDat+"'    And   TmdChtNo>0 ";
-			Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+				fStrSQL = " Delete   From    PrtChitCs  Where   PrtDate<='"+sStrDat+"'    And   PrtChtNo>0 ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
 
-			Ado.GAdoCon1.CommitTrans();
+				fStrSQL = " Delete   From    PrtGodsCs  Where   PrgDate<='"+sStrDat+"'    And   PrgChtNo>0 ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+
+
+
+				// Card rows store either a 6-character or an 8-character date. Each length gets its
+				// own delete so the text comparison lines up. The 6-character form is compared with
+				// the right 6 characters of the cutoff.
+				fStrSQL = " Delete   From    KzbCardCs  Where   (Len(KzbDate)=6)    And   (KzbDate<='"+Str.gsRight(sStrDat,6)+"') ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+
+				fStrSQL = " Delete   From    KzbCardCs  Where   (Len(KzbDate)=8)    And   (KzbDate<='"+sStrDat+"') ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+
+
+				fStrSQL = " Delete   From    TemDataCs  Where   TemDate<='"+sStrDat+"'    And   TemChtNo>0 ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+
+				fStrSQL = " Delete   From    TemDepsCs  Where   TmdDate<='"+sStrDat+"'    And   TmdChtNo>0 ";
+				Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected);
+
+				Ado.GAdoCon1.CommitTrans();
+			}
+			catch
+			{
+				Ado.gtRollbackTrans();
+				throw;
+			}
 
 
 			//-------------------------------------------
 
 			if (Com.GiOnLineChk == 1)
 			{
-				Ado.GAdoCon.BeginTrans();
+				try
+				{
+					Ado.GAdoCon.BeginTrans();
 
-				fStrSQL = " Delete   From    TemChit  Where   WctDate<='"+sStrDat+"'    And   WctChtNo>0 ";
-				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+					fStrSQL = " Delete   From    TemChit  Where   WctDate<='"+sStrDat+"'    And   WctChtNo>0 ";
+					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
 
-				fStrSQL = " Delete   From    TemGods  Where   WcgDate<='"+sStrDat+"'    And   WcgChtNo>0 ";
-				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+					fStrSQL = " Delete   From    TemGods  Where   WcgDate<='"+sStrDat+"'    And   WcgChtNo>0 ";
+					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
 
-				Ado.GAdoCon.CommitTrans();
+					Ado.GAdoCon.CommitTrans();
+				}
+				catch
+				{
+					Ado.gtRollbackTrans();
+					throw;
+				}
 			}
 
 		}

@@ -923,23 +923,31 @@ namespace LansaRia
                 // that held when that pass began.
                 fiOnLineBack = Com.GiOnLineChk;
 
-                Ado.GAdoCon.BeginTrans();
-                Ado.GAdoCon1.BeginTrans();
-
-                Dpn.gtWriteBdlChitCs();
-                Dpn.gtWriteBdlGodsCs();
-
-                Pwt.gtWriteBdlChit_Main();
-
-                if (Com.GiOnLineChk == fiOnLineBack)
+                try
                 {
-                    Ado.GAdoCon.CommitTrans();
-                    Ado.GAdoCon1.CommitTrans();
-                    return;
-                }
+                    Ado.GAdoCon.BeginTrans();
+                    Ado.GAdoCon1.BeginTrans();
 
-                Ado.GAdoCon.RollbackTrans();
-                Ado.GAdoCon1.RollbackTrans();
+                    Dpn.gtWriteBdlChitCs();
+                    Dpn.gtWriteBdlGodsCs();
+
+                    Pwt.gtWriteBdlChit_Main();
+
+                    if (Com.GiOnLineChk == fiOnLineBack)
+                    {
+                        Ado.GAdoCon.CommitTrans();
+                        Ado.GAdoCon1.CommitTrans();
+                        return;
+                    }
+
+                    Ado.GAdoCon.RollbackTrans();
+                    Ado.GAdoCon1.RollbackTrans();
+                }
+                catch
+                {
+                    Ado.gtRollbackTrans();
+                    throw;
+                }
             }
         }
 
@@ -1002,12 +1010,20 @@ namespace LansaRia
                 }
             }
 
-            Ado.GAdoCon1.BeginTrans();
+            try
+            {
+                Ado.GAdoCon1.BeginTrans();
 
-            Dpn.gtWritePrtChitCs();
-            Dpn.gtWritePrtGodsCs();
+                Dpn.gtWritePrtChitCs();
+                Dpn.gtWritePrtGodsCs();
 
-            Ado.GAdoCon1.CommitTrans();
+                Ado.GAdoCon1.CommitTrans();
+            }
+            catch
+            {
+                Ado.gtRollbackTrans();
+                throw;
+            }
         }
 
         /// <summary>
@@ -1073,22 +1089,30 @@ namespace LansaRia
 
             // The local transaction is opened first and committed last, so the nested
             // main-database commit happens inside it.
-            Ado.GAdoCon1.BeginTrans();
-
-            Dpn.gtWriteWatChitCs();
-            Dpn.gtWriteWatGodsCs();
-
-            if (Com.GiOnLineChk == 1 && iSel == 0)
+            try
             {
-                Ado.GAdoCon.BeginTrans();
+                Ado.GAdoCon1.BeginTrans();
 
-                Dpn.gtWriteWatChitMain();
-                Dpn.gtWriteWatGodsMain();
+                Dpn.gtWriteWatChitCs();
+                Dpn.gtWriteWatGodsCs();
 
-                Ado.GAdoCon.CommitTrans();
+                if (Com.GiOnLineChk == 1 && iSel == 0)
+                {
+                    Ado.GAdoCon.BeginTrans();
+
+                    Dpn.gtWriteWatChitMain();
+                    Dpn.gtWriteWatGodsMain();
+
+                    Ado.GAdoCon.CommitTrans();
+                }
+
+                Ado.GAdoCon1.CommitTrans();
             }
-
-            Ado.GAdoCon1.CommitTrans();
+            catch
+            {
+                Ado.gtRollbackTrans();
+                throw;
+            }
         }
 
         /// <summary>
@@ -1101,12 +1125,20 @@ namespace LansaRia
             int iMon = Str.giValue(Str.gsMid(sDate, 5, 2));
             int iDay = Str.giValue(Str.gsMid(sDate, 7, 2));
 
-            Ado.GAdoCon1.BeginTrans();
+            try
+            {
+                Ado.GAdoCon1.BeginTrans();
 
-            Dpn.gtDeleteWatChitCs(iYear, iMon, iDay, oChtNo);
-            Dpn.gtDeleteWatGodsCs(iYear, iMon, iDay, oChtNo);
+                Dpn.gtDeleteWatChitCs(iYear, iMon, iDay, oChtNo);
+                Dpn.gtDeleteWatGodsCs(iYear, iMon, iDay, oChtNo);
 
-            Ado.GAdoCon1.CommitTrans();
+                Ado.GAdoCon1.CommitTrans();
+            }
+            catch
+            {
+                Ado.gtRollbackTrans();
+                throw;
+            }
         }
 
         /// <summary>

@@ -14,58 +14,66 @@ namespace LansaRia
         /// </summary>
         public static void gtWritePanChit_Cs_Cash(int iWrt, int iCd1, int iCd2)
         {
-            Ado.GAdoCon1.BeginTrans();
-            Dpn.gtDeletePanChit_Cs_Cash();
-            if (iWrt == 1)
+            try
             {
-                // Keeps the current header so it can be put back after the placeholder copy is
-                // written.
-                Dpn.PctBak = Dpn.Pct;
-                Dpn.Pct.GiPctYear = 0;
-                Dpn.Pct.GiPctMon = 0;
-                Dpn.Pct.GiPctDay = 0;
-                Dpn.Pct.GsPctDate = "00000000";
-                Dpn.Pct.GoPctChtNo = 0;
-                Dpn.Pct.GiPctJunsong = Com.GiCashExecWrite;
-                // The original receipt's number and date are carried in the online-check and
-                // write-date fields of the placeholder row.
-                Dpn.Pct.GiPctOnLineChk = Dpn.PctOrg.GoPctChtNo;
-                Dpn.Pct.GsPctWrtDate = Dpn.PctOrg.GsPctDate;
-                // Two one-digit codes are packed into one value. For example, iCd1 3 and iCd2 7
-                // give 37.
-                Dpn.Pct.GiPctCommit = iCd1 * 10 + iCd2;
-                // Item slots run from 1 to 210. A slot with a zero goods key is empty and is
-                // skipped.
-                for (int i = 1; i <= 210; i++)
+                Ado.GAdoCon1.BeginTrans();
+                Dpn.gtDeletePanChit_Cs_Cash();
+                if (iWrt == 1)
                 {
-                    if (Dpn.Pcg[i].GcPcgGdsKey != 0)
+                    // Keeps the current header so it can be put back after the placeholder copy is
+                    // written.
+                    Dpn.PctBak = Dpn.Pct;
+                    Dpn.Pct.GiPctYear = 0;
+                    Dpn.Pct.GiPctMon = 0;
+                    Dpn.Pct.GiPctDay = 0;
+                    Dpn.Pct.GsPctDate = "00000000";
+                    Dpn.Pct.GoPctChtNo = 0;
+                    Dpn.Pct.GiPctJunsong = Com.GiCashExecWrite;
+                    // The original receipt's number and date are carried in the online-check and
+                    // write-date fields of the placeholder row.
+                    Dpn.Pct.GiPctOnLineChk = Dpn.PctOrg.GoPctChtNo;
+                    Dpn.Pct.GsPctWrtDate = Dpn.PctOrg.GsPctDate;
+                    // Two one-digit codes are packed into one value. For example, iCd1 3 and iCd2 7
+                    // give 37.
+                    Dpn.Pct.GiPctCommit = iCd1 * 10 + iCd2;
+                    // Item slots run from 1 to 210. A slot with a zero goods key is empty and is
+                    // skipped.
+                    for (int i = 1; i <= 210; i++)
                     {
-                        Dpn.Pcg[i].GiPcgYear = Dpn.Pct.GiPctYear;
-                        Dpn.Pcg[i].GiPcgMon = Dpn.Pct.GiPctMon;
-                        Dpn.Pcg[i].GiPcgDay = Dpn.Pct.GiPctDay;
-                        Dpn.Pcg[i].GsPcgDate = Dpn.Pct.GsPctDate;
-                        Dpn.Pcg[i].GoPcgChtNo = Dpn.Pct.GoPctChtNo;
+                        if (Dpn.Pcg[i].GcPcgGdsKey != 0)
+                        {
+                            Dpn.Pcg[i].GiPcgYear = Dpn.Pct.GiPctYear;
+                            Dpn.Pcg[i].GiPcgMon = Dpn.Pct.GiPctMon;
+                            Dpn.Pcg[i].GiPcgDay = Dpn.Pct.GiPctDay;
+                            Dpn.Pcg[i].GsPcgDate = Dpn.Pct.GsPctDate;
+                            Dpn.Pcg[i].GoPcgChtNo = Dpn.Pct.GoPctChtNo;
+                        }
+                    }
+                    Dpn.gtWritePanChitCs(1);
+                    Dpn.gtWritePanGodsCs(1);
+                    // Restores the saved header, then re-stamps the items with the real date and
+                    // receipt number. The items would otherwise keep the zeroed keys of the
+                    // placeholder.
+                    Dpn.Pct = Dpn.PctBak;
+                    for (int i = 1; i <= 210; i++)
+                    {
+                        if (Dpn.Pcg[i].GcPcgGdsKey != 0)
+                        {
+                            Dpn.Pcg[i].GiPcgYear = Dpn.Pct.GiPctYear;
+                            Dpn.Pcg[i].GiPcgMon = Dpn.Pct.GiPctMon;
+                            Dpn.Pcg[i].GiPcgDay = Dpn.Pct.GiPctDay;
+                            Dpn.Pcg[i].GsPcgDate = Dpn.Pct.GsPctDate;
+                            Dpn.Pcg[i].GoPcgChtNo = Dpn.Pct.GoPctChtNo;
+                        }
                     }
                 }
-                Dpn.gtWritePanChitCs(1);
-                Dpn.gtWritePanGodsCs(1);
-                // Restores the saved header, then re-stamps the items with the real date and
-                // receipt number. The items would otherwise keep the zeroed keys of the
-                // placeholder.
-                Dpn.Pct = Dpn.PctBak;
-                for (int i = 1; i <= 210; i++)
-                {
-                    if (Dpn.Pcg[i].GcPcgGdsKey != 0)
-                    {
-                        Dpn.Pcg[i].GiPcgYear = Dpn.Pct.GiPctYear;
-                        Dpn.Pcg[i].GiPcgMon = Dpn.Pct.GiPctMon;
-                        Dpn.Pcg[i].GiPcgDay = Dpn.Pct.GiPctDay;
-                        Dpn.Pcg[i].GsPcgDate = Dpn.Pct.GsPctDate;
-                        Dpn.Pcg[i].GoPcgChtNo = Dpn.Pct.GoPctChtNo;
-                    }
-                }
+                Ado.GAdoCon1.CommitTrans();
             }
-            Ado.GAdoCon1.CommitTrans();
+            catch
+            {
+                Ado.gtRollbackTrans();
+                throw;
+            }
         }
 
         /// <summary>
@@ -79,102 +87,110 @@ namespace LansaRia
             // Snapshot of the online flag. It is compared again at commit time to decide between
             // commit and rollback.
             Pwt.fiOnLineBack = Com.GiOnLineChk;
-            Ado.GAdoCon.BeginTrans();
-            Ado.GAdoCon1.BeginTrans();
-            Dpn.Pct.GiPctOnLineChk = Com.GiOnLineChk;
-            Dpn.Pmo.GiPmoOnLineChk = Com.GiOnLineChk;
-            int num = 0;
-            Dpn.Pct.GsPctDanNo3 = "";
-            Dpn.Pct.GsPctMoneyBillDate = "";
-            Dpn.Pct.GoPctMoneyBillNo = 0;
-            // The cash-receipt slip is created only when there is a nonzero cash-receipt amount.
-            // num records that one was written, so the link and the main-database row can refer to
-            // it.
-            if (Dpn.Pmo.GcPmoMoney != 0)
+            try
             {
-                num = 1;
-                Dpn.Pmo.GcPmoHab = Dpn.Pct.GcPctHab;
-                Dpn.Pmo.GiPmoYear = Dpn.Pct.GiPctYear;
-                Dpn.Pmo.GiPmoMon = Dpn.Pct.GiPctMon;
-                Dpn.Pmo.GiPmoDay = Dpn.Pct.GiPctDay;
-                Dpn.Pmo.GsPmoDate = Dpn.Pct.GsPctDate;
-                Dpn.Pmo.GoPmoNo = 0;
-                Dpn.Pmo.GoPmoChtNo = Dpn.Pct.GoPctChtNo;
-                Dpn.Pmo.GsPmoChtDate = Dpn.Pct.GsPctDate;
-                Dpn.Pmo.GiPmoPosNo = Dpn.Pct.GiPctPosNo;
-                Dpn.Pmo.GcPmoPsnKey = Dpn.Pct.GcPctPsnKey;
-                Dpn.Pmo.GcPmoCstKey = Dpn.Pct.GcPctCstKey;
-                Dpn.Pmo.GcPmoTrsKey = Dpn.Pct.GcPctTrsKey;
-                Dpn.Pmo.GsPmoWrtDate = Dpn.Pct.GsPctWrtDate;
-                Dpn.Pmo.GsPmoWrtTime = Dpn.Pct.GsPctWrtTime;
-                Pwt.ftPmoComputeHabTax();
-                Dpn.gtWritePanMoneyCs();
-                Pwt.gtWritePanMoney_Main();
-                Dpn.Pct.GsPctDanNo3 = Str.gsLeft(Dpn.Pmo.GsPmoCardNo, 15);
-                // A positive slip is linked as the receipt's money bill. A negative slip is not
-                // linked; its number is kept in Sss8 instead.
-                if (Dpn.Pmo.GcPmoMoney > 0m)
+                Ado.GAdoCon.BeginTrans();
+                Ado.GAdoCon1.BeginTrans();
+                Dpn.Pct.GiPctOnLineChk = Com.GiOnLineChk;
+                Dpn.Pmo.GiPmoOnLineChk = Com.GiOnLineChk;
+                int num = 0;
+                Dpn.Pct.GsPctDanNo3 = "";
+                Dpn.Pct.GsPctMoneyBillDate = "";
+                Dpn.Pct.GoPctMoneyBillNo = 0;
+                // The cash-receipt slip is created only when there is a nonzero cash-receipt amount.
+                // num records that one was written, so the link and the main-database row can refer to
+                // it.
+                if (Dpn.Pmo.GcPmoMoney != 0)
                 {
-                    Dpn.Pct.GsPctMoneyBillDate = Dpn.Pmo.GsPmoDate;
-                    Dpn.Pct.GoPctMoneyBillNo = Dpn.Pmo.GoPmoNo;
+                    num = 1;
+                    Dpn.Pmo.GcPmoHab = Dpn.Pct.GcPctHab;
+                    Dpn.Pmo.GiPmoYear = Dpn.Pct.GiPctYear;
+                    Dpn.Pmo.GiPmoMon = Dpn.Pct.GiPctMon;
+                    Dpn.Pmo.GiPmoDay = Dpn.Pct.GiPctDay;
+                    Dpn.Pmo.GsPmoDate = Dpn.Pct.GsPctDate;
+                    Dpn.Pmo.GoPmoNo = 0;
+                    Dpn.Pmo.GoPmoChtNo = Dpn.Pct.GoPctChtNo;
+                    Dpn.Pmo.GsPmoChtDate = Dpn.Pct.GsPctDate;
+                    Dpn.Pmo.GiPmoPosNo = Dpn.Pct.GiPctPosNo;
+                    Dpn.Pmo.GcPmoPsnKey = Dpn.Pct.GcPctPsnKey;
+                    Dpn.Pmo.GcPmoCstKey = Dpn.Pct.GcPctCstKey;
+                    Dpn.Pmo.GcPmoTrsKey = Dpn.Pct.GcPctTrsKey;
+                    Dpn.Pmo.GsPmoWrtDate = Dpn.Pct.GsPctWrtDate;
+                    Dpn.Pmo.GsPmoWrtTime = Dpn.Pct.GsPctWrtTime;
+                    Pwt.ftPmoComputeHabTax();
+                    Dpn.gtWritePanMoneyCs();
+                    Pwt.gtWritePanMoney_Main();
+                    Dpn.Pct.GsPctDanNo3 = Str.gsLeft(Dpn.Pmo.GsPmoCardNo, 15);
+                    // A positive slip is linked as the receipt's money bill. A negative slip is not
+                    // linked; its number is kept in Sss8 instead.
+                    if (Dpn.Pmo.GcPmoMoney > 0m)
+                    {
+                        Dpn.Pct.GsPctMoneyBillDate = Dpn.Pmo.GsPmoDate;
+                        Dpn.Pct.GoPctMoneyBillNo = Dpn.Pmo.GoPmoNo;
+                    }
+                    else
+                    {
+                        Dpn.Pct.GsPctMoneyBillDate = "";
+                        Dpn.Pct.GoPctMoneyBillNo = 0;
+                        Dpn.Pct.GiPctSss8 = Dpn.Pmo.GoPmoNo;
+                    }
+                }
+                // A value of -2 means the receipt already exists and is updated in place. Any other
+                // value inserts new rows.
+                if (Com.GiCashExecWrite != -2)
+                {
+                    Dpn.Pct.GiPctPosNo = Sts.GiSetPosNo;
+                    Dpn.Pct.GcPctPsnKey = Com.GcPsnKey;
+                    Dpn.Pct.GiPctSss3 = 0;
+                    Dpn.gtWritePanChitCs();
+                    Dpn.gtWritePanGodsCs();
+                    if (num == 1)
+                    {
+                        // After the receipt gets its date and number, the slip row is pointed back at
+                        // it.
+                        Dpn.gtUpdatePanMoneyCs_Pmo(Dpn.Pmo.GsPmoDate, Dpn.Pmo.GoPmoNo, Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo);
+                        Dpn.Pmo.GsPmoChtDate = Dpn.Pct.GsPctDate;
+                        Dpn.Pmo.GoPmoChtNo = Dpn.Pct.GoPctChtNo;
+                    }
+                    Pwt.ftWritePanChit_Main(num);
                 }
                 else
                 {
-                    Dpn.Pct.GsPctMoneyBillDate = "";
-                    Dpn.Pct.GoPctMoneyBillNo = 0;
-                    Dpn.Pct.GiPctSss8 = Dpn.Pmo.GoPmoNo;
+                    Dpn.Pct.GiPctPosNo = Sts.GiSetPosNo;
+                    Dpn.Pct.GcPctPsnKey = Com.GcPsnKey;
+                    Dpn.Pct.GiPctSss3 = 0;
+                    Dpn.Pct.GiPctSss10 = 1;
+                    Dpn.gtUpdatePanChitCs();
+                    Pwt.ftUpdatePanChit_Main(num);
                 }
-            }
-            // A value of -2 means the receipt already exists and is updated in place. Any other
-            // value inserts new rows.
-            if (Com.GiCashExecWrite != -2)
-            {
-                Dpn.Pct.GiPctPosNo = Sts.GiSetPosNo;
-                Dpn.Pct.GcPctPsnKey = Com.GcPsnKey;
-                Dpn.Pct.GiPctSss3 = 0;
-                Dpn.gtWritePanChitCs();
-                Dpn.gtWritePanGodsCs();
-                if (num == 1)
+                // A value of -1 cross-links the new receipt and the original receipt (PctOrg) in both
+                // directions. It also records the original's number and date on the current header.
+                if (Com.GiCashExecWrite == -1)
                 {
-                    // After the receipt gets its date and number, the slip row is pointed back at
-                    // it.
-                    Dpn.gtUpdatePanMoneyCs_Pmo(Dpn.Pmo.GsPmoDate, Dpn.Pmo.GoPmoNo, Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo);
-                    Dpn.Pmo.GsPmoChtDate = Dpn.Pct.GsPctDate;
-                    Dpn.Pmo.GoPmoChtNo = Dpn.Pct.GoPctChtNo;
+                    Dpn.gtUpdatePanChitCs_Bpm(Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo, Dpn.PctOrg.GsPctDate, Dpn.PctOrg.GoPctChtNo);
+                    Dpn.gtUpdatePanChitCs_Bpm(Dpn.PctOrg.GsPctDate, Dpn.PctOrg.GoPctChtNo, Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo);
+                    Dpn.Pct.GiPctSss6 = Dpn.PctOrg.GoPctChtNo;
+                    Dpn.Pct.GiPctSss7 = Str.giValue(Dpn.PctOrg.GsPctDate);
                 }
-                Pwt.ftWritePanChit_Main(num);
+                // The online flag was captured before both transactions began. If it changed while the
+                // writes ran, both connections are rolled back together and the method returns false,
+                // so the local and main databases never disagree about one receipt.
+                if (Com.GiOnLineChk == Pwt.fiOnLineBack)
+                {
+                    Ado.GAdoCon.CommitTrans();
+                    Ado.GAdoCon1.CommitTrans();
+                    result = true;
+                }
+                else
+                {
+                    Ado.GAdoCon.RollbackTrans();
+                    Ado.GAdoCon1.RollbackTrans();
+                }
             }
-            else
+            catch
             {
-                Dpn.Pct.GiPctPosNo = Sts.GiSetPosNo;
-                Dpn.Pct.GcPctPsnKey = Com.GcPsnKey;
-                Dpn.Pct.GiPctSss3 = 0;
-                Dpn.Pct.GiPctSss10 = 1;
-                Dpn.gtUpdatePanChitCs();
-                Pwt.ftUpdatePanChit_Main(num);
-            }
-            // A value of -1 cross-links the new receipt and the original receipt (PctOrg) in both
-            // directions. It also records the original's number and date on the current header.
-            if (Com.GiCashExecWrite == -1)
-            {
-                Dpn.gtUpdatePanChitCs_Bpm(Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo, Dpn.PctOrg.GsPctDate, Dpn.PctOrg.GoPctChtNo);
-                Dpn.gtUpdatePanChitCs_Bpm(Dpn.PctOrg.GsPctDate, Dpn.PctOrg.GoPctChtNo, Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo);
-                Dpn.Pct.GiPctSss6 = Dpn.PctOrg.GoPctChtNo;
-                Dpn.Pct.GiPctSss7 = Str.giValue(Dpn.PctOrg.GsPctDate);
-            }
-            // The online flag was captured before both transactions began. If it changed while the
-            // writes ran, both connections are rolled back together and the method returns false,
-            // so the local and main databases never disagree about one receipt.
-            if (Com.GiOnLineChk == Pwt.fiOnLineBack)
-            {
-                Ado.GAdoCon.CommitTrans();
-                Ado.GAdoCon1.CommitTrans();
-                result = true;
-            }
-            else
-            {
-                Ado.GAdoCon.RollbackTrans();
-                Ado.GAdoCon1.RollbackTrans();
+                Ado.gtRollbackTrans();
+                throw;
             }
             return result;
         }
@@ -188,61 +204,69 @@ namespace LansaRia
         {
             bool result = false;
             Pwt.fiOnLineBack = Com.GiOnLineChk;
-            Ado.GAdoCon.BeginTrans();
-            Ado.GAdoCon1.BeginTrans();
-
-            Dpn.Pmo.GiPmoOnLineChk = Com.GiOnLineChk;
-            int num = 0;
-            if (Dpn.Pmo.GcPmoMoney != 0)
+            try
             {
-                Dpn.Pmo.GcPmoHab = Dpn.Pct.GcPctHab;
-                Dpn.Pmo.GiPmoYear = Dpn.Pct.GiPctYear;
-                Dpn.Pmo.GiPmoMon = Dpn.Pct.GiPctMon;
-                Dpn.Pmo.GiPmoDay = Dpn.Pct.GiPctDay;
-                Dpn.Pmo.GsPmoDate = Dpn.Pct.GsPctDate;
-                Dpn.Pmo.GoPmoNo = 0;
-                Dpn.Pmo.GoPmoChtNo = Dpn.Pct.GoPctChtNo;
-                Dpn.Pmo.GsPmoChtDate = Dpn.Pct.GsPctDate;
-                Dpn.Pmo.GiPmoPosNo = Dpn.Pct.GiPctPosNo;
-                Dpn.Pmo.GcPmoPsnKey = Dpn.Pct.GcPctPsnKey;
-                Dpn.Pmo.GcPmoCstKey = Dpn.Pct.GcPctCstKey;
-                Dpn.Pmo.GcPmoTrsKey = Dpn.Pct.GcPctTrsKey;
-                Dpn.Pmo.GsPmoWrtDate = Dpn.Pct.GsPctWrtDate;
-                Dpn.Pmo.GsPmoWrtTime = Dpn.Pct.GsPctWrtTime;
-                Pwt.ftPmoComputeHabTax();
-                Dpn.gtWritePanMoneyCs();
-                Pwt.gtWritePanMoney_Main();
-                Dpn.Pct.GsPctDanNo3 = Str.gsLeft(Dpn.Pmo.GsPmoCardNo, 15);
-                // A negative slip clears the receipt's bill link but still stores the card number
-                // taken from the slip.
-                if (Dpn.Pmo.GcPmoMoney > 0m)
+                Ado.GAdoCon.BeginTrans();
+                Ado.GAdoCon1.BeginTrans();
+
+                Dpn.Pmo.GiPmoOnLineChk = Com.GiOnLineChk;
+                int num = 0;
+                if (Dpn.Pmo.GcPmoMoney != 0)
                 {
-                    num = 1;
-                    Dpn.gtUpdatePanChitCs_Pmo(Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo, Dpn.Pmo.GsPmoDate, Dpn.Pmo.GoPmoNo, Dpn.Pct.GsPctDanNo3);
-                    Dpn.Pct.GsPctMoneyBillDate = Dpn.Pmo.GsPmoDate;
-                    Dpn.Pct.GoPctMoneyBillNo = Dpn.Pmo.GoPmoNo;
+                    Dpn.Pmo.GcPmoHab = Dpn.Pct.GcPctHab;
+                    Dpn.Pmo.GiPmoYear = Dpn.Pct.GiPctYear;
+                    Dpn.Pmo.GiPmoMon = Dpn.Pct.GiPctMon;
+                    Dpn.Pmo.GiPmoDay = Dpn.Pct.GiPctDay;
+                    Dpn.Pmo.GsPmoDate = Dpn.Pct.GsPctDate;
+                    Dpn.Pmo.GoPmoNo = 0;
+                    Dpn.Pmo.GoPmoChtNo = Dpn.Pct.GoPctChtNo;
+                    Dpn.Pmo.GsPmoChtDate = Dpn.Pct.GsPctDate;
+                    Dpn.Pmo.GiPmoPosNo = Dpn.Pct.GiPctPosNo;
+                    Dpn.Pmo.GcPmoPsnKey = Dpn.Pct.GcPctPsnKey;
+                    Dpn.Pmo.GcPmoCstKey = Dpn.Pct.GcPctCstKey;
+                    Dpn.Pmo.GcPmoTrsKey = Dpn.Pct.GcPctTrsKey;
+                    Dpn.Pmo.GsPmoWrtDate = Dpn.Pct.GsPctWrtDate;
+                    Dpn.Pmo.GsPmoWrtTime = Dpn.Pct.GsPctWrtTime;
+                    Pwt.ftPmoComputeHabTax();
+                    Dpn.gtWritePanMoneyCs();
+                    Pwt.gtWritePanMoney_Main();
+                    Dpn.Pct.GsPctDanNo3 = Str.gsLeft(Dpn.Pmo.GsPmoCardNo, 15);
+                    // A negative slip clears the receipt's bill link but still stores the card number
+                    // taken from the slip.
+                    if (Dpn.Pmo.GcPmoMoney > 0m)
+                    {
+                        num = 1;
+                        Dpn.gtUpdatePanChitCs_Pmo(Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo, Dpn.Pmo.GsPmoDate, Dpn.Pmo.GoPmoNo, Dpn.Pct.GsPctDanNo3);
+                        Dpn.Pct.GsPctMoneyBillDate = Dpn.Pmo.GsPmoDate;
+                        Dpn.Pct.GoPctMoneyBillNo = Dpn.Pmo.GoPmoNo;
+                    }
+                    else
+                    {
+                        num = 0;
+                        Dpn.gtUpdatePanChitCs_Pmo(Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo, "", 0, Dpn.Pct.GsPctDanNo3);
+                        Dpn.Pct.GsPctMoneyBillDate = "";
+                        Dpn.Pct.GoPctMoneyBillNo = 0;
+                    }
+                }
+                // Runs even when no slip was written, so the main-database row always receives the
+                // current online state and num.
+                Pwt.ftUpdatePanChit_Main_Mny(num);
+                if (Com.GiOnLineChk == Pwt.fiOnLineBack)
+                {
+                    Ado.GAdoCon.CommitTrans();
+                    Ado.GAdoCon1.CommitTrans();
+                    result = true;
                 }
                 else
                 {
-                    num = 0;
-                    Dpn.gtUpdatePanChitCs_Pmo(Dpn.Pct.GsPctDate, Dpn.Pct.GoPctChtNo, "", 0, Dpn.Pct.GsPctDanNo3);
-                    Dpn.Pct.GsPctMoneyBillDate = "";
-                    Dpn.Pct.GoPctMoneyBillNo = 0;
+                    Ado.GAdoCon.RollbackTrans();
+                    Ado.GAdoCon1.RollbackTrans();
                 }
             }
-            // Runs even when no slip was written, so the main-database row always receives the
-            // current online state and num.
-            Pwt.ftUpdatePanChit_Main_Mny(num);
-            if (Com.GiOnLineChk == Pwt.fiOnLineBack)
+            catch
             {
-                Ado.GAdoCon.CommitTrans();
-                Ado.GAdoCon1.CommitTrans();
-                result = true;
-            }
-            else
-            {
-                Ado.GAdoCon.RollbackTrans();
-                Ado.GAdoCon1.RollbackTrans();
+                Ado.gtRollbackTrans();
+                throw;
             }
             return result;
         }

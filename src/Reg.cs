@@ -122,52 +122,60 @@ namespace LansaRia
             // The lookup, the Insert or Update, and the commit all run inside one transaction on
             // the shared connection. The existence check and the write therefore go through
             // together.
-            Ado.GAdoCon.BeginTrans();
-            Reg.fStrSQL = " Select * from " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Where regKey='" + Reg.SqlText(regKey) + "' ";
-            Ado.GAdoRst.Open(Reg.fStrSQL, Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            int num = Ado.GAdoRst.RecordCount;
-            int num2 = regVal;
-            string regChar = "";
-            string regText = "";
-            int regSss1 = 0;
-            int regSss2 = 0;
-            int regSss3 = 0;
-            int regSss4 = 0;
-            int regSss5 = 0;
-            if (num < 1)
+            try
             {
-                // A new entry stores the given number with empty texts and 0 in every regSss
-                // column.
-                Reg.fStrSQL = " Insert into " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " (         regKey, regInt, regChar, regText, regSss1, regSss2, regSss3, regSss4, regSss5         )  Values (         '" + Reg.SqlText(regKey) + "', " + Str.gsIStr(num2) + ", '" + Reg.SqlText(regChar) + "', '" + Reg.SqlText(regText) + "', " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + "         ) ";
-            }
-            else
-            {
-                // Every column is read back so the Update below can rewrite the row with its
-                // current values. If several rows share the key, the last row read supplies them
-                // and the Update then writes those values to all of them.
-                while (!Ado.GAdoRst.EOF)
+                Ado.GAdoCon.BeginTrans();
+                Reg.fStrSQL = " Select * from " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Where regKey='" + Reg.SqlText(regKey) + "' ";
+                Ado.GAdoRst.Open(Reg.fStrSQL, Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+                int num = Ado.GAdoRst.RecordCount;
+                int num2 = regVal;
+                string regChar = "";
+                string regText = "";
+                int regSss1 = 0;
+                int regSss2 = 0;
+                int regSss3 = 0;
+                int regSss4 = 0;
+                int regSss5 = 0;
+                if (num < 1)
                 {
-                    num2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regInt"].Value.ToString());
-                    regChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regChar"].Value.ToString());
-                    regText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regText"].Value.ToString());
-                    regSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss1"].Value.ToString());
-                    regSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss2"].Value.ToString());
-                    regSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss3"].Value.ToString());
-                    regSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss4"].Value.ToString());
-                    regSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss5"].Value.ToString());
-                    Ado.GAdoRst.MoveNext();
+                    // A new entry stores the given number with empty texts and 0 in every regSss
+                    // column.
+                    Reg.fStrSQL = " Insert into " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " (         regKey, regInt, regChar, regText, regSss1, regSss2, regSss3, regSss4, regSss5         )  Values (         '" + Reg.SqlText(regKey) + "', " + Str.gsIStr(num2) + ", '" + Reg.SqlText(regChar) + "', '" + Reg.SqlText(regText) + "', " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + "         ) ";
                 }
-                // The loop above overwrote num2 with the stored number. This resets it to the
-                // caller's value so that only regInt changes and the other columns are written
-                // back as read.
-                num2 = regVal;
-                Reg.fStrSQL = " Update " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Set regInt=" + Str.gsIStr(num2) + ", regChar='" + Reg.SqlText(regChar) + "', regText='" + Reg.SqlText(regText) + "', regSss1=" + Str.gsIStr(regSss1) + ", regSss2=" + Str.gsIStr(regSss2) + ", regSss3=" + Str.gsIStr(regSss3) + ", regSss4=" + Str.gsIStr(regSss4) + ", regSss5=" + Str.gsIStr(regSss5) + " Where regKey='" + Reg.SqlText(regKey) + "' ";
+                else
+                {
+                    // Every column is read back so the Update below can rewrite the row with its
+                    // current values. If several rows share the key, the last row read supplies them
+                    // and the Update then writes those values to all of them.
+                    while (!Ado.GAdoRst.EOF)
+                    {
+                        num2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regInt"].Value.ToString());
+                        regChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regChar"].Value.ToString());
+                        regText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regText"].Value.ToString());
+                        regSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss1"].Value.ToString());
+                        regSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss2"].Value.ToString());
+                        regSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss3"].Value.ToString());
+                        regSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss4"].Value.ToString());
+                        regSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss5"].Value.ToString());
+                        Ado.GAdoRst.MoveNext();
+                    }
+                    // The loop above overwrote num2 with the stored number. This resets it to the
+                    // caller's value so that only regInt changes and the other columns are written
+                    // back as read.
+                    num2 = regVal;
+                    Reg.fStrSQL = " Update " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Set regInt=" + Str.gsIStr(num2) + ", regChar='" + Reg.SqlText(regChar) + "', regText='" + Reg.SqlText(regText) + "', regSss1=" + Str.gsIStr(regSss1) + ", regSss2=" + Str.gsIStr(regSss2) + ", regSss3=" + Str.gsIStr(regSss3) + ", regSss4=" + Str.gsIStr(regSss4) + ", regSss5=" + Str.gsIStr(regSss5) + " Where regKey='" + Reg.SqlText(regKey) + "' ";
+                }
+                // The affected-row count is copied to Ado.GiRecAffected, so callers can read it after
+                // the method returns.
+                Ado.GAdoCon.Execute(Reg.fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                Ado.GAdoCon.CommitTrans();
             }
-            // The affected-row count is copied to Ado.GiRecAffected, so callers can read it after
-            // the method returns.
-            Ado.GAdoCon.Execute(Reg.fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            Ado.GAdoCon.CommitTrans();
+            catch
+            {
+                Ado.gtRollbackTrans();
+                throw;
+            }
             // The shared recordset is closed only after the commit. It has to be closed before any
             // other call reuses Ado.GAdoRst, because that recordset is opened again by every
             // method here.
@@ -184,47 +192,55 @@ namespace LansaRia
         /// </summary>
         public static void gsUpdateRegistry(string regKey, string regVal, int iSel)
         {
-            Ado.GAdoCon.BeginTrans();
-            Reg.fStrSQL = " Select * from " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Where regKey='" + Reg.SqlText(regKey) + "' ";
-            Ado.GAdoRst.Open(Reg.fStrSQL, Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            int num = Ado.GAdoRst.RecordCount;
-            int num2 = 0;
-            string regChar = "";
-            string regText = "";
-            int regSss1 = 0;
-            int regSss2 = 0;
-            int regSss3 = 0;
-            int regSss4 = 0;
-            int regSss5 = 0;
-            if (num < 1)
+            try
             {
-                // A new entry runs the value through Str.gsGetTrimH with 50 before it is stored. A
-                // new entry gets 0 for its number and an empty long text.
-                string text = Str.gsGetTrimH(regVal, 50);
-                Reg.fStrSQL = " Insert into " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " (         regKey, regInt, regChar, regText, regSss1, regSss2, regSss3, regSss4, regSss5         )  Values (         '" + Reg.SqlText(regKey) + "', " + Str.gsIStr(num2) + ", '" + Reg.SqlText(text) + "', '" + Reg.SqlText(regText) + "', " + Str.gsIStr(regSss1) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + "         ) ";
-            }
-            else
-            {
-                while (!Ado.GAdoRst.EOF)
+                Ado.GAdoCon.BeginTrans();
+                Reg.fStrSQL = " Select * from " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Where regKey='" + Reg.SqlText(regKey) + "' ";
+                Ado.GAdoRst.Open(Reg.fStrSQL, Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+                int num = Ado.GAdoRst.RecordCount;
+                int num2 = 0;
+                string regChar = "";
+                string regText = "";
+                int regSss1 = 0;
+                int regSss2 = 0;
+                int regSss3 = 0;
+                int regSss4 = 0;
+                int regSss5 = 0;
+                if (num < 1)
                 {
-                    num2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regInt"].Value.ToString());
-                    regChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regChar"].Value.ToString());
-                    regText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regText"].Value.ToString());
-                    regSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss1"].Value.ToString());
-                    regSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss2"].Value.ToString());
-                    regSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss3"].Value.ToString());
-                    regSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss4"].Value.ToString());
-                    regSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss5"].Value.ToString());
-                    Ado.GAdoRst.MoveNext();
+                    // A new entry runs the value through Str.gsGetTrimH with 50 before it is stored. A
+                    // new entry gets 0 for its number and an empty long text.
+                    string text = Str.gsGetTrimH(regVal, 50);
+                    Reg.fStrSQL = " Insert into " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " (         regKey, regInt, regChar, regText, regSss1, regSss2, regSss3, regSss4, regSss5         )  Values (         '" + Reg.SqlText(regKey) + "', " + Str.gsIStr(num2) + ", '" + Reg.SqlText(text) + "', '" + Reg.SqlText(regText) + "', " + Str.gsIStr(regSss1) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + "         ) ";
                 }
-                // Only regChar takes the new value here. regInt, regText and the regSss columns
-                // keep what the loop just read.
-                regChar = regVal;
-                Reg.fStrSQL = " Update " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Set regInt=" + Str.gsIStr(num2) + ", regChar='" + Reg.SqlText(regChar) + "', regText='" + Reg.SqlText(regText) + "', regSss1=" + Str.gsIStr(regSss1) + ", regSss2=" + Str.gsIStr(regSss2) + ", regSss3=" + Str.gsIStr(regSss3) + ", regSss4=" + Str.gsIStr(regSss4) + ", regSss5=" + Str.gsIStr(regSss5) + " Where regKey='" + Reg.SqlText(regKey) + "' ";
+                else
+                {
+                    while (!Ado.GAdoRst.EOF)
+                    {
+                        num2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regInt"].Value.ToString());
+                        regChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regChar"].Value.ToString());
+                        regText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regText"].Value.ToString());
+                        regSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss1"].Value.ToString());
+                        regSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss2"].Value.ToString());
+                        regSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss3"].Value.ToString());
+                        regSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss4"].Value.ToString());
+                        regSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss5"].Value.ToString());
+                        Ado.GAdoRst.MoveNext();
+                    }
+                    // Only regChar takes the new value here. regInt, regText and the regSss columns
+                    // keep what the loop just read.
+                    regChar = regVal;
+                    Reg.fStrSQL = " Update " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Set regInt=" + Str.gsIStr(num2) + ", regChar='" + Reg.SqlText(regChar) + "', regText='" + Reg.SqlText(regText) + "', regSss1=" + Str.gsIStr(regSss1) + ", regSss2=" + Str.gsIStr(regSss2) + ", regSss3=" + Str.gsIStr(regSss3) + ", regSss4=" + Str.gsIStr(regSss4) + ", regSss5=" + Str.gsIStr(regSss5) + " Where regKey='" + Reg.SqlText(regKey) + "' ";
+                }
+                Ado.GAdoCon.Execute(Reg.fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                Ado.GAdoCon.CommitTrans();
             }
-            Ado.GAdoCon.Execute(Reg.fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            Ado.GAdoCon.CommitTrans();
+            catch
+            {
+                Ado.gtRollbackTrans();
+                throw;
+            }
             Ado.GAdoRst.Close();
         }
 
@@ -238,47 +254,55 @@ namespace LansaRia
         /// </summary>
         public static void gtUpdateRegistry(string regKey, string regVal, int iSel)
         {
-            Ado.GAdoCon.BeginTrans();
-            Reg.fStrSQL = " Select * from " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Where regKey='" + Reg.SqlText(regKey) + "' ";
-            Ado.GAdoRst.Open(Reg.fStrSQL, Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            int num = Ado.GAdoRst.RecordCount;
-            int num2 = 0;
-            string regChar = "";
-            string regText = "";
-            int regSss1 = 0;
-            int regSss2 = 0;
-            int regSss3 = 0;
-            int regSss4 = 0;
-            int regSss5 = 0;
-            if (num < 1)
+            try
             {
-                // A new entry stores the long text with 0 for its number, an empty short text and
-                // 0 in every regSss column.
-                regText = regVal;
-                Reg.fStrSQL = " Insert into " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " (         regKey, regInt, regChar, regText, regSss1, regSss2, regSss3, regSss4, regSss5         )  Values (         '" + Reg.SqlText(regKey) + "', " + Str.gsIStr(num2) + ", '" + Reg.SqlText(regChar) + "', '" + Reg.SqlText(regText) + "', " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + "         ) ";
-            }
-            else
-            {
-                while (!Ado.GAdoRst.EOF)
+                Ado.GAdoCon.BeginTrans();
+                Reg.fStrSQL = " Select * from " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Where regKey='" + Reg.SqlText(regKey) + "' ";
+                Ado.GAdoRst.Open(Reg.fStrSQL, Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+                int num = Ado.GAdoRst.RecordCount;
+                int num2 = 0;
+                string regChar = "";
+                string regText = "";
+                int regSss1 = 0;
+                int regSss2 = 0;
+                int regSss3 = 0;
+                int regSss4 = 0;
+                int regSss5 = 0;
+                if (num < 1)
                 {
-                    num2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regInt"].Value.ToString());
-                    regChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regChar"].Value.ToString());
-                    regText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regText"].Value.ToString());
-                    regSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss1"].Value.ToString());
-                    regSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss2"].Value.ToString());
-                    regSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss3"].Value.ToString());
-                    regSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss4"].Value.ToString());
-                    regSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss5"].Value.ToString());
-                    Ado.GAdoRst.MoveNext();
+                    // A new entry stores the long text with 0 for its number, an empty short text and
+                    // 0 in every regSss column.
+                    regText = regVal;
+                    Reg.fStrSQL = " Insert into " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " (         regKey, regInt, regChar, regText, regSss1, regSss2, regSss3, regSss4, regSss5         )  Values (         '" + Reg.SqlText(regKey) + "', " + Str.gsIStr(num2) + ", '" + Reg.SqlText(regChar) + "', '" + Reg.SqlText(regText) + "', " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + ", " + Str.gsIStr(0) + "         ) ";
                 }
-                // Only regText takes the new value here. The number, the short text and the regSss
-                // columns are kept as stored.
-                regText = regVal;
-                Reg.fStrSQL = " Update " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Set regInt=" + Str.gsIStr(num2) + ", regChar='" + Reg.SqlText(regChar) + "', regText='" + Reg.SqlText(regText) + "', regSss1=" + Str.gsIStr(regSss1) + ", regSss2=" + Str.gsIStr(regSss2) + ", regSss3=" + Str.gsIStr(regSss3) + ", regSss4=" + Str.gsIStr(regSss4) + ", regSss5=" + Str.gsIStr(regSss5) + " Where regKey='" + Reg.SqlText(regKey) + "' ";
+                else
+                {
+                    while (!Ado.GAdoRst.EOF)
+                    {
+                        num2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regInt"].Value.ToString());
+                        regChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regChar"].Value.ToString());
+                        regText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["regText"].Value.ToString());
+                        regSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss1"].Value.ToString());
+                        regSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss2"].Value.ToString());
+                        regSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss3"].Value.ToString());
+                        regSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss4"].Value.ToString());
+                        regSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["regSss5"].Value.ToString());
+                        Ado.GAdoRst.MoveNext();
+                    }
+                    // Only regText takes the new value here. The number, the short text and the regSss
+                    // columns are kept as stored.
+                    regText = regVal;
+                    Reg.fStrSQL = " Update " + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea") + " Set regInt=" + Str.gsIStr(num2) + ", regChar='" + Reg.SqlText(regChar) + "', regText='" + Reg.SqlText(regText) + "', regSss1=" + Str.gsIStr(regSss1) + ", regSss2=" + Str.gsIStr(regSss2) + ", regSss3=" + Str.gsIStr(regSss3) + ", regSss4=" + Str.gsIStr(regSss4) + ", regSss5=" + Str.gsIStr(regSss5) + " Where regKey='" + Reg.SqlText(regKey) + "' ";
+                }
+                Ado.GAdoCon.Execute(Reg.fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                Ado.GAdoCon.CommitTrans();
             }
-            Ado.GAdoCon.Execute(Reg.fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            Ado.GAdoCon.CommitTrans();
+            catch
+            {
+                Ado.gtRollbackTrans();
+                throw;
+            }
             Ado.GAdoRst.Close();
         }
     }
