@@ -45,7 +45,7 @@ namespace LansaRia
             "    And   PmoNo=" + oChtNo + " ";                        //영수증 Union Query 를 위한 것
 
             #pragma warning disable 168
-            ((ADODB._Connection)Ado.GAdoCon1).Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
             #pragma warning restore 168
         }
 
@@ -72,7 +72,7 @@ namespace LansaRia
             "    And   PctChtNo=" + oChtNo + " ";                        //영수증 Union Query 를 위한 것
 
             #pragma warning disable 168
-            ((ADODB._Connection)Ado.GAdoCon1).Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
             #pragma warning restore 168
         }
 
@@ -90,22 +90,22 @@ namespace LansaRia
             "    And   PmoMon=" + Pmo.GiPmoMon + "" +
             "    And   PmoDay=" + Pmo.GiPmoDay + " ";
 
-            ((ADODB._Recordset)Ado.GAdoRst1).Open(fStrSQL, Ado.GAdoCon1, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+            Ado.GAdoRst1.Open(fStrSQL, Ado.GAdoCon1, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
             // RecordCount is only meaningful because the recordset is opened with a keyset cursor.
-            iRst = ((ADODB._Recordset)Ado.GAdoRst1).RecordCount;
+            iRst = Ado.GAdoRst1.RecordCount;
 
             if(iRst >= 1) {
                 // Max() returns one row even for a day with no receipts, so the count is normally
                 // 1 and an empty day reaches here with a null value. goGetNullValue must turn that
                 // null into 0, so the first receipt gets 1. A day whose highest number is 7 gets
                 // 8.
-                Pmo.GoPmoNo = Str.goGetNullValue(((ADODB._Recordset)Ado.GAdoRst1).Fields["PmoNo"].Value.ToString()) + 1;
+                Pmo.GoPmoNo = Str.goGetNullValue(Ado.GAdoRst1.Fields["PmoNo"].Value.ToString()) + 1;
             }
             else {
                 // This is used only if the query returns no row at all.
                 Pmo.GoPmoNo = 1;
             }
-            ((ADODB._Recordset)Ado.GAdoRst1).Close();
+            Ado.GAdoRst1.Close();
         }
 
         //------------------------------------------------------------------------------------------------
@@ -152,7 +152,7 @@ namespace LansaRia
             // call does nothing and reports no error.
             if(Pmo.GiPmoYear != 0 && Pmo.GiPmoMon != 0 && Pmo.GiPmoDay != 0) {//년월일이 입력되야만 레코드 insert
                 #pragma warning disable 168
-                ((ADODB._Connection)Ado.GAdoCon1).Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 				#pragma warning restore 168
             }
         }
@@ -172,18 +172,18 @@ namespace LansaRia
             "    And   WctMon=" + Wct.GiWctMon + "" +
             "    And   WctDay=" + Wct.GiWctDay + " ";
 
-            ((ADODB._Recordset)Ado.GAdoRst1).Open(fStrSQL, Ado.GAdoCon1, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-            iRst = ((ADODB._Recordset)Ado.GAdoRst1).RecordCount;
+            Ado.GAdoRst1.Open(fStrSQL, Ado.GAdoCon1, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+            iRst = Ado.GAdoRst1.RecordCount;
 
             if(iRst >= 1) {
                 // This works the same way as the PanMoneyCs numbering: the day's highest WctChtNo
                 // plus 1, with a null maximum on an empty day expected to become 0.
-                Wct.GoWctChtNo = Str.goGetNullValue(((ADODB._Recordset)Ado.GAdoRst1).Fields["WctChtNo"].Value.ToString()) + 1;
+                Wct.GoWctChtNo = Str.goGetNullValue(Ado.GAdoRst1.Fields["WctChtNo"].Value.ToString()) + 1;
             }
             else {
                 Wct.GoWctChtNo = 1;
             }
-            ((ADODB._Recordset)Ado.GAdoRst1).Close();
+            Ado.GAdoRst1.Close();
         }
 
         //------------------------------------------------------------------------------------------------
@@ -251,7 +251,7 @@ namespace LansaRia
             // check their own dates separately.
             if(Wct.GiWctYear != 0 && Wct.GiWctMon != 0 && Wct.GiWctDay != 0) {//년월일이 입력되야만 레코드 insert
                 #pragma warning disable 168
-                ((ADODB._Connection)Ado.GAdoCon1).Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 				#pragma warning restore 168
             }
         }
@@ -262,13 +262,13 @@ namespace LansaRia
         {
             try
             {
-                ((ADODB._Connection)Ado.GAdoCon).BeginTrans();
+                Ado.GAdoCon.BeginTrans();
                 // Both deletes run inside one transaction on GAdoCon, so the main header and its item
                 // lines are committed together. GAdoCon is a different connection from GAdoCon1, which
                 // holds the Cs tables.
                 gtDeleteWatChitMain(iYear,iMon,iDay, oChtNo);
                 gtDeleteWatGodsMain(iYear,iMon,iDay, oChtNo);
-                ((ADODB._Connection)Ado.GAdoCon).CommitTrans();
+                Ado.GAdoCon.CommitTrans();
             }
             catch
             {
@@ -293,7 +293,7 @@ namespace LansaRia
             // A zero year, month or day skips both the mark and the online delete.
             if(iYear != 0 && iMon != 0 && iDay != 0) {//년월일이 입력되야만 레코드 update
                 #pragma warning disable 168
-                ((ADODB._Connection)Ado.GAdoCon1).Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 				#pragma warning restore 168
                 // The deleted mark on WatChitCs is always set first. The rows are removed from the
                 // main tables only when the program is online, and this check is reached only for
@@ -344,7 +344,7 @@ namespace LansaRia
                 // must have their date set, or they are silently dropped.
                 if(Wcg[i].GiWcgYear != 0 && Wcg[i].GiWcgMon != 0 && Wcg[i].GiWcgDay != 0) {//년월일이 입력되야만 레코드 insert
                     #pragma warning disable 168
-                    ((ADODB._Connection)Ado.GAdoCon1).Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                    Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 				    #pragma warning restore 168
                 }
             }

@@ -14,7 +14,7 @@ namespace LansaRia
             // Reads from the recordset's current position rather than from the first record, and
             // leaves it at EOF. An empty recordset changes nothing, and the caller must reposition
             // before reading it again.
-            while (((_Recordset)fAdoRst).EOF == false) {
+            while (fAdoRst.EOF == false) {
                 int wkRow = Str.giGetNullValue(fAdoRst.Fields["PrgSeqNo"].Value.ToString());
                 // Records whose sequence number falls outside 1 to 210 are skipped without notice,
                 // which also keeps the index inside the table.

@@ -17,22 +17,6 @@ namespace ADODB
 	public enum ParameterDirectionEnum { adParamInput = 1 }
 	public enum ObjectStateEnum { adStateClosed = 0, adStateOpen = 1 }
 
-	public interface _Connection
-	{
-		int BeginTrans();
-		void CommitTrans();
-		Recordset Execute(string CommandText, out object RecordsAffected, int Options = -1);
-	}
-
-	public interface _Recordset
-	{
-		void Open(object Source, object ActiveConnection, CursorTypeEnum CursorType = (CursorTypeEnum)(-1), LockTypeEnum LockType = (LockTypeEnum)(-1), int Options = -1);
-		void Close();
-		bool EOF { get; }
-		int RecordCount { get; }
-		Fields Fields { get; }
-	}
-
 	static class Err
 	{
 		public static COMException Open() { return new COMException("already open"); }
@@ -129,7 +113,7 @@ namespace ADODB
 		}
 	}
 
-	public class Connection : _Connection
+	public class Connection
 	{
 		internal SharedDb Db;
 
@@ -218,7 +202,7 @@ namespace ADODB
 	}
 
 	/// <summary>All rows of a query held client-side; Fields reads the current row.</summary>
-	public class Recordset : _Recordset
+	public class Recordset
 	{
 		internal string[] Names;
 		internal Dictionary<string, int> Index;
