@@ -1669,13 +1669,10 @@ namespace LansaRia
         {
             try
             {
-                // The array sized from sPrt.Length is replaced by GetBytes on the next line. The
-                // length actually written is the encoded byte count.
-                byte[] sArray = new byte[sPrt.Length];
                 // Code page 949 makes Korean text two bytes per character. This is why every
                 // column width here is counted in half-width units with the ...H helpers rather
                 // than by string length.
-                sArray = Encoding.GetEncoding(949).GetBytes(sPrt);  /// 949 : Standard for korean
+                byte[] sArray = Encoding.GetEncoding(949).GetBytes(sPrt);  /// 949 : Standard for korean
                 // The LPT device is opened as a file named with the port plus ":". Share mode 0
                 // means the open fails while another handle holds the port. In that case nothing
                 // is written and no message is set.
@@ -1707,8 +1704,7 @@ namespace LansaRia
         {
             try
             {
-                byte[] sArray = new byte[sPrt.Length];
-                sArray = Encoding.GetEncoding(949).GetBytes(sPrt);
+                byte[] sArray = Encoding.GetEncoding(949).GetBytes(sPrt);
                 // The port name carries the serial settings in the file name, in the form
                 // "COMn:9600,N,8,1".
                 Microsoft.Win32.SafeHandles.SafeFileHandle h = CreateFile(Sts.GsSetPrnPort + ":9600,N,8,1", FileAccess.Write, 0, IntPtr.Zero, FileMode.OpenOrCreate, 0, IntPtr.Zero);
