@@ -1,7 +1,7 @@
 // Stand-in for the back office, the program that owns the shop's main database (not part of
 // LansaRia): it creates main.db with the tables the program uses there, made by the program's own
 // Dbc.gtCreateTable, plus the main-only tables TemChit, TemGods and BarCode, whose columns are
-// those the program's INSERTs give (Dpn.11.cs, Cde.cs). It enters the shop and one staff login
+// those the program's INSERTs give (Dpn.WriteWatMainBdlChit.cs, Cde.cs). It enters the shop and one staff login
 // from the seed file, and creates an empty pos.db beside it. Products, customers and partners
 // are then entered through the program itself.
 // Usage: mono BackOffice.exe <folder> [seed file]
