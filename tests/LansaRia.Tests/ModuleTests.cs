@@ -142,7 +142,7 @@ namespace LansaRia.Tests
             Com.GiOnLineChk = 2;
             Assert.Equal(0, Ado.giDbCon(0, 1));
             Sell();
-            // the sale window's closing log carries the whole slip (MDIMain1Frm.3.cs:64)
+            // the sale window's closing log carries the whole slip (MDIMain1Frm.BarcodeKeys.cs:64)
             string sDate = Dpn.Pct.GsPctDate;
             int oChtNo = Dpn.Pct.GoPctChtNo;
             Pwt.gtWritePosLogs_Main(9, "계산완결", "판매금액:7500", sDate, oChtNo, 0, Mpr.gsDetailPanChitMain());
