@@ -29,12 +29,12 @@ namespace LansaRia
         
         int fiChitExecuteBtn = 0;
         /// <summary>
-        /// Despite its name this is the all-terminals mode flag. At 0 the form lists this
-        /// terminal's held slips; at 1, set by F5 when online, it lists every terminal's slips. No
-        /// code on this form sets it back to 0 after a successful switch. It decides the data
-        /// source, the layout of column 2, and which keys still work.
+        /// All-terminals mode. At 0 the form lists this terminal's held slips; at 1, set by F5 when
+        /// online, it lists every terminal's slips. No code on this form sets it back to 0 after a
+        /// successful switch. It decides the data source, the layout of column 2, and which keys
+        /// still work.
         /// </summary>
-        int fiPgDnExecuteBtn = 0;
+        int fiAllPosMode = 0;
 
         /// <summary>
         /// At 0, Enter and double-click recall a slip; at 1 they print a delivery copy. It is set
@@ -140,7 +140,7 @@ namespace LansaRia
             // of this method.
             if (fiChitExecuteBtn != 0) { return; }
             // Delivery print is not offered in all-terminals mode, as with F3.
-            if (iSel == 1 && fiPgDnExecuteBtn != 0) { return; }
+            if (iSel == 1 && fiAllPosMode != 0) { return; }
             fiChitExecuteBtn = 1;
 
             ///////////////////////////////////////////////////////////////////////////////////////////////////
@@ -154,7 +154,7 @@ namespace LansaRia
                 // dates sharing those two leading characters.
                 vaSpread1.Col = 1; Com.GsWatHelpDate = Str.gsReplace(Str.gsTrim(vaSpread1.Value), "-", "");
                 vaSpread1.Col = 2; 
-                if (fiPgDnExecuteBtn == 0)
+                if (fiAllPosMode == 0)
                 {
                     Com.GoWatHelpPosNo = 0; Com.GoWatHelpChtNo = Str.goValue(vaSpread1.Value); }
                 else
@@ -230,15 +230,15 @@ namespace LansaRia
         private void ftWelderixF01Btn_Click()
         {
             // Once all-terminals mode is on, F5 does nothing more.
-            if (fiPgDnExecuteBtn != 0) { return; }
-            fiPgDnExecuteBtn = 1;
+            if (fiAllPosMode != 0) { return; }
+            fiAllPosMode = 1;
 
             if (Com.GiOnLineChk != 1)
             {
                 MessageBox.Show("* 전체대기는 온라인에서만 가능합니다 !", "확인");
                 // Offline the form stays in local mode; the flag is reset so the other keys keep
                 // working.
-                fiPgDnExecuteBtn = 0;
+                fiAllPosMode = 0;
             }
             else
             {
@@ -262,7 +262,7 @@ namespace LansaRia
             {
                 vaSpread1.Col = 1; Com.GsWatHelpDate = Str.gsReplace(Str.gsTrim(vaSpread1.Value), "-", "");
                 vaSpread1.Col = 2; 
-                if (fiPgDnExecuteBtn == 0)
+                if (fiAllPosMode == 0)
                 {
                     Com.GoWatHelpPosNo = 0; Com.GoWatHelpChtNo = Str.goValue(vaSpread1.Value); }
                 else
@@ -307,7 +307,7 @@ namespace LansaRia
         private void ftWelderixF03Btn_Click()
         {
             // Delivery print is not offered in all-terminals mode.
-            if (fiPgDnExecuteBtn != 0) { return; }
+            if (fiAllPosMode != 0) { return; }
             ftWelderixEnterExecute(1);
         }
 
@@ -317,7 +317,7 @@ namespace LansaRia
         private void ftWelderixF04Btn_Click()
         {
             // Item print is not offered in all-terminals mode.
-            if (fiPgDnExecuteBtn != 0) { return; }
+            if (fiAllPosMode != 0) { return; }
 
             // Reset first so a count left from an earlier print cannot trigger one. Only a nonzero
             // count after the dialog continues.
@@ -339,7 +339,7 @@ namespace LansaRia
         {
             // Delete reads column 2 as a plain chit number, which the all-terminals layout does
             // not hold, so that mode blocks it.
-            if (fiPgDnExecuteBtn != 0) { return; }
+            if (fiAllPosMode != 0) { return; }
 
             ///////////////////////////////////////////////////////////////////////////////////////////////////
             vaSpread1.Row = vaSpread1.ActiveRow;
@@ -636,7 +636,7 @@ namespace LansaRia
 		{
             // The mode flag picks the source. At 0 it reads WatChitCs through GAdoCon1; at 1 it
             // reads TemChit through GAdoCon. Each source has its own display routine.
-            if (fiPgDnExecuteBtn == 0)
+            if (fiAllPosMode == 0)
             {
                 ftReadDataRtn();
             }
