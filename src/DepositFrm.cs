@@ -168,7 +168,7 @@ namespace LansaRia
             // Only digits, '-' and backspace (8) get through. Every other key, including an
             // unhandled '=' or '.' outside keypad mode, is dropped.
             if ((e.KeyChar >= '0') && (e.KeyChar <= '9') ||
-                        e.KeyChar == '-' || e.KeyChar == 8)
+                        e.KeyChar == '-' || e.KeyChar == (char)Keys.Back)
             {
             }
             else
@@ -236,7 +236,7 @@ namespace LansaRia
             // Escape is ignored while the list is loading.
             if (DataLoadLbl.Visible == true) return;
 
-            if (e.keyCode == 27) ftFormClose();
+            if (e.keyCode == (int)Keys.Escape) ftFormClose();
         }
 
         #endregion

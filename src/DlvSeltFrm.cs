@@ -196,8 +196,8 @@ namespace LansaRia
 
 		private void vaSpread1_KeyDownEvent(object sender, AxFPSpread._DSpreadEvents_KeyDownEvent e)
 		{
-			if (e.keyCode == 13) { WelderixEnterBtn_Click(sender, EventArgs.Empty); }
-			if (e.keyCode == 27) { Close(); }
+			if (e.keyCode == (int)Keys.Enter) { WelderixEnterBtn_Click(sender, EventArgs.Empty); }
+			if (e.keyCode == (int)Keys.Escape) { Close(); }
 		}
 	}
 }

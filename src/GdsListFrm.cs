@@ -80,7 +80,7 @@ namespace LansaRia
 
 		private void vaSpread1_KeyDownEvent(object sender, AxFPSpread._DSpreadEvents_KeyDownEvent e)
 		{
-			if (e.keyCode == 27) { Close(); }
+			if (e.keyCode == (int)Keys.Escape) { Close(); }
 		}
 	}
 }

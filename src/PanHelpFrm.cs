@@ -102,8 +102,8 @@ namespace LansaRia
 
 		private void vaSpread1_KeyDownEvent(object sender, AxFPSpread._DSpreadEvents_KeyDownEvent e)
 		{
-			if (e.keyCode == 13) ftWelderixEnterExecute();
-			if (e.keyCode == 27) this.Close();
+			if (e.keyCode == (int)Keys.Enter) ftWelderixEnterExecute();
+			if (e.keyCode == (int)Keys.Escape) this.Close();
 		}
 
 		private void vaSpread1_DblClick(object sender, AxFPSpread._DSpreadEvents_DblClickEvent e)

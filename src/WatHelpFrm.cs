@@ -582,22 +582,20 @@ namespace LansaRia
             // grid.
             if (DataLoadLbl.Visible == false)
             {
-                // Windows virtual-key codes: 27 is Esc, 13 Enter, 119 F8, 122 F11 and 123 F12.
-                if (e.keyCode ==   27) { ftFormClose(); }
-                if (e.keyCode ==   13) { ftWelderixEnterExecute(fiEnter); }
+                if (e.keyCode == (int)Keys.Escape) { ftFormClose(); }
+                if (e.keyCode == (int)Keys.Enter) { ftWelderixEnterExecute(fiEnter); }
 
-                if (e.keyCode == 119) { ftWelderixViewBtn_Click(); }
-                if (e.keyCode == 122) { ftWelderixF11Btn_Click(); }
-                if (e.keyCode == 123) { ftWelderixF12Btn_Click(); }
+                if (e.keyCode == (int)Keys.F8) { ftWelderixViewBtn_Click(); }
+                if (e.keyCode == (int)Keys.F11) { ftWelderixF11Btn_Click(); }
+                if (e.keyCode == (int)Keys.F12) { ftWelderixF12Btn_Click(); }
 
-                // 116 is F5, which runs the F1 routine (labelled "F5 : 전체대기"). 113 to 115 are F2
-                // to F4, and 46 is Delete.
-                if (e.keyCode == 116) { ftWelderixF01Btn_Click(); }
-                if (e.keyCode == 113) { ftWelderixF02Btn_Click(); }
-                if (e.keyCode == 114) { ftWelderixF03Btn_Click(); }
-                if (e.keyCode == 115) { ftWelderixF04Btn_Click(); }
+                // F5 runs the F1 routine (labelled "F5 : 전체대기").
+                if (e.keyCode == (int)Keys.F5) { ftWelderixF01Btn_Click(); }
+                if (e.keyCode == (int)Keys.F2) { ftWelderixF02Btn_Click(); }
+                if (e.keyCode == (int)Keys.F3) { ftWelderixF03Btn_Click(); }
+                if (e.keyCode == (int)Keys.F4) { ftWelderixF04Btn_Click(); }
 
-                if (e.keyCode == 46) { ftWelderixDelBtn_Click(); }
+                if (e.keyCode == (int)Keys.Delete) { ftWelderixDelBtn_Click(); }
             }
         }
 
