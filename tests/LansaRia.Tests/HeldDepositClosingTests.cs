@@ -99,6 +99,33 @@ namespace LansaRia.Tests
             Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From BdlChitCs Where BctBdlSelt=2 And BctBdlChtNo=1 And BctHab=3500 And BctChtNo=" + Dpn.Bct.GoBctChtNo));
             Assert.Equal(2, TestDb.Count(Ado.GAdoCon1, "Select * From BdlGodsCs"));
             Assert.Equal(1, TestDb.Count(Ado.GAdoCon1, "Select * From WatChitCs Where WctBdlPrintCnt=1 And WctBdlChtNo=" + Dpn.Bct.GoBctChtNo));
+
+            // online, every till's held slips (F5): Enter on till 2's slip no. 1 prints no delivery
+            // copy, as F3 prints none there - this till's own slip no. 1 is not taken instead
+            Fresh();
+            TestDb.FreshOnline();
+            Sts.GiSetPosNo = 2;
+            Line(1, "우유", 1000); Pan.gtWriteWatChit_Cs(0);
+            TestDb.Exec(Ado.GAdoCon1, "Delete From WatChitCs");
+            TestDb.Exec(Ado.GAdoCon1, "Delete From WatGodsCs");
+            Sts.GiSetPosNo = 1;
+            Pan.gtWriteWatChit_Cs(0);
+            Com.GiChitSearch = 9;
+            oFrm = Ui.Show(new WatHelpFrm());
+            Click(oFrm, "WatHelpFrm_Activated");
+            Click(oFrm, "WelderixF01Btn_Click");
+            AxvaSpread oGrid = Ui.Get<AxvaSpread>(oFrm, "vaSpread1");
+            Assert.Equal(2, oGrid.MaxRows);
+            for (int i = 1; i <= 2; i++)
+            {
+                oGrid.Row = i; oGrid.Col = 2;
+                if (oGrid.Value.EndsWith("/2")) Pick(oGrid, i);
+            }
+            Ui.Answer<DlvSeltFrm>(f => Click(f, "WelderixEnterBtn_Click"));
+            Click(oFrm, "WelderixEnterBtn_Click");
+            Assert.False(oFrm.IsDisposed);
+            Assert.Equal(0, TestDb.Count(Ado.GAdoCon1, "Select * From BdlChitCs"));
+            oFrm.Close();
         }
 
         [Fact]
